@@ -512,6 +512,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             ((DevExpress.XtraEditors.TileItem)(this.tileExpenseType.Tile)).Elements.Add(tileItemElement106);
             this.tileExpenseType.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Small;
             ((DevExpress.XtraEditors.TileItem)(this.tileExpenseType.Tile)).Name = "tileBarItem14";
+            this.tileExpenseType.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.tileExpenseType_ElementClick);
             this.tileSalesType.Caption = "Sales Type";
             this.tileSalesType.Name = "tileSalesType";
             this.tileSalesType.OptionsDropDown.BackColor = System.Drawing.Color.Empty;

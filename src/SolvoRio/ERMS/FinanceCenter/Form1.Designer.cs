@@ -29,7 +29,17 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void tileAP_PaymentRelease_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)this, typeof(WaitForm1), true, true, false);
 
+            bool _notLicensed = true;
+            Form _openForm = new ERMS_Fin.AP_EntryModule.Doc_Approval(ref _notLicensed);
+
+            if (_notLicensed == true)
+            {
+                Library_Resources.RA_OpenWinForm.OpenTabForm(this, "AP - Payment Release", ref _openForm, Library_Resources.WinForm_Style.ModuleWindow);
+            }
+
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         private void tileAP_PostToGL_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
@@ -172,13 +182,31 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void tileCB_NewPaymentVoucher_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)this, typeof(WaitForm1), true, true, false);
 
+            bool _notLicensed = false;
+            Form _openForm = new ERMS_Fin.CB_EntryModule.CashPayment_Entries(ref _notLicensed, new Library_Resources.Appl_TableKey { EntryMode = "NEW" });
+
+            if (_notLicensed == true)
+            {
+                Library_Resources.RA_OpenWinForm.OpenTabForm(this, "New Payment Voucher", ref _openForm, Library_Resources.WinForm_Style.ModuleWindow);
+            }
+
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         private void tileCB_NewReceiptEntries_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e)
         {
 
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)this, typeof(WaitForm1), true, true, false);
+
+            bool _notLicensed = false;
+            Form _openForm = new ERMS_Fin.CB_EntryModule.CashRecd_Entries(ref _notLicensed, new Library_Resources.Appl_TableKey { EntryMode = "NEW" });
+
+            if (_notLicensed == true)
+            {
+                Library_Resources.RA_OpenWinForm.OpenTabForm(this, "New Receipt Entries", ref _openForm, Library_Resources.WinForm_Style.ModuleWindow);
+            }
 
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
 

@@ -56,6 +56,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileGST.Tile.Elements.Add(tileItemElement103);
             this.tileGST.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Default;
             ((DevExpress.XtraEditors.TileItem)(this.tileGST.Tile)).Name = "tileBarItem1";
+            this.tileGST.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.tileGST_ElementClick);
             this.tileInvType.Caption = "AR Invoice Type";
             this.tileInvType.Name = "tileInvType";
             this.tileInvType.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
@@ -67,6 +68,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileInvType.Tile.Elements.Add(tileItemElement104);
             this.tileInvType.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Default;
             ((DevExpress.XtraEditors.TileItem)(this.tileInvType.Tile)).Name = "tileBarItem1";
+            this.tileInvType.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.tileInvType_ElementClick);
             this.tileNavItem29.Caption = "tileNavItem29";
             this.tileNavItem29.Name = "tileNavItem29";
             this.tileNavItem29.OptionsDropDown.BackColor = System.Drawing.Color.Empty;

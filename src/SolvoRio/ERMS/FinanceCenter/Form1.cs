@@ -55,6 +55,13 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		}
 
 		private void tileNavNewJournal_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
+			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			Boolean blnFlag = false;
+			Form oChildForm = new SolvoRio.ERMS_Fin.GL_Module.GLJournal_Entry(ref blnFlag, new Appl_TableKey() { EntryMode = "NEW", BranchID = GlobalParameter.BranchID });
+			if (blnFlag == true) {
+				RA_OpenWinForm.OpenTabForm(this, "New GL Journal Entry", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
+			SplashScreenManager.CloseForm(false);
 		}
 
 		private void tileBL_NewEntries_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
@@ -131,7 +138,13 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		}
 
 		private void tileBL_PostingDoc_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
-
+			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			Boolean blnFlag = true;
+			Form oChildForm = new SolvoRio.ERMS_BCM.BL_Utility.BL_PostingDoc(ref blnFlag);
+			if (blnFlag == true) {
+				RA_OpenWinForm.OpenTabForm(this, "BL Posting Doc", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
+			SplashScreenManager.CloseForm(false);
 		}
 
 		private void tileGLCode_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
@@ -206,6 +219,13 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		}
 
 		private void tileExchangeRate_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
+			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			Boolean blnFlag = true;
+			Form oChildForm = new SolvoRio.ERMS_Finance.TableControl.Exchage_Rate(ref blnFlag);
+			if (blnFlag == true) {
+				RA_OpenWinForm.OpenTabForm(this, "Exchange Rate", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
+			SplashScreenManager.CloseForm(false);
 		}
 
 
@@ -230,6 +250,13 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		}
 
 		private void tileSale_ServiceCode_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
+			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			Boolean blnFlag = true;
+			Form oChildForm = new Sales_Code(ref blnFlag);
+			if (blnFlag == true) {
+				RA_OpenWinForm.OpenTabForm(this, "Sale/Service Code", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
+			SplashScreenManager.CloseForm(false);
 		}
 
 		private void tileGST_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
@@ -271,7 +298,13 @@ namespace SolvoRio.ERMS.FinanceCenter {
 
 
 		private void tileSalesCodeEntries_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
-
+			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			Boolean blnFlag = true;
+			Form oChildForm = new Sales_Code(ref blnFlag);
+			if (blnFlag == true) {
+				RA_OpenWinForm.OpenTabForm(this, "Sales Code Entries", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
+			SplashScreenManager.CloseForm(false);
 		}
 
 		private void tileVendorOpeningBalance_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {

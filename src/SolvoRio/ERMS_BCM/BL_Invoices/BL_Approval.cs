@@ -1,0 +1,14 @@
+using SolvoRio.Library_Form.ControlForm;
+using SolvoRio.Library_Resources;
+
+namespace SolvoRio.ERMS_BCM.BL_Invoices
+{
+    /// <summary>Approval of open billing documents.</summary>
+    public class BL_Approval : DocStatus_Form
+    {
+        public BL_Approval(ref bool loaded)
+            : base(ref loaded, "BL", "APPROVE")
+        {
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using SolvoRio.ERMS_Fin.ApplClass;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Resources;
+
+namespace SolvoRio.Library_Form.ControlForm
+{
+    /// <summary>
+    /// Moves the ticked documents of a module on: "APPROVE" (open to approved), "POST" (approved to
+    /// posted, writing the ledger) or "UNPOST" (posted back to approved).
+    /// </summary>
+    public class DocStatus_Form : Form
+    {
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        public DataTable Data;
+        protected readonly DBLayer_Connection DB = new DBLayer_Connection();
+        private readonly string module, action;
+
+        public DocStatus_Form(ref bool loaded, string module, string action)
+        {
+            this.module = module; this.action = action;
+            Size = new System.Drawing.Size(760, 460);
+            if (!Reload())
+            {
+                loaded = false;
+                return;
+            }
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+            Button run = new Button { Text = action == "APPROVE" ? "Approve" : action == "POST" ? "Post" : "Unpost" };
+            run.Click += (s, e) => { Grid.EndEdit(); RA_Message.Show(Process() + " document(s) done."); };
+            Button close = new Button { Text = "Close" };
+            close.Click += (s, e) => Close();
+            buttons.Controls.AddRange(new Control[] { run, close });
+            Controls.Add(Grid);
+            Controls.Add(buttons);
+            loaded = true;
+        }
+
+        private string FromStatus
+        {
+            get { return action == "APPROVE" ? Doc_Transaction.Open : action == "POST" ? Doc_Transaction.Approved : Doc_Transaction.Posted; }
+        }
+
+        public bool Reload()
+        {
+            try
+            {
+                Data = DB.GetTable("SELECT Doc_ID, Doc_Type, Doc_No, Doc_Date, Partner_Code, Description, Amount FROM Doc_Header WHERE Module = @p0 AND Status = @p1 ORDER BY Doc_No", module, FromStatus);
+                Data.Columns.Add("Pick", typeof(bool)).SetOrdinal(0);
+                foreach (DataColumn c in Data.Columns) c.ReadOnly = c.ColumnName != "Pick";
+                Grid.DataSource = Data;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                RA_Message.Show("The documents could not be read: " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>Processes the picked rows; returns how many moved on.</summary>
+        public int Process()
+        {
+            int done = 0;
+            foreach (DataRow row in Data.Rows)
+            {
+                if (!(row["Pick"] is bool) || !(bool)row["Pick"]) continue;
+                long docId = Convert.ToInt64(row["Doc_ID"]);
+                bool ok = action == "APPROVE" ? Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved)
+                    : action == "POST" ? Doc_Transaction.Post(DB, docId) : Doc_Transaction.UnPost(DB, docId);
+                if (ok) done++;
+            }
+            Reload();
+            return done;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Windows.Forms;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Resources;
+
+namespace SolvoRio.Library_Form.TableForm
+{
+    /// <summary>
+    /// Maintenance of one code or master table: a grid over its rows, saved with parameterised
+    /// commands. A row without its key, or with a code that its lookup table lacks, is refused.
+    /// </summary>
+    public class CodeTable_Form : Form
+    {
+        public readonly DataTable Data = new DataTable();
+        public readonly DataGridView Grid = new DataGridView();
+        protected readonly DBLayer_Connection DB = new DBLayer_Connection();
+        /// <summary>Column -> "Table.Column" in which a filled-in value must exist.</summary>
+        protected readonly Dictionary<string, string> Lookups = new Dictionary<string, string>();
+        private DbDataAdapter adapter;
+        private readonly string tableName;
+
+        public CodeTable_Form(ref bool loaded, string table)
+        {
+            tableName = table;
+            Text = table.Replace('_', ' ');
+            Size = new System.Drawing.Size(760, 460);
+            try
+            {
+                adapter = DB.TableAdapter(table, Data);
+            }
+            catch (Exception ex)
+            {
+                RA_Message.Show("The " + Text + " table could not be read: " + ex.Message);
+                loaded = false;
+                return;
+            }
+            Grid.Dock = DockStyle.Fill;
+            Grid.DataSource = Data;
+            Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+            Button save = new Button { Text = "Save" };
+            save.Click += (s, e) => Save();
+            Button close = new Button { Text = "Close" };
+            close.Click += (s, e) => Close();
+            buttons.Controls.AddRange(new Control[] { save, close });
+            Controls.Add(Grid);
+            Controls.Add(buttons);
+            loaded = true;
+        }
+
+        /// <summary>Saves added, changed and deleted rows; false (after a message) when a row is refused.</summary>
+        public bool Save()
+        {
+            Grid.EndEdit();
+            BindingContext[Data].EndCurrentEdit();
+            foreach (DataRow row in Data.Rows)
+            {
+                if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
+                foreach (DataColumn key in Data.PrimaryKey)
+                {
+                    if (row[key].ToString().Trim() == "")
+                    {
+                        RA_Message.Show(key.ColumnName.Replace('_', ' ') + " may not be empty.");
+                        return false;
+                    }
+                }
+                foreach (KeyValuePair<string, string> lookup in Lookups)
+                {
+                    string value = row[lookup.Key].ToString().Trim();
+                    string[] target = lookup.Value.Split('.');
+                    if (value != "" && Convert.ToInt32(DB.Scalar("SELECT count(*) FROM " + target[0] + " WHERE " + target[1] + " = @p0", value)) == 0)
+                    {
+                        RA_Message.Show(lookup.Key.Replace('_', ' ') + " " + value + " does not exist.");
+                        return false;
+                    }
+                }
+            }
+            try
+            {
+                adapter.Update(Data);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                RA_Message.Show("The " + Text + " rows could not be saved: " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>Opens the maintenance of table as a tab of parent.</summary>
+        public static void Open(Form parent, string caption, string table)
+        {
+            bool loaded = false;
+            Form form = new CodeTable_Form(ref loaded, table);
+            if (loaded) RA_OpenWinForm.OpenTabForm(parent, caption, ref form, WinForm_Style.MDI_Windows);
+        }
+    }
+}

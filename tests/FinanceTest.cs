@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SolvoRio.ERMS.FinanceCenter;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Resources;
+
+namespace ERMS_FinanceCenter.Tests
+{
+    /// <summary>Each test gets its own database and answers the program's messages itself.</summary>
+    public abstract class FinanceTest : IDisposable
+    {
+        protected readonly List<string> Messages = new List<string>();
+        protected bool Answer = true;
+        protected readonly DBLayer_Connection DB;
+        protected Form1 Window;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "ermsfin-" + Guid.NewGuid().ToString("N"));
+
+        protected FinanceTest()
+        {
+            Directory.CreateDirectory(dir);
+            DBLayer_Connection.ConnectionString = "Data Source=" + Path.Combine(dir, "fin.db");
+            RA_Message.Handler = (text, buttons) => { Messages.Add(text); return Answer ? DialogResult.Yes : DialogResult.No; };
+            GlobalParameter.BranchID = "";
+            DB = new DBLayer_Connection();
+        }
+
+        protected void Insert(string table, params object[] values)
+        {
+            DB.Execute("INSERT INTO " + table + " VALUES (" + string.Join(", ", values.Select((v, i) => "@p" + i)) + ")", values);
+        }
+
+        /// <summary>Accounts, tax code, a customer, a vendor, a bank account and auto numbers.</summary>
+        protected void Seed()
+        {
+            foreach (var a in new[] { "1000 Bank Asset", "1200 Debtors Asset", "2000 Creditors Liability", "2100 GST Liability", "4000 Sales Income", "5000 Purchases Expense" })
+            {
+                var p = a.Split(' ');
+                Insert("Chart_Of_Account", p[0], p[1], p[2], "");
+            }
+            Insert("GST_TaxCode", "SR", "Standard", 6.0, "2100");
+            Insert("Customer", "C1", "Customer One", "", "", null, null, null, null);
+            Insert("Customer_Account", "C1", "1200", 0.0);
+            Insert("Vendor", "V1", "Vendor One", "", "", null, null);
+            Insert("Vendor_Account", "V1", "2000", 0.0);
+            Insert("Bank", "B1", "Bank One", "", "");
+            Insert("Bank_Account", "BA1", "B1", "Current", "1000", null);
+            foreach (var t in new[] { "APINV", "APDN", "ARJV", "BLINV", "BLCN", "GLJV", "PV", "RV", "BATCH" })
+            {
+                Insert("Source_Document", t, t, "");
+                Insert("Source_AutoNo", t, t + "-", 1);
+            }
+        }
+
+        protected Form1 OpenWindow()
+        {
+            Window = new Form1();
+            Window.Show();
+            Application.DoEvents();
+            return Window;
+        }
+
+        /// <summary>Clicks a tile of the tile window and returns the screen it opened (null if none).</summary>
+        protected T Click<T>(string tile) where T : Form
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            object element = typeof(Form1).GetField(tile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+            element.GetType().GetMethod("PerformClick").Invoke(element, null);
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+    }
+}
