@@ -168,8 +168,11 @@ namespace ERMS_FinanceCenter.Tests
             Assert.True(invoice.Save());
             bool loaded = false;
             var deleting = new SolvoRio.ERMS_BCM.BL_Invoices.BLInv_RecListing(ref loaded, "DELETE");
+            deleting.Show();
+            System.Windows.Forms.Application.DoEvents();
             Answer = false;
             Assert.False(deleting.DeleteSelected());
+            Assert.Equal("Delete document BLINV-000001?", Messages.Last());
             Assert.Equal("OPEN", DB.Scalar("SELECT Status FROM Doc_Header"));
             Answer = true;
             Assert.True(deleting.DeleteSelected());

@@ -74,7 +74,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem16,
             this.tileNavSubItem17});
             this.tileNavItem11.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement29.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.businessmen;
+            tileItemElement29.Image = global::ERMS_FinanceCenter.Properties.Resources.businessmen;
             tileItemElement29.Text = "Customer Management";
             this.tileNavItem11.Tile.Elements.Add(tileItemElement29);
             this.tileNavItem11.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Medium;
@@ -83,7 +83,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileAR_Cust.Name = "tileAR_Cust";
             this.tileAR_Cust.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileAR_Cust.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement30.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.businessman_add;
+            tileItemElement30.Image = global::ERMS_FinanceCenter.Properties.Resources.businessman_add;
             tileItemElement30.Text = "Customer";
             this.tileAR_Cust.Tile.Elements.Add(tileItemElement30);
             this.tileAR_Cust.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Medium;
@@ -93,7 +93,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileAR_CustAcct.Name = "tileAR_CustAcct";
             this.tileAR_CustAcct.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileAR_CustAcct.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement31.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.businessman_preferences;
+            tileItemElement31.Image = global::ERMS_FinanceCenter.Properties.Resources.businessman_preferences;
             tileItemElement31.Text = "Customer Account";
             this.tileAR_CustAcct.Tile.Elements.Add(tileItemElement31);
             this.tileAR_CustAcct.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Medium;
@@ -103,7 +103,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem16.Name = "tileNavSubItem16";
             this.tileNavSubItem16.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem16.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement32.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.address_book;
+            tileItemElement32.Image = global::ERMS_FinanceCenter.Properties.Resources.address_book;
             tileItemElement32.Text = "Cust Contacts";
             this.tileNavSubItem16.Tile.Elements.Add(tileItemElement32);
             this.tileNavSubItem16.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Medium;
@@ -112,7 +112,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem17.Name = "tileNavSubItem17";
             this.tileNavSubItem17.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem17.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement33.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.businessmen;
+            tileItemElement33.Image = global::ERMS_FinanceCenter.Properties.Resources.businessmen;
             tileItemElement33.Text = "Account Status";
             this.tileNavSubItem17.Tile.Elements.Add(tileItemElement33);
             this.tileNavSubItem17.Tile.ItemSize = DevExpress.XtraBars.Navigation.TileBarItemSize.Medium;
@@ -289,7 +289,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem18.Name = "tileNavSubItem18";
             this.tileNavSubItem18.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem18.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement48.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.note_view;
+            tileItemElement48.Image = global::ERMS_FinanceCenter.Properties.Resources.note_view;
             tileItemElement48.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement48.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement48.Text = "Documents";
@@ -300,7 +300,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem19.Name = "tileNavSubItem19";
             this.tileNavSubItem19.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem19.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement49.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.documents_gear;
+            tileItemElement49.Image = global::ERMS_FinanceCenter.Properties.Resources.documents_gear;
             tileItemElement49.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement49.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement49.Text = "Open Receipt";
@@ -324,7 +324,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem20.Name = "tileNavSubItem20";
             this.tileNavSubItem20.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem20.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement51.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.sort_ascending;
+            tileItemElement51.Image = global::ERMS_FinanceCenter.Properties.Resources.sort_ascending;
             tileItemElement51.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement51.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement51.Text = "YTD Ledger Adjustment";
@@ -335,7 +335,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem27.Name = "tileNavSubItem27";
             this.tileNavSubItem27.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem27.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement52.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.funnel_new;
+            tileItemElement52.Image = global::ERMS_FinanceCenter.Properties.Resources.funnel_new;
             tileItemElement52.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement52.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement52.Text = "Rebuild Ledger Amount";
@@ -382,7 +382,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileAP_NewSInvEntries.Name = "tileAP_NewSInvEntries";
             this.tileAP_NewSInvEntries.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileAP_NewSInvEntries.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement54.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_new;
+            tileItemElement54.Image = global::ERMS_FinanceCenter.Properties.Resources.document_new;
             tileItemElement54.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement54.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement54.Text = "New S/Invoice";
@@ -394,7 +394,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileAP_EditSInvEntries.Name = "tileAP_EditSInvEntries";
             this.tileAP_EditSInvEntries.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileAP_EditSInvEntries.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement55.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_edit;
+            tileItemElement55.Image = global::ERMS_FinanceCenter.Properties.Resources.document_edit;
             tileItemElement55.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement55.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement55.Text = "Edit S/Invoice";
@@ -406,7 +406,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem35.Name = "tileNavSubItem35";
             this.tileNavSubItem35.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem35.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement56.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_delete;
+            tileItemElement56.Image = global::ERMS_FinanceCenter.Properties.Resources.document_delete;
             tileItemElement56.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement56.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement56.Text = "Delete S/Inv";
@@ -422,7 +422,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem37,
             this.tileNavSubItem38});
             this.tileNavItem17.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement57.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.text_align_justified;
+            tileItemElement57.Image = global::ERMS_FinanceCenter.Properties.Resources.text_align_justified;
             tileItemElement57.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement57.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement57.Text = "Debit / Credit Note";
@@ -433,7 +433,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileAP_NewNoteEntries.Name = "tileAP_NewNoteEntries";
             this.tileAP_NewNoteEntries.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileAP_NewNoteEntries.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement58.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_new;
+            tileItemElement58.Image = global::ERMS_FinanceCenter.Properties.Resources.document_new;
             tileItemElement58.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement58.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement58.Text = "New Entry";
@@ -445,7 +445,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem37.Name = "tileNavSubItem37";
             this.tileNavSubItem37.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem37.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement59.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_edit;
+            tileItemElement59.Image = global::ERMS_FinanceCenter.Properties.Resources.document_edit;
             tileItemElement59.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement59.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement59.Text = "Edit Entry";
@@ -456,7 +456,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavSubItem38.Name = "tileNavSubItem38";
             this.tileNavSubItem38.OptionsDropDown.BackColor = System.Drawing.Color.Empty;
             this.tileNavSubItem38.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement60.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.document_delete;
+            tileItemElement60.Image = global::ERMS_FinanceCenter.Properties.Resources.document_delete;
             tileItemElement60.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement60.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement60.Text = "Delete Entry";
@@ -470,7 +470,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavItem18.SubItems.AddRange(new DevExpress.XtraBars.Navigation.TileNavSubItem[] {
             this.tileAP_PaymentRelease});
             this.tileNavItem18.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement61.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.note_view;
+            tileItemElement61.Image = global::ERMS_FinanceCenter.Properties.Resources.note_view;
             tileItemElement61.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement61.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement61.Text = "Approval";
@@ -496,7 +496,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.tileNavItem19.SubItems.AddRange(new DevExpress.XtraBars.Navigation.TileNavSubItem[] {
             this.tileAP_PostToGL});
             this.tileNavItem19.Tile.DropDownOptions.BeakColor = System.Drawing.Color.Empty;
-            tileItemElement63.Image = global::SolvoRio.ERMS_FinanceCenter.Properties.Resources.contract;
+            tileItemElement63.Image = global::ERMS_FinanceCenter.Properties.Resources.contract;
             tileItemElement63.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.MiddleLeft;
             tileItemElement63.ImageToTextAlignment = DevExpress.XtraEditors.TileControlImageToTextAlignment.Right;
             tileItemElement63.Text = "Doc Function";

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraTab.ViewInfo;
 
 namespace SolvoRio.ERMS.FinanceCenter
 {

@@ -106,6 +106,8 @@ namespace SolvoRio.Library_Form.ControlForm
         public bool Save()
         {
             BindingContext[Lines].EndCurrentEdit();
+            foreach (DataRow row in Lines.Select("", "", DataViewRowState.Added))
+                if (TableForm.CodeTable_Form.IsBlank(row)) row.Delete();
             long docBefore = Doc_ID;
             try
             {

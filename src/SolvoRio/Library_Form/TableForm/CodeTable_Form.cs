@@ -20,6 +20,7 @@ namespace SolvoRio.Library_Form.TableForm
         /// <summary>Column -> "Table.Column" in which a filled-in value must exist.</summary>
         protected readonly Dictionary<string, string> Lookups = new Dictionary<string, string>();
         private DbDataAdapter adapter;
+        private DataColumn[] keys;
         private readonly string tableName;
 
         public CodeTable_Form(ref bool loaded, string table)
@@ -30,6 +31,9 @@ namespace SolvoRio.Library_Form.TableForm
             try
             {
                 adapter = DB.TableAdapter(table, Data);
+                keys = Data.PrimaryKey;
+                Data.PrimaryKey = null;
+                foreach (DataColumn c in Data.Columns) c.AllowDBNull = true;
             }
             catch (Exception ex)
             {
@@ -56,10 +60,12 @@ namespace SolvoRio.Library_Form.TableForm
         {
             Grid.EndEdit();
             BindingContext[Data].EndCurrentEdit();
+            foreach (DataRow row in Data.Select("", "", DataViewRowState.Added))
+                if (IsBlank(row)) row.Delete();
             foreach (DataRow row in Data.Rows)
             {
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
-                foreach (DataColumn key in Data.PrimaryKey)
+                foreach (DataColumn key in keys)
                 {
                     if (row[key].ToString().Trim() == "")
                     {
@@ -88,6 +94,14 @@ namespace SolvoRio.Library_Form.TableForm
                 RA_Message.Show("The " + Text + " rows could not be saved: " + ex.Message);
                 return false;
             }
+        }
+
+        /// <summary>True for a row with nothing filled in, such as the grid's new row.</summary>
+        public static bool IsBlank(DataRow row)
+        {
+            foreach (object value in row.ItemArray)
+                if (value.ToString().Trim() != "") return false;
+            return true;
         }
 
         /// <summary>Opens the maintenance of table as a tab of parent.</summary>

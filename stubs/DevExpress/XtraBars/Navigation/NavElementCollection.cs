@@ -1,0 +1,78 @@
+// Stand-in for the element collections of DevExpress.XtraBars.Navigation (TileNavPane.Buttons and
+// Categories, TileNavCategory.Items, TileNavItem.SubItems), written on System.Windows.Forms.
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    /// <summary>
+    /// A list of navigation elements. It records which pane or element holds each element, so a click
+    /// on the element finds its pane, and tells the pane when it changes so the pane redraws.
+    /// </summary>
+    public class NavElementCollection<T> : Collection<T> where T : NavButton
+    {
+        private readonly TileNavPane ownerPane;
+        private readonly NavButton ownerElement;
+
+        internal NavElementCollection(TileNavPane ownerPane, NavButton ownerElement)
+        {
+            this.ownerPane = ownerPane;
+            this.ownerElement = ownerElement;
+        }
+
+        public void AddRange(T[] elements)
+        {
+            foreach (T element in elements)
+            {
+                Add(element);
+            }
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            Adopt(item);
+            Changed();
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            base.SetItem(index, item);
+            Adopt(item);
+            Changed();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Changed();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Changed();
+        }
+
+        private void Adopt(T item)
+        {
+            if (item == null)
+            {
+                return;
+            }
+            if (ownerPane != null)
+            {
+                item.OwnerPane = ownerPane;
+            }
+            if (ownerElement != null)
+            {
+                item.ParentElement = ownerElement;
+            }
+        }
+
+        private void Changed()
+        {
+            TileNavPane pane = ownerPane ?? ownerElement?.Pane;
+            pane?.ElementsChanged();
+        }
+    }
+}

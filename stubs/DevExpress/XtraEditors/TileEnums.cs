@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.XtraEditors.TileItemContentAlignment and TileControlImageToTextAlignment,
+// written on System.Windows.Forms (plain enums; the tile pane maps them onto button layout).
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Where an element's image or text sits inside its tile.</summary>
+    public enum TileItemContentAlignment
+    {
+        Default,
+        MiddleLeft,
+        MiddleCenter,
+        MiddleRight
+    }
+
+    /// <summary>Where an element's image sits relative to its text.</summary>
+    public enum TileControlImageToTextAlignment
+    {
+        Default,
+        Left,
+        Right,
+        Bottom
+    }
+}
