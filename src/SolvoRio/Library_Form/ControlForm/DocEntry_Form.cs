@@ -105,9 +105,7 @@ namespace SolvoRio.Library_Form.ControlForm
         /// <summary>Checks and saves the document; false (after a message) when a rule refuses it.</summary>
         public bool Save()
         {
-            BindingContext[Lines].EndCurrentEdit();
-            foreach (DataRow row in Lines.Select("", "", DataViewRowState.Added))
-                if (TableForm.CodeTable_Form.IsBlank(row)) row.Delete();
+            TableForm.CodeTable_Form.CommitEdit(BindingContext[Lines]);
             long docBefore = Doc_ID;
             try
             {

@@ -13,7 +13,7 @@ namespace SolvoRio.Library_Form.ControlForm
     /// </summary>
     public class DocStatus_Form : Form
     {
-        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         public DataTable Data;
         protected readonly DBLayer_Connection DB = new DBLayer_Connection();
         private readonly string module, action;
@@ -29,7 +29,7 @@ namespace SolvoRio.Library_Form.ControlForm
             }
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
             Button run = new Button { Text = action == "APPROVE" ? "Approve" : action == "POST" ? "Post" : "Unpost" };
-            run.Click += (s, e) => { Grid.EndEdit(); RA_Message.Show(Process() + " document(s) done."); };
+            run.Click += (s, e) => { Grid.EndEdit(); BindingContext[Data].EndCurrentEdit(); RA_Message.Show(Process() + " document(s) done."); };
             Button close = new Button { Text = "Close" };
             close.Click += (s, e) => Close();
             buttons.Controls.AddRange(new Control[] { run, close });

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 using System.Windows.Forms;
 using SolvoRio.Library.DBLayer;
 using SolvoRio.Library_Resources;
@@ -33,7 +34,11 @@ namespace SolvoRio.Library_Form.TableForm
                 adapter = DB.TableAdapter(table, Data);
                 keys = Data.PrimaryKey;
                 Data.PrimaryKey = null;
-                foreach (DataColumn c in Data.Columns) c.AllowDBNull = true;
+                foreach (DataColumn c in Data.Columns)
+                {
+                    c.AllowDBNull = true;
+                    c.ReadOnly = false;
+                }
             }
             catch (Exception ex)
             {
@@ -59,12 +64,13 @@ namespace SolvoRio.Library_Form.TableForm
         public bool Save()
         {
             Grid.EndEdit();
-            BindingContext[Data].EndCurrentEdit();
-            foreach (DataRow row in Data.Select("", "", DataViewRowState.Added))
-                if (IsBlank(row)) row.Delete();
-            foreach (DataRow row in Data.Rows)
+            CommitEdit(BindingContext[Data]);
+            List<DataRow> changed = new List<DataRow>();
+            foreach (DataRow row in Data.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted))
             {
-                if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
+                if (row.RowState == DataRowState.Added && IsBlank(row)) continue;
+                changed.Add(row);
+                if (row.RowState == DataRowState.Deleted) continue;
                 foreach (DataColumn key in keys)
                 {
                     if (row[key].ToString().Trim() == "")
@@ -86,7 +92,7 @@ namespace SolvoRio.Library_Form.TableForm
             }
             try
             {
-                adapter.Update(Data);
+                adapter.Update(changed.ToArray());
                 return true;
             }
             catch (Exception ex)
@@ -96,12 +102,19 @@ namespace SolvoRio.Library_Form.TableForm
             }
         }
 
-        /// <summary>True for a row with nothing filled in, such as the grid's new row.</summary>
-        public static bool IsBlank(DataRow row)
+        private static bool IsBlank(DataRow row)
         {
-            foreach (object value in row.ItemArray)
-                if (value.ToString().Trim() != "") return false;
-            return true;
+            return row.ItemArray.All(v => v.ToString().Trim() == "");
+        }
+
+        /// <summary>Commits the row being edited; the grid's new row, left blank, is dropped instead.</summary>
+        public static void CommitEdit(BindingManagerBase rows)
+        {
+            DataRowView current = rows.Count > 0 && rows.Position >= 0 ? rows.Current as DataRowView : null;
+            if (current != null && current.IsNew && IsBlank(current.Row))
+                rows.CancelCurrentEdit();
+            else
+                rows.EndCurrentEdit();
         }
 
         /// <summary>Opens the maintenance of table as a tab of parent.</summary>
