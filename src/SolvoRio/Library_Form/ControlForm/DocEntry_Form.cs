@@ -65,13 +65,15 @@ namespace SolvoRio.Library_Form.ControlForm
             head.Controls.AddRange(new Control[] { new Label { Text = "Doc No", AutoSize = true }, DocNo, new Label { Text = "Date", AutoSize = true }, DocDate });
             if (partnerTable != null) head.Controls.AddRange(new Control[] { new Label { Text = partnerTable.Replace('_', ' '), AutoSize = true }, Partner });
             head.Controls.AddRange(new Control[] { new Label { Text = "Job", AutoSize = true }, JobCode, new Label { Text = "Description", AutoSize = true }, Description });
-            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, DataSource = Lines, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = Lines, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+            Button add = new Button { Text = "Add Line" };
+            add.Click += (s, e) => TableForm.CodeTable_Form.AddRow(grid, Lines);
             Button save = new Button { Text = "Save" };
             save.Click += (s, e) => { grid.EndEdit(); if (Save()) RA_Message.Show("Document " + DocNo.Text + " saved."); };
             Button close = new Button { Text = "Close" };
             close.Click += (s, e) => Close();
-            buttons.Controls.AddRange(new Control[] { save, close });
+            buttons.Controls.AddRange(new Control[] { add, save, close });
             Controls.Add(grid);
             Controls.Add(head);
             Controls.Add(buttons);
@@ -105,7 +107,7 @@ namespace SolvoRio.Library_Form.ControlForm
         /// <summary>Checks and saves the document; false (after a message) when a rule refuses it.</summary>
         public bool Save()
         {
-            TableForm.CodeTable_Form.CommitEdit(BindingContext[Lines]);
+            BindingContext[Lines].EndCurrentEdit();
             long docBefore = Doc_ID;
             try
             {
@@ -122,7 +124,7 @@ namespace SolvoRio.Library_Form.ControlForm
                 System.Collections.Generic.List<object[]> rows = new System.Collections.Generic.List<object[]>();
                 foreach (DataRow l in Lines.Rows)
                 {
-                    if (l.RowState == DataRowState.Deleted) continue;
+                    if (l.RowState == DataRowState.Deleted || TableForm.CodeTable_Form.IsBlank(l)) continue;
                     string account = l["Account_No"].ToString().Trim();
                     if (Convert.ToInt32(DB.Scalar("SELECT count(*) FROM Chart_Of_Account WHERE Account_No = @p0", account)) == 0)
                         return Refuse("GL account " + account + " does not exist.");

@@ -13,7 +13,7 @@ namespace SolvoRio.Library_Form.ControlForm
     /// </summary>
     public class DocListing_Form : Form
     {
-        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
         public DataTable Data;
         protected readonly DBLayer_Connection DB = new DBLayer_Connection();
         private readonly string module, docType, mode;

@@ -16,7 +16,7 @@ namespace SolvoRio.Library_Form.ControlForm
         public readonly ComboBox Document = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
         public readonly ComboBox Invoice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
         public readonly TextBox MatchAmount = new TextBox();
-        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         protected readonly DBLayer_Connection DB = new DBLayer_Connection();
         private readonly string module, invoiceType;
         private readonly bool adjustment;

@@ -16,7 +16,7 @@ namespace SolvoRio.Library_Form.ControlForm
     public class Query_Form : Form
     {
         public readonly Dictionary<string, Control> Inputs = new Dictionary<string, Control>();
-        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         public DataTable Result;
         protected readonly DBLayer_Connection DB = new DBLayer_Connection();
         private readonly string sql;

@@ -16,7 +16,7 @@ namespace SolvoRio.Library_Form.TableForm
     public class CodeTable_Form : Form
     {
         public readonly DataTable Data = new DataTable();
-        public readonly DataGridView Grid = new DataGridView();
+        public readonly DataGridView Grid = new DataGridView { AllowUserToAddRows = false };
         protected readonly DBLayer_Connection DB = new DBLayer_Connection();
         /// <summary>Column -> "Table.Column" in which a filled-in value must exist.</summary>
         protected readonly Dictionary<string, string> Lookups = new Dictionary<string, string>();
@@ -50,11 +50,13 @@ namespace SolvoRio.Library_Form.TableForm
             Grid.DataSource = Data;
             Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+            Button add = new Button { Text = "New Row" };
+            add.Click += (s, e) => AddRow(Grid, Data);
             Button save = new Button { Text = "Save" };
             save.Click += (s, e) => Save();
             Button close = new Button { Text = "Close" };
             close.Click += (s, e) => Close();
-            buttons.Controls.AddRange(new Control[] { save, close });
+            buttons.Controls.AddRange(new Control[] { add, save, close });
             Controls.Add(Grid);
             Controls.Add(buttons);
             loaded = true;
@@ -64,7 +66,7 @@ namespace SolvoRio.Library_Form.TableForm
         public bool Save()
         {
             Grid.EndEdit();
-            CommitEdit(BindingContext[Data]);
+            BindingContext[Data].EndCurrentEdit();
             List<DataRow> changed = new List<DataRow>();
             foreach (DataRow row in Data.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted))
             {
@@ -102,19 +104,18 @@ namespace SolvoRio.Library_Form.TableForm
             }
         }
 
-        private static bool IsBlank(DataRow row)
+        /// <summary>True for a row with nothing filled in.</summary>
+        public static bool IsBlank(DataRow row)
         {
             return row.ItemArray.All(v => v.ToString().Trim() == "");
         }
 
-        /// <summary>Commits the row being edited; the grid's new row, left blank, is dropped instead.</summary>
-        public static void CommitEdit(BindingManagerBase rows)
+        /// <summary>Adds an empty row to the grid's table and puts the cursor in its first cell.</summary>
+        public static void AddRow(DataGridView grid, DataTable table)
         {
-            DataRowView current = rows.Count > 0 && rows.Position >= 0 ? rows.Current as DataRowView : null;
-            if (current != null && current.IsNew && IsBlank(current.Row))
-                rows.CancelCurrentEdit();
-            else
-                rows.EndCurrentEdit();
+            table.Rows.Add(table.NewRow());
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+            grid.Focus();
         }
 
         /// <summary>Opens the maintenance of table as a tab of parent.</summary>
