@@ -148,9 +148,8 @@ namespace SolvoRio.Library_Form.ControlForm
                     credits += credit;
                     rows.Add(new object[] { account, l["Description"], debit, credit, taxCode, lineTax });
                 }
-                int count = rows.Count;
                 if (lineSide != 0) debits += credits;
-                if (count == 0 || debits <= 0) return Refuse("The document has no amount.");
+                if (rows.Count == 0 || debits <= 0) return Refuse("The document has no amount.");
                 if (lineSide == 0 && debits != credits) return Refuse("The journal does not balance: debit " + debits + ", credit " + credits + ".");
                 bool saved = true;
                 DB.InTransaction(conn =>

@@ -40,7 +40,7 @@ namespace SolvoRio.Library_Form.ControlForm
         {
             try
             {
-                string select = "SELECT h.Doc_ID, h.Doc_Type || ' ' || h.Doc_No AS Doc, h.Partner_Code, h.Amount, h.Amount - IFNULL((SELECT SUM(m.Amount) FROM Doc_Matching m WHERE m.Against_Doc_ID = h.Doc_ID OR m.Doc_ID = h.Doc_ID), 0) AS Outstanding FROM Doc_Header h WHERE h.Module = @p0 AND h.Status IN ('APPROVED', 'POSTED') AND h.Doc_Type ";
+                string select = "SELECT h.Doc_ID, h.Doc_Type || ' ' || h.Doc_No AS Doc, h.Partner_Code, h.Amount, " + Doc_Transaction.Outstanding_Column + " AS Outstanding FROM Doc_Header h WHERE h.Module = @p0 AND h.Status IN ('APPROVED', 'POSTED') AND h.Doc_Type ";
                 DataTable invoices = DB.GetTable(select + "= @p1", module, invoiceType);
                 Bind(Invoice, invoices);
                 Bind(Document, DB.GetTable(select + "<> @p1", module, invoiceType));
