@@ -44,5 +44,19 @@ CREATE TABLE GL_Ledger (GL_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID INTEGER,
 CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID INTEGER, Against_Doc_ID INTEGER, Amount REAL,
   Match_Date DATETIME, Match_Type TEXT);
 
+-- Settings and administration.
+
+-- General ledger.
+
+-- GST.
+
+-- Accounts receivable.
+
+-- Cash book.
+
+-- Payables, billing and disbursement.
+
+-- Fixed assets and budget.
+
 INSERT INTO System_Path VALUES ('FIN', 'ERMS_Finance', 'ERMS_Finance', 'FIN');
 INSERT INTO Company_Profile (Company_ID, Name, Name2) VALUES ('1', 'Company Name', '');
