@@ -43,7 +43,7 @@ namespace ERMS_FinanceCenter.Tests
             }
             Insert("GST_TaxCode", "SR", "Standard", 6.0, "2100");
             Insert("Customer", "C1", "Customer One", "", "", null, null, null, null);
-            Insert("Customer_Account", "C1", "1200", 0.0);
+            Insert("Customer_Account", "C1", "1200", 0.0, null);
             Insert("Vendor", "V1", "Vendor One", "", "", null, null);
             Insert("Vendor_Account", "V1", "2000", 0.0);
             Insert("Bank", "B1", "Bank One", "", "");

@@ -22,7 +22,7 @@ CREATE TABLE Batch_No (Batch_No TEXT PRIMARY KEY, Module TEXT, Description TEXT,
 CREATE TABLE Bank (Bank_Code TEXT PRIMARY KEY, Bank_Name TEXT, Address TEXT, Swift_Code TEXT);
 CREATE TABLE Bank_Account (Bank_AcctNo TEXT PRIMARY KEY, Bank_Code TEXT, Description TEXT, Account_No TEXT, Curr_Code TEXT);
 CREATE TABLE Customer (Cust_Code TEXT PRIMARY KEY, Name TEXT, Address TEXT, Phone TEXT, Biz_Type TEXT, Term_Code TEXT, Area_Code TEXT, Curr_Code TEXT);
-CREATE TABLE Customer_Account (Cust_Code TEXT PRIMARY KEY, Account_No TEXT, Credit_Limit REAL);
+CREATE TABLE Customer_Account (Cust_Code TEXT PRIMARY KEY, Account_No TEXT, Credit_Limit REAL, Term_Code TEXT);
 CREATE TABLE Vendor (Vendor_Code TEXT PRIMARY KEY, Name TEXT, Address TEXT, Phone TEXT, Term_Code TEXT, Curr_Code TEXT);
 CREATE TABLE Vendor_Account (Vendor_Code TEXT PRIMARY KEY, Account_No TEXT, Credit_Limit REAL);
 CREATE TABLE Financial_Period (Period_ID TEXT PRIMARY KEY, Start_Date DATETIME, End_Date DATETIME, Status TEXT);
