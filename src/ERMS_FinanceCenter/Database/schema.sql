@@ -49,6 +49,7 @@ CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID IN
 -- General ledger.
 
 -- GST.
+CREATE TABLE GST_Closing (Closing_Month TEXT PRIMARY KEY, Closed_Date DATETIME, Closed_By TEXT);
 
 -- Accounts receivable.
 

@@ -111,6 +111,8 @@ namespace SolvoRio.Library_Form.ControlForm
             long docBefore = Doc_ID;
             try
             {
+                string refusal = Refusal();
+                if (refusal != null) return Refuse(refusal);
                 string control = null;
                 if (partnerTable != null)
                 {
@@ -179,6 +181,12 @@ namespace SolvoRio.Library_Form.ControlForm
                 Doc_ID = docBefore;
                 return Refuse("The document could not be saved: " + ex.Message);
             }
+        }
+
+        /// <summary>A reason the subclass refuses to save the document, checked first by Save; null when none.</summary>
+        protected virtual string Refusal()
+        {
+            return null;
         }
 
         private static bool Refuse(string message)
