@@ -36,7 +36,7 @@ namespace SolvoRio.Library_Form.ControlForm
             Reload();
         }
 
-        public void Reload()
+        public virtual void Reload()
         {
             try
             {

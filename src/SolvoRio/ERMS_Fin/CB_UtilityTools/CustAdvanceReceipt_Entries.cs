@@ -1,0 +1,14 @@
+using SolvoRio.Library_Form.ControlForm;
+using SolvoRio.Library_Resources;
+
+namespace SolvoRio.ERMS_Fin.CB_UtilityTools
+{
+    /// <summary>Advance receipt from a customer: the customer advance account on the lines, the customer's account credited.</summary>
+    public class CustAdvanceReceipt_Entries : DocEntry_Form
+    {
+        public CustAdvanceReceipt_Entries(ref bool loaded, Appl_TableKey key)
+            : base(ref loaded, key, "CB", "ADV", 1, "Customer", "Cust_Code", "Customer_Account")
+        {
+        }
+    }
+}
