@@ -47,6 +47,8 @@ CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID IN
 -- Settings and administration.
 
 -- General ledger.
+CREATE TABLE GL_ChartGroup (Group_Code TEXT NOT NULL, Account_No TEXT NOT NULL, Description TEXT, PRIMARY KEY (Group_Code, Account_No));
+CREATE TABLE Service_Type (Service_Type TEXT PRIMARY KEY, Description TEXT, Account_No TEXT);
 
 -- GST.
 
