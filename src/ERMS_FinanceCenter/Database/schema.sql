@@ -57,6 +57,11 @@ CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID IN
 -- Payables, billing and disbursement.
 
 -- Fixed assets and budget.
+CREATE TABLE Asset_Type (Asset_Type TEXT PRIMARY KEY, Description TEXT);
+CREATE TABLE Asset_Location (Location_Code TEXT PRIMARY KEY, Description TEXT);
+CREATE TABLE Asset_Register (Asset_Code TEXT PRIMARY KEY, Description TEXT, Asset_Type TEXT, Location_Code TEXT, Cost REAL,
+  Purchase_Date DATETIME, Life_Months INTEGER, Residual_Value REAL);
+CREATE TABLE Asset_Disposal (Asset_Code TEXT PRIMARY KEY, Disposal_Date DATETIME, Price REAL, Book_Value REAL, Gain_Loss REAL);
 
 INSERT INTO System_Path VALUES ('FIN', 'ERMS_Finance', 'ERMS_Finance', 'FIN');
 INSERT INTO Company_Profile (Company_ID, Name, Name2) VALUES ('1', 'Company Name', '');
