@@ -88,8 +88,11 @@ namespace SolvoRio.Library.DBLayer
         {
             DataTable dt = new DataTable();
             using (DbConnection conn = Open())
-            using (DbDataReader rd = Command(conn, sql, args).ExecuteReader())
-                dt.Load(rd);
+            using (DbDataAdapter da = DbProviderFactories.GetFactory(ProviderName).CreateDataAdapter())
+            {
+                da.SelectCommand = Command(conn, sql, args);
+                da.Fill(dt);
+            }
             return dt;
         }
 
