@@ -45,6 +45,13 @@ CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID IN
   Match_Date DATETIME, Match_Type TEXT);
 
 -- Settings and administration.
+CREATE TABLE Lic_Profile (Company_ID TEXT PRIMARY KEY, Serial_No TEXT);
+CREATE TABLE Branch (Branch_ID TEXT PRIMARY KEY, Branch_Name TEXT);
+CREATE TABLE User_Account (User_ID TEXT PRIMARY KEY, User_Name TEXT, Active BOOLEAN);
+CREATE TABLE Financial_Category (Category_Code TEXT PRIMARY KEY, Description TEXT);
+CREATE TABLE Location (Location_ID TEXT PRIMARY KEY, Description TEXT);
+CREATE TABLE Customer_Contact (Cust_Code TEXT NOT NULL, Contact_Name TEXT NOT NULL, Phone TEXT, Email TEXT, PRIMARY KEY (Cust_Code, Contact_Name));
+CREATE TABLE Bank_Guarantee (Guarantee_No TEXT PRIMARY KEY, Cust_Code TEXT, Bank_Code TEXT, Amount REAL, Expiry_Date DATETIME);
 
 -- General ledger.
 
