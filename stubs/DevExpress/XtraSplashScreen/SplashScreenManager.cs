@@ -8,8 +8,9 @@ namespace DevExpress.XtraSplashScreen
     /// <summary>
     /// Shows one wait form at a time. The form is shown on the calling thread without blocking and
     /// is painted at once, so it shows while the caller keeps working (no message loop is needed).
+    /// A class (not static) so that a form can hold a field of it; ShowForm and CloseForm are static.
     /// </summary>
-    public static class SplashScreenManager
+    public class SplashScreenManager
     {
         private static Form openForm;
 

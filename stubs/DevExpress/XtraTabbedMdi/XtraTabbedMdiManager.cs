@@ -8,6 +8,10 @@ namespace DevExpress.XtraTabbedMdi
     /// <summary>Keeps the form whose MDI children it manages; those children show as MDI windows.</summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
+        public XtraTabbedMdiManager()
+        {
+        }
+
         public XtraTabbedMdiManager(IContainer container)
         {
             container?.Add(this);
