@@ -22,7 +22,6 @@ using SolvoRio.ERMS_Fin.AR_ControlForm;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.ERMS_Fin.DBSync;
 using SolvoRio.ERMS_Finance.StandardForm;
-using SolvoRio.ERMS_Fin.GL_EntryModule;
 using SolvoRio.ERMS_Fin.GL_Inquiry;
 using SolvoRio.ERMS_Fin.GL_UtilityTools;
 using SolvoRio.ERMS_Fin.GL_ReportForm;
@@ -47,15 +46,7 @@ using SolvoRio.ERMS_BCM.BL_Inquiry;
 
 using SolvoRio.ERMS_Form.BizPartner;
 using SolvoRio.ERMS_Form.AccountNo;
-using SolvoRio.ERMS_BCM15.DM_ReportForm;
-using SolvoRio.ERMS_BCM15.DM_Entry;
-using SolvoRio.ERMS_BCM15.DM_Utility;
 using SolvoRio.ERMS_BCM.DM_Inquiry;
-using SolvoRio.CELC_Dx14.OtherForms;
-using SolvoRio.Fin_ApplTools;
-using SolvoRio.Fin_TableControl;
-using SolvoRio.Library.TableForms;
-using SolvoRio.BCM_ControlTable;
 
 
 namespace SolvoRio.ERMS.FinanceCenter
@@ -105,6 +96,11 @@ namespace SolvoRio.ERMS.FinanceCenter
                 return;
             }
 
+            // The skin is set before InitializeComponent so the ribbon and every control built
+            // there are created under it rather than switched afterwards. DefaultSkinSettings is
+            // static and touches no field of this form, which is why it can run before any control
+            // exists.
+            DefaultSkinSettings();
             InitializeComponent();
 
             // This must follow InitializeComponent, which creates ribbonControl1 and its pages.
@@ -360,7 +356,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean ltrue = false;
-            Form ReportForm = new Statement_Of_Acct(ref ltrue);
+            Form ReportForm = new SolvoRio.ERMS_Fin.AR_ReportForm.Statement_Of_Acct(ref ltrue);
             if (ltrue == true)
             {
                 RA_OpenWinForm.OpenTabForm(this, "AR Statement Of Accounts", ref ReportForm, WinForm_Style.Functional_Style);
@@ -376,6 +372,18 @@ namespace SolvoRio.ERMS.FinanceCenter
             if (ltrue == true)
             {
                 RA_OpenWinForm.OpenTabForm(this, "AR Statement Of Accounts By Days", ref ReportForm, WinForm_Style.Functional_Style);
+            }
+            SplashScreenManager.CloseForm(false);
+        }
+
+        private void ARBankGuarantee_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean ltrue = false;
+            Form ReportForm = new Bank_Guarantee(ref ltrue);
+            if (ltrue == true)
+            {
+                RA_OpenWinForm.OpenTabForm(this, "AR Bank Guarantee", ref ReportForm, WinForm_Style.Functional_Style);
             }
             SplashScreenManager.CloseForm(false);
         }
@@ -409,7 +417,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean ltrue = false;
-            Form InquiryForm = new TrxInquiry_ByDoc(ref ltrue);
+            Form InquiryForm = new SolvoRio.ERMS_Fin.AR_Inquiry.TrxInquiry_ByDoc(ref ltrue);
             if (ltrue == true)
             {
                 RA_OpenWinForm.OpenTabForm(this, "AR Inquiry Trx By Doc", ref InquiryForm, WinForm_Style.Functional_Style);
@@ -579,6 +587,13 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void AR_BatchEntries_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean blnFlag = true;
+            Form oChildForm = new BatchNo_Entries(ref blnFlag);
+            if (blnFlag == true) {
+                RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
+            }
+            SplashScreenManager.CloseForm(false);
         }
 
         private void DeleteARJournalEntry_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -626,7 +641,13 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void BatchButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean blnFlag = true;
+            Form oChildForm = new CreateNewBatch(ref blnFlag);
+            if (blnFlag == true) {
+                RA_OpenWinForm.OpenTabForm(this, "Create New Batch No", ref oChildForm, WinForm_Style.Popup_Window);
+            }
+            SplashScreenManager.CloseForm(false);
         }
 
         private void GLInquiry_TrialBalance_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -659,6 +680,21 @@ namespace SolvoRio.ERMS.FinanceCenter
             if (ltrue == true)
             {
                 RA_OpenWinForm.OpenTabForm(this, "GL - Open Period", ref GL_PeriodForm, WinForm_Style.Functional_Style);
+            }
+            SplashScreenManager.CloseForm(false);
+        }
+
+        private void GLFinancialPeriodClosing_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean ltrue = true;
+            Appl_TableKey TableKeyValue = new Appl_TableKey();
+            TableKeyValue = TableKeyValue.Set_KeyValue(TableKeyValue);
+            TableKeyValue.EntryMode = "NEW";
+            Form GL_PeriodForm = new GLFinancialPeriod(ref ltrue, TableKeyValue);
+            if (ltrue == true)
+            {
+                RA_OpenWinForm.OpenTabForm(this, "GL - Financial Period Closing", ref GL_PeriodForm, WinForm_Style.Functional_Style);
             }
             SplashScreenManager.CloseForm(false);
         }

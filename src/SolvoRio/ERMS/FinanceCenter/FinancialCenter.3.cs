@@ -14,26 +14,15 @@ using SolvoRio.ERMS_Fin.AP_Inquiry       ;       //-- Financial Account Payable 
 using SolvoRio.ERMS_Fin.AP_Utility       ;       //-- Financial Account Payable Module Utility         --//
 
 using SolvoRio.ERMS_Fin.GL_Module      ;       //-- Financial General Ledger Module Form --// 
-using SolvoRio.ERMS_Fin.BL_EntryModule ;       //-- Billing Module Form                  --//
 using SolvoRio.ERMS_Fin.AP_EntryModule ;       //-- Account Payable Module Form         --//
 using SolvoRio.ERMS_Fin.CB_EntryModule ;       //-- Cash Book Module Form               --//
-using SolvoRio.ERMS_Fin.DM_EntryModule ;       //-- Doc Matching Module Form            --//
-using SolvoRio.ERMS_Fin.BL_Utility     ;       //-- Billing Module Functional Tools     --//
 
-using SolvoRio.ERMS_Fin.BL_Invoices    ;       //-- Billing Invioce Functional Tools    --//
-using SolvoRio.ERMS_Fin.DM_Entry;              //-- Debit/Credit Matching Functional Tools    --//
 
-using SolvoRio.ERMS_Fin.BL_ReportForm  ;       //-- Billing Report Generation          --//
-using SolvoRio.ERMS_Fin.DM_ReportForm  ;       //-- Doc Matching Report Generation     --//
 using SolvoRio.ERMS_Fin.AM_Inquiry     ;
 using SolvoRio.ERMS_Fin.AM_ReportForm  ;
 
-using SolvoRio.ERMS_Fin.DM_Utility     ;       //-- Document Matching Tool        --// 
-using SolvoRio.ERMS_Fin.BL_Inquiry     ;
 
 
-using SolvoRio.Library_Dx14.MessageForms;
-using SolvoRio.Library_Dx15.Customization.MessageForms; 
 using DevExpress.XtraBars; 
 
 namespace SolvoRio.ERMS.FinanceCenter
@@ -64,13 +53,25 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void GLInquiry_Journal_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean ltrue = false;
+            Form InquiryForm = new ERMS_Fin.GL_Inquiry.JournalLedger_Inquiry(ref ltrue);
+            if (ltrue == true)
+            {
+                RA_OpenWinForm.OpenTabForm(this, "GL Journal Ledger Inquiry", ref InquiryForm, WinForm_Style.Inquiry_Style);
+            }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
 
         private void GL_DeleteJournal_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            bool Process_Status = false;
+            Form frmRecListing = new ERMS_Fin.GL_Module.GLJournal_RecListing(ref Process_Status, "DELETE");
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            if (Process_Status)
+                RA_OpenWinForm.OpenTabForm(this, "GL Journal - Delete Entry", ref frmRecListing, WinForm_Style.TabControlButton);
         }
 
         private void GL_EditJournal_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -178,7 +179,17 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void GL_OpenPeriodEntries_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean ltrue = true;
+            Appl_TableKey TableKeyValue = new Appl_TableKey();
+            TableKeyValue = TableKeyValue.Set_KeyValue(TableKeyValue);
+            TableKeyValue.EntryMode = "NEW";
+            Form GL_PeriodForm = new ERMS_Fin.GL_Utility.GLFinancialPeriod(ref ltrue, TableKeyValue);
+            if (ltrue == true)
+            {
+                RA_OpenWinForm.OpenTabForm(this, "GL - Open Period", ref GL_PeriodForm, WinForm_Style.Functional_Style);
+            }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         //---- Opening General Ledger Utility Tools Sub-Menu ----//
@@ -201,7 +212,13 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void GL_BatchEntries_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean blnFlag = true;
+            Form oChildForm = new ERMS_Finance.StandardForm.BatchNo_Entries(ref blnFlag);
+            if (blnFlag == true) {
+                RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
+            }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         //---- Opening General Ledger Inquiry Sub-Menu ----//
@@ -516,7 +533,13 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void AP_BatchEntries_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            Boolean blnFlag = true;
+            Form oChildForm = new ERMS_Finance.StandardForm.BatchNo_Entries(ref blnFlag);
+            if (blnFlag == true) {
+                RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
+            }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         //---- Account Receivable Open Receipt Entries Module  ----//

@@ -72,13 +72,13 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.GLFinancialYearClosing_MenuItem.Id = 332;
             this.GLFinancialYearClosing_MenuItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("GLFinancialYearClosing_MenuItem.LargeGlyph")));
             this.GLFinancialYearClosing_MenuItem.Name = "GLFinancialYearClosing_MenuItem";
-            this.GLFinancialYearClosing_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GLFinancialYearClosing_MenuItem_ItemClick);
+            this.GLFinancialYearClosing_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GLFinancialYearClosing_MenuItem_Click);
             this.CashFlowStatement_MenuItem.Caption = "Cash Flow Statement";
             this.CashFlowStatement_MenuItem.Glyph = ((System.Drawing.Image)(resources.GetObject("CashFlowStatement_MenuItem.Glyph")));
             this.CashFlowStatement_MenuItem.Id = 334;
             this.CashFlowStatement_MenuItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("CashFlowStatement_MenuItem.LargeGlyph")));
             this.CashFlowStatement_MenuItem.Name = "CashFlowStatement_MenuItem";
-            this.CashFlowStatement_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CashFlowStatement_MenuItem_ItemClick);
+            this.CashFlowStatement_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GLCashFlowStatement_MenuItem_Click);
             this.ribbonPage10.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
             this.ribbonPageGroup43});
             this.ribbonPage10.Name = "ribbonPage10";

@@ -5,14 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Helpers;
-using SolvoRioLibrary;
-using SolvoRio.Library_ADO;
 
 
 using DevExpress.Utils;
@@ -24,15 +19,12 @@ using SolvoRio.Library_Resources;
 using SolvoRio.ERMS.Login;
 using SolvoRio.Library_Form;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Tables;
 
 using SolvoRio.ERMS_BCM;
-using SolvoRio.ERMS_BCM.BL_Entries;
 using SolvoRio.ERMS_BCM.BL_Utility;
 using SolvoRio.ERMS_BCM.BL_Inquiry;
 using SolvoRio.ERMS_BCM.BL_Invoices;
 using SolvoRio.ERMS_BCM.BL_ReportForm;
-using SolvoRio.ERMS_BCM.BL_ReportForm.Doc;
 
 using SolvoRio.ERMS_BCM.DM_Entry;
 using SolvoRio.ERMS_BCM.DM_Inquiry;
@@ -40,22 +32,16 @@ using SolvoRio.ERMS_BCM.DM_Utility;
 using SolvoRio.ERMS_BCM.DM_ReportForm;
 
 using SolvoRio.ERMS_Fin;
-using SolvoRio.ERMS_Fin.ControlForm;
-using SolvoRio.ERMS_Fin.Account_Receivable;
 using SolvoRio.ERMS_Fin.AR_ControlForm;
-using SolvoRio.ERMS_Fin.AR_Entry;
 using SolvoRio.ERMS_Fin.AR_Inquiry;
 using SolvoRio.ERMS_Fin.AP_Inquiry;
-using SolvoRio.ERMS_Fin.AP_Module;
 using SolvoRio.ERMS_Fin.AP_Utility;
 using SolvoRio.ERMS_Fin.AP_ReportForm;
-using SolvoRio.ERMS_Fin.Cash_Bank_Module;
 using SolvoRio.ERMS_Fin.CB_EntryModule;
 using SolvoRio.ERMS_Fin.CB_Utility;
 using SolvoRio.ERMS_Fin.CB_Inquiry;
 using SolvoRio.ERMS_Fin.CB_UtilityTools;
 using SolvoRio.ERMS_Fin.CB_ReportForm;
-using SolvoRio.ERMS_Fin.GLEntryModule;
 using SolvoRio.ERMS_Fin.GL_Utility;
 using SolvoRio.ERMS_Fin.GL_Inquiry;
 using SolvoRio.ERMS_Fin.GL_UtilityTools;
@@ -72,24 +58,16 @@ using SolvoRio.ERMS_Fin.GST_ReportForm;
 using SolvoRio.ERMS_Fin.GST_Utility;
 
 
-using SolvoRio.ERMS_v15.BizPartner;
-using SolvoRio.ERMS_v15.Fin_AccountNo;
-using SolvoRio.ERMS_v15.Fin_TableControl;
 using SolvoRio.ERMS_Form.AccountNo;
 using SolvoRio.ERMS_Form.BizPartner;
 
-using SolvoRio.CELC_Dx14.OtherForms;
 
-using SolvoRio.ERMS_Dx14.Fin_ApplClass;
-using SolvoRio.ERMS_Dx15.Fin_ApplTools;
 #endregion
 
 namespace SolvoRio.ERMS.FinanceCenter
 {
     public partial class FinancialCenter : RibbonForm
     {
-        BarButtonItem AP;
-
         #region Business_Note
         /// <summary>
         /// Tab-opening handlers in this class follow one order: show the wait form, build the
@@ -246,7 +224,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             bool EntryFormOpened = false;
-            Form newform = new TrxInquiry_ByDoc(ref EntryFormOpened);
+            Form newform = new SolvoRio.ERMS_BCM.DM_Inquiry.TrxInquiry_ByDoc(ref EntryFormOpened);
             if (EntryFormOpened) { RA_OpenWinForm.OpenTabForm(this, "Supplier Transaction Inquiry ", ref newform, WinForm_Style.ControlForm); }
             SplashScreenManager.CloseForm(false);
         }
@@ -284,6 +262,14 @@ namespace SolvoRio.ERMS.FinanceCenter
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Form newform = new DM_PostingDoc(ref ltrue);
             if (ltrue) { RA_OpenWinForm.OpenTabForm(this, " Disbursement Posting Doc ", ref newform, WinForm_Style.ControlForm); }
+            SplashScreenManager.CloseForm(false);
+        }
+        private void UnPostDM_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            bool EntryFormOpened = false;
+            Form newform = new DM_UnPostDoc(ref EntryFormOpened);
+            if (EntryFormOpened) { RA_OpenWinForm.OpenTabForm(this, " Disbursement Unpost Doc ", ref newform, WinForm_Style.ControlForm); }
             SplashScreenManager.CloseForm(false);
         }
         private void DMEditEntries_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -457,7 +443,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             // Nothing is started or closed unless the user answers Yes; a No reply leaves the
             // application running as before.
-            DialogResult result = System.Windows.Forms.MessageBox.Show("This requires to close the application.Do you want to continue?", "Update Manager", MessageBoxButtons.YesNo);
+            DialogResult result = RA_Message.Handler("This requires to close the application.Do you want to continue?", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
                 // AppSettings returns null for a missing key, so Trim throws here before any

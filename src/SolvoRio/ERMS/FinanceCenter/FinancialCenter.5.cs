@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Configuration;
 
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 
 namespace SolvoRio.ERMS.FinanceCenter
@@ -188,6 +187,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.DisposeAsset_MenuItem.Id = 137;
             this.DisposeAsset_MenuItem.LargeGlyph = global::ERMS_FinanceCenter.Properties.Resources.document_stop;
             this.DisposeAsset_MenuItem.Name = "DisposeAsset_MenuItem";
+            this.DisposeAsset_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DisposeAsset_MenuItem_Click);
             this.Fin_ExchangeRate_MenuItem.Caption = "Exchange Rate";
             this.Fin_ExchangeRate_MenuItem.Glyph = global::ERMS_FinanceCenter.Properties.Resources.exchange;
             this.Fin_ExchangeRate_MenuItem.Id = 138;
@@ -216,9 +216,11 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.DepreciationInquiry_MenuItem.Caption = "Depreciation Inquiry";
             this.DepreciationInquiry_MenuItem.Id = 143;
             this.DepreciationInquiry_MenuItem.Name = "DepreciationInquiry_MenuItem";
+            this.DepreciationInquiry_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DepreciationInquiry_MenuItem_Click);
             this.AssetJournalInquiry_MenuItem.Caption = "Journal Inquiry";
             this.AssetJournalInquiry_MenuItem.Id = 144;
             this.AssetJournalInquiry_MenuItem.Name = "AssetJournalInquiry_MenuItem";
+            this.AssetJournalInquiry_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AssetJournalInquiry_MenuItem_Click);
             this.Posting_MenuItem.Caption = "Posting";
             this.Posting_MenuItem.Id = 145;
             this.Posting_MenuItem.LargeGlyph = global::ERMS_FinanceCenter.Properties.Resources.selection_replace;
@@ -239,9 +241,11 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.AssetDepreciationReport_MenuItem.Caption = "Asset Depreciaton Report";
             this.AssetDepreciationReport_MenuItem.Id = 148;
             this.AssetDepreciationReport_MenuItem.Name = "AssetDepreciationReport_MenuItem";
+            this.AssetDepreciationReport_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AssetDepreciationReport_MenuItem_Click);
             this.AssetJournalListing_MenuItem.Caption = "Asset Journal Listing";
             this.AssetJournalListing_MenuItem.Id = 150;
             this.AssetJournalListing_MenuItem.Name = "AssetJournalListing_MenuItem";
+            this.AssetJournalListing_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AssetJournalListing_MenuItem_Click);
             this.Depreciation_Schd_MenuItem.Caption = "Depreciation Schedule ";
             this.Depreciation_Schd_MenuItem.Id = 149;
             this.Depreciation_Schd_MenuItem.LargeGlyph = global::ERMS_FinanceCenter.Properties.Resources.server_view;
@@ -302,7 +306,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.ServiceType_MenuItem.Glyph = global::ERMS_FinanceCenter.Properties.Resources.box_closed;
             this.ServiceType_MenuItem.Id = 162;
             this.ServiceType_MenuItem.Name = "ServiceType_MenuItem";
-            this.ServiceType_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.APProductsCategory_Services_MenuItem_ItemClick);
+            this.ServiceType_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ServiceType_MenuItem_Click);
             this.GL_BatchEntries_MenuItem.Caption = "GL Batch No";
             this.GL_BatchEntries_MenuItem.Id = 163;
             this.GL_BatchEntries_MenuItem.LargeGlyph = global::ERMS_FinanceCenter.Properties.Resources.folder_add;

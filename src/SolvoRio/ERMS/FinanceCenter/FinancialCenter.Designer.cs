@@ -160,8 +160,15 @@ DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
 		}	
 
 		private void CB_BatchEntries_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-		{			
-		}		
+		{
+			DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+			bool blnFlag = true;
+			Form oChildForm = new ERMS_Finance.StandardForm.BatchNo_Entries(ref blnFlag);
+			if (blnFlag == true) {
+			    RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
+			}
+			DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+		}
 		
 		#endregion
 
@@ -731,6 +738,19 @@ if (_CanLoad) {
 }      
 			
 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);						
+		}
+
+		private void UnPostBL_MenuItem_ItemClick(
+			object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, 
+      typeof(WaitForm1), true, true, false);
+bool  _CanLoad = false;
+Form  _Form = new ERMS_BCM.BL_Utility.BL_UnPostDoc(ref _CanLoad);
+if (_CanLoad) {
+	RA_OpenWinForm.OpenTabForm(this, " BL Unpost Doc ", ref _Form, 
+    WinForm_Style.Parent_InnerControl);
+}
+DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
 		}
 
 		private void BL_TrxDocByJobInquiry_MenuItem_ItemClick(

@@ -27,77 +27,58 @@ using DevExpress.XtraTabbedMdi;
 
 
 
-using ERMS.ControlCenter;
 
 using SolvoRio.Library.DBLayer;
 
-using SolvoRio.Library.ControlForms;
 
-using SolvoRio.Library.DxForms;
 
 using SolvoRio.Library.Utility;
 
-using SolvoRio.Library.Resources;
 
 
 
-using SolvoRio.ERMS.Dx14.Fin_ApplClass;
 
-using SolvoRio.ERMS.Dx14.FIN_TableCenter;
 
-using SolvoRio.ERMS.Dx14.BCM_TableCenter;
 
 using SolvoRio.ERMS.Dx14.Fin_TableControl;
 
 
 
-using SolvoRio.ERMS.Fin_ApplTools;
 
 using SolvoRio.ERMS.BizPartner;
 
-using SolvoRio.ERMS.ERMS_FinAccountNo;
 
 
 
-using SolvoRio.ERMS.Finance.ControlForms;
 
 
 
-using SolvoRio.ERMS.FinanceLogin;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.AR_ControlForm;
 
 using SolvoRio.ERMS.FinanceCenter.AR_Inquiry;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.ARTableForm;
-
-using SolvoRio.ERMS.FinanceCenter.AR_ReportForm;
-
-
-
-using SolvoRio.ERMS.FinanceCenter.AREntries;
-
-
-
-using SolvoRio.ERMS.FinanceCenter.AR_Utility;
-
-using SolvoRio.ERMS.FinanceCenter.AR_Posting;
 
 
 
 
 
-using SolvoRio.ERMS.FinanceCenter.GL_Inquiry;
+
+
+
+
+
+
+
+
 
 using SolvoRio.ERMS.FinanceCenter.GL_Utility;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.GLEntries;
 
 
 
@@ -105,41 +86,25 @@ using SolvoRio.ERMS.FinanceCenter.GL_ReportForm;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.GL_UtilityTools;
-
-using SolvoRio.ERMS.FinanceCenter.GLTableForm;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.AP_ReportForm;
-
-using SolvoRio.ERMS.FinanceCenter.AP_Inquiry;
-
-using SolvoRio.ERMS.FinanceCenter.APTableForm;
-
-using SolvoRio.ERMS.FinanceCenter.AEntries;
-
-using SolvoRio.ERMS.FinanceCenter.AP_Utility;
-
-using SolvoRio.ERMS.FinanceCenter.APJEntries;
-
-using SolvoRio.ERMS.FinanceCenter.AP_Posting;
 
 
 
-using SolvoRio.ERMS.FinanceCenter.CBTableForm;
 
-using SolvoRio.ERMS.FinanceCenter.CBEntries;
 
-using SolvoRio.ERMS.FinanceCenter.CB_Utility;
 
-using SolvoRio.ERMS.FinanceCenter.CBPosting;
 
-using SolvoRio.ERMS.FinanceCenter.CB_Inquiry;
 
-using SolvoRio.ERMS.FinanceCenter.CB_UtilityTools;
 
-using SolvoRio.ERMS.FinanceCenter.CB_ReportForm;
+
+
+
+
+
+
+
 
 
 
@@ -147,47 +112,30 @@ using SolvoRio.ERMS.FinanceCenter.AM_Inquiry;
 
 using SolvoRio.ERMS.FinanceCenter.AM_Entries;
 
-using SolvoRio.ERMS.FinanceCenter.Finance.TableForm;
-
-using SolvoRio.ERMS.FinanceCenter.AM_ReportForm;
 
 
 
 
 
-using SolvoRio.ERMS.BCM.BL_ReportForm;
-
-using SolvoRio.ERMS.BCM.BL_Invoices;
-
-using SolvoRio.ERMS.BCM.BL_Utility;
-
-using SolvoRio.ERMS.BCM.BL_Inquiry;
 
 
 
-using SolvoRio.ERMS.BCM.DM_ReportForm;
-
-using SolvoRio.ERMS.BCM.DM_Entries;
-
-using SolvoRio.ERMS.BCM.DM_Inquiry;
-
-using SolvoRio.ERMS.BCM.DM_Utility;
 
 
 
-using SolvoRio.ERMS.ERMS_GST.TableForm;
 
-using SolvoRio.ERMS.ERMS_GST.ContolForms;
 
-using SolvoRio.ERMS.ERMS_GST.Inquiry;
 
-using SolvoRio.ERMS.ERMS_GST.ReportForm;
 
-using SolvoRio.ERMS.ERMS_GST.TableCenter;
 
-using SolvoRio.ERMS.ERMS_GST.InputTax;
 
-using SolvoRio.ERMS.ERMS_GST.BLSetting;
+
+
+
+
+
+
+
 
 
 
@@ -639,79 +587,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
 
 
-        /// <summary>
-
-        /// Initialise main Form of C# Finance Center.
-
-        /// </summary>
-
-        public FinancialCenter()
-
-        {
-
-
-
-            // The skin is set before InitializeComponent so the ribbon and every control built
-            // there are created under it rather than switched afterwards. DefaultSkinSettings is
-            // static and touches no field of this form, which is why it can run before any control
-            // exists.
-            DefaultSkinSettings();
-
-
-
-            InitializeComponent();
-
-            // tbConnectivityInit(1) runs last in the constructor, after every control exists.
-            // FinancialCenter_Load ends with tbConnectivityClose, so all the startup work between
-            // construction and the end of Load sits inside this pair. Any early return added to
-            // the Load handler must still reach the close call.
-            tbConnectivityInit(1);
-
-        }
-
-
-
-
-
-        /// <summary>
-        /// Runs once, when the window is first shown, after the constructor has built every
-        /// control.
-        /// </summary>
-        private void FinancialCenter_Load(object sender, EventArgs e)
-
-        {
-
-
-
-            // The start page is chosen through group 55's Page property rather than by naming a
-            // page field. If that group is moved to another ribbon page in the designer, the start
-            // page follows it.
-            ribbonControl1.SelectedPage = ribbonPageGroup55.Page;
-
-
-
-
-            // The general-library form gets this window as MDI parent before GL_Journal_Load runs,
-            // so anything it opens during startup belongs here. The load method receives this
-            // handler's sender and e unchanged.
-            DX14_GeneralLibFunctions RAControl = new DX14_GeneralLibFunctions();
-
-            RAControl.MdiParent = this;
-
-            RAControl.GL_Journal_Load(sender, e);
-
-            // GlobalVar.G_User is read at load time, so sign-in must have filled it before this
-            // window is shown.
-            barStatic_UserName.Caption = GlobalVar.G_User;
-
-            // Written at load, so the caption shows the date the window opened.
-            barStatic_Date.Caption = GlobalFunction.GetCurrentDateToString();
-
-
-            // Pairs with tbConnectivityInit(1) in the constructor. It stays the last step so that
-            // the general-library load and both status captions above run before it.
-            tbConnectivityClose();
-        }
 
 
 
@@ -724,99 +599,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
 
         #region ** Master Data Tables
-
-        /// <summary>
-        /// Every handler below follows one pattern. It builds a new instance, sets MdiParent, sets
-        /// any mode property, then calls one entry method. MdiParent and the mode settings come
-        /// first so that the entry method works on a form that is already a child of this window
-        /// and already configured. Each click builds its own instance, so two screens opened from
-        /// the same item share no instance state.
-        /// </summary>
-        private void Customer_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            // The same BusinessPartner form serves customers and vendors. RA_BizControlTable
-            // chooses between them. Both it and the caption are set before Btn_New_Click is
-            // called.
-            BusinessPartner businessPartner = new BusinessPartner();
-
-            businessPartner.RA_BizForm_Caption = "New Customer";
-
-            businessPartner.RA_BizControlTable = "CUSTOMER";
-
-            businessPartner.MdiParent = this;
-
-            businessPartner.Btn_New_Click(sender, e);
-
-
-
-        }
-
-
-
-        private void EdiCustomer_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            BusinessPartner businessPartner = new BusinessPartner();
-
-            businessPartner.RA_BizForm_Caption = "Edit Customer";
-
-            businessPartner.RA_BizControlTable = "CUSTOMER";
-
-            businessPartner.MdiParent = this;
-
-            // Same setup as the new-customer handler, entered through Btn_Edit_Click instead.
-            businessPartner.Btn_Edit_Click(sender, e);
-
-
-
-        }
-
-
-
-        private void Vendor_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            BusinessPartner businessPartner = new BusinessPartner();
-
-            businessPartner.RA_BizForm_Caption = "New Vendor";
-
-            // "VENDOR" here versus "CUSTOMER" in the customer handlers is the only switch between
-            // the two partner tables. The string must match what BusinessPartner expects.
-            businessPartner.RA_BizControlTable = "VENDOR";
-
-            businessPartner.MdiParent = this;
-
-            businessPartner.Btn_New_Click(sender, e);
-
-        }
-
-
-
-        private void EditVendor_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            BusinessPartner businessPartner = new BusinessPartner();
-
-            businessPartner.RA_BizForm_Caption = "Edit Vendor";
-
-            businessPartner.RA_BizControlTable = "VENDOR";
-
-            businessPartner.MdiParent = this;
-
-            businessPartner.Btn_Edit_Click(sender, e);
-
-        }
-
-
-
-
-
-
 
         private void DeleteCustomer_MenuItem_Click(object sender, EventArgs e)
 
@@ -876,15 +658,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         }
 
-        private void CustomerOtherSetting_MenuItem_Click(object sender, EventArgs e)
-        {
-            CustomerOtherSetting customerOtherSetting = new CustomerOtherSetting();
-
-            customerOtherSetting.MdiParent = this;
-
-            // Other customer settings open straight into btn_New_Click.
-            customerOtherSetting.btn_New_Click(sender, e);
-        }
         #endregion
 
 
@@ -894,87 +667,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         private void ProductAndServices_MenuItem_Click(object sender, EventArgs e)
 
         {
-
-        }
-
-
-
-        private void SourceCode_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            RA_Source_Code_Class RA_SourceCode = new RA_Source_Code_Class();
-
-            RA_SourceCode.MdiParent = this;
-
-            RA_SourceCode.SourceCode_Load(sender, e);
-
-        }
-
-
-
-        private void CreditTermMenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            RA_Credit_Term_Class RA_CreditTerm = new RA_Credit_Term_Class();
-
-            RA_CreditTerm.MdiParent = this;
-
-            RA_CreditTerm.CrTermTable_Load(sender, e);
-
-        }
-
-
-
-        private void CurrencyExchange_MenuItem_Click(object sender, EventArgs e)
-        {
-            Fin_CurrencyAndEXRatetableClass ctl_EXchange = new Fin_CurrencyAndEXRatetableClass();
-
-            ctl_EXchange.MdiParent = this;
-
-            ctl_EXchange.Fin_CurrencyAndEXRatetableClass_Load(sender, e);
-
-
-
-        }
-
-
-
-        private void AreaCode_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            RA_ERMS_AreaTable_Class _newForm = new RA_ERMS_AreaTable_Class();
-
-            _newForm.MdiParent = this;
-
-            _newForm.AreaTable_Load(sender, e);
-
-        }
-
-
-
-        private void FinancialCategory_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            BCM_FinancialCategoryTable BCM_FinCat_Form = new BCM_FinancialCategoryTable();
-
-            BCM_FinCat_Form.MdiParent = this;
-
-            BCM_FinCat_Form.SolvoRio_Resource_Load(sender, e);
-
-        }
-
-
-
-        private void LocationID_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AsLocationNewTable RA_LocationCodes = new AsLocationNewTable();
-
-            RA_LocationCodes.MdiParent = this;
-
-            RA_LocationCodes.AsLocationTable_Load(sender, e);
 
         }
 
@@ -992,24 +684,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
 
 
-        private void Currency_MenuItem_Click(object sender, EventArgs e)
-
-
-        {
-
-            // Opens the same form through the same load call as CurrencyExchange_MenuItem_Click.
-            Fin_CurrencyAndEXRatetableClass RA_Fin_EXchange = new Fin_CurrencyAndEXRatetableClass();
-
-            RA_Fin_EXchange.MdiParent = this;
-
-            RA_Fin_EXchange.Fin_CurrencyAndEXRatetableClass_Load(sender, e);
-
-
-
-        }
-
-
-
         #endregion
 
 
@@ -1020,64 +694,9 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** GL Journl Entries
 
-        private void GL_NewJournal_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_Journal gl_newJournal = new GL_Journal();
-            gl_newJournal.MdiParent = this;
-            gl_newJournal.GL_Journal_Load(sender, e);
-
-        }
-
-
-
-        private void GL_EditJournal_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_Journal gl_EditJournal = new GL_Journal();
-            gl_EditJournal.MdiParent = this;
-            // Both the edit and delete handlers call GL_Journal_Edit. FormName is what differs
-            // between them, and it is set before that call.
-            gl_EditJournal.FormName = "Edit GL Journal";
-
-            gl_EditJournal.GL_Journal_Edit(sender, e);
-
-        }
-
-
-
-        private void GL_DeleteJournal_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_Journal gl_DeleteJournal = new GL_Journal();
-            gl_DeleteJournal.MdiParent = this;
-            gl_DeleteJournal.FormName = "Delete GL Journal";
-            // Passes this window as the sender, where the edit handler passes the menu item's
-            // sender.
-            gl_DeleteJournal.GL_Journal_Edit(this, e);
-
-        }
-
-
-
-
-
         private void GL_Document_MenuItem_Click(object sender, EventArgs e)
         {
 
-        }
-
-
-
-        private void GLApproval_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_Journal_DocApproval gl_docApproval = new GL_Journal_DocApproval();
-            gl_docApproval.MdiParent = this;
-            // This window, not the menu item, is passed as the sender.
-            gl_docApproval.Btn_SelectDoc_Click(this, e);
         }
 
 
@@ -1093,46 +712,9 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         }
 
-        private void Cust_OpenBalance_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            AR_BalanceB1F balFwdAr = new AR_BalanceB1F();
-
-            balFwdAr.MdiParent = this;
-
-            balFwdAr.AR_BalanceB1F_Load(sender, e);
-
-        }
-
-
-        private void Vendor_OpenBalance_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_BalanceB1F balFwdAp = new AP_BalanceB1F();
-
-            balFwdAp.MdiParent = this;
-
-            // Vendor opening balances enter through btn_New_Click, while the customer
-            // opening-balance handler calls AR_BalanceB1F_Load.
-            balFwdAp.btn_New_Click(sender, e);
-        }
-
         #endregion
 
         #region ** Chart Of Account
-
-        private void GLChart_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            Fin_ChartOfAccount_menu aGL_Index = new Fin_ChartOfAccount_menu();
-            aGL_Index.MdiParent = this;
-            aGL_Index.menu_Load(sender, e);
-
-        }
-
-
 
         private void GLChartMultiColumsAmt_MenuItem_Click(object sender, EventArgs e)
 
@@ -1154,142 +736,10 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** GL Inquiry
 
-        private void GLInquiry_GL_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            // RA_JournalType is set before GL_TrxInq_Load. The GL, JNL, TB and FA inquiry handlers
-            // differ only in this string.
-            glTrx.RA_JournalType = "GL";
-            glTrx.GL_TrxInq_Load(sender, e);
-
-        }
-
-
-
-        private void GLInquiry_Journal_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            glTrx.RA_JournalType = "JNL";
-            glTrx.GL_TrxInq_Load(sender, e);
-        }
-
-        private void GLInquiry_TrialBalance_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            glTrx.RA_JournalType = "TB";
-            glTrx.GL_TrxInq_Load(sender, e);
-
-        }
-
-
-        private void GLInquiry_FixAssert_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            glTrx.RA_JournalType = "FA";
-            glTrx.GL_TrxInq_Load(sender, e);
-
-
-
-        }
-
-
-
-        private void GLInquiry_Account_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            glTrx.RA_JournalType = "GL";
-            // Same journal type as the GL inquiry, but this one enters through SummaryByAccount,
-            // which takes no sender or event arguments.
-            glTrx.SummaryByAccount();
-
-        }
-
-
-
-        private void GLInqiry_Batch_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            glTrx.RA_JournalType = "ALL";
-            // After setting the "ALL" journal type, this calls the form's double-click handler
-            // directly, passing this menu's sender and e.
-            glTrx.SummaryByBatch_DoubleClick(sender, e);
-
-        }
-
-
-
-        private void GLJnlLedger_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TransactionInquiry glTrx = new GL_TransactionInquiry();
-            glTrx.MdiParent = this;
-            // RA_JournalType is not set here, so the form keeps its own default.
-            glTrx.JnlLedger_load(sender, e);
-
-
-        }
-
         #endregion
 
 
         #region ** Financial Period Program
-
-        private void GLOpenPeriodEntries_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_BGJ_PeriodForm glbgjOPEn = new GL_BGJ_PeriodForm();
-
-            glbgjOPEn.MdiParent = this;
-
-            // Enters through GL_BGJ_PeriodForm_Load, unlike the two period handlers below that
-            // call btn_New_Click.
-            glbgjOPEn.GL_BGJ_PeriodForm_Load(sender, e);
-
-        }
-
-
-
-        private void GLFinancialPeriod_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_BGJ_PeriodForm glbgjFp = new GL_BGJ_PeriodForm();
-
-            glbgjFp.MdiParent = this;
-
-            glbgjFp.btn_New_Click(sender, e);
-
-
-
-        }
-
-
-
-
-
-        private void GLFinancialPeriodClosing_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_BGJ_PeriodForm glbgjCl = new GL_BGJ_PeriodForm();
-
-            glbgjCl.MdiParent = this;
-
-            // Opens the same form through the same btn_New_Click call as
-            // GLFinancialPeriod_MenuItem_Click.
-            glbgjCl.btn_New_Click(sender, e);
-
-
-
-        }
-
-
 
         private void GLFinanialYear_MenuItem_Click(object sender, EventArgs e)
 
@@ -1328,44 +778,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** GL Reporting
 
-        private void GLProfitLossRpt_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_ProfitAndLossReport ProfitReport = new GL_ProfitAndLossReport();
-
-            ProfitReport.MdiParent = this;
-
-            ProfitReport.GL_Report_Load(sender, e);
-        }
-
-        private void BalanceSheetRpt_MenuItem_Click(object sender, EventArgs e)
-
-        {
-            GL_BalanceSheetReport glBAS = new GL_BalanceSheetReport();
-
-            glBAS.MdiParent = this;
-
-            glBAS.GL_Report_Load(sender, e);
-
-        }
-
-
-
-        private void GLJournalListingReport_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GL_TransactionListingReport glJnlLst = new GL_TransactionListingReport();
-
-            glJnlLst.MdiParent = this;
-
-            glJnlLst.GL_TransactionListingReport_Load(sender, e);
-
-
-
-        }
-
         private void GLCashFlowStatement_MenuItem_Click(object sender, EventArgs e)
 
         {
@@ -1380,27 +792,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
 
 
-        private void GLTrialBalanceReport_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_TrialBalReport glTrialBal = new GL_TrialBalReport();
-
-            glTrialBal.MdiParent = this;
-
-            glTrialBal.GL_TrialBalReport_Load(sender, e);
-
-        }
-
-        private void GLHistoryLedgerRpt_MenuItem_Click(object sender, EventArgs e)
-        {
-            GL_HistoryLedgerRpt glHisLedgerRpt = new GL_HistoryLedgerRpt();
-
-            glHisLedgerRpt.MdiParent = this;
-
-            glHisLedgerRpt.GL_HistoryLedgerRpt_Load(sender, e);
-
-
-        }
-
         #endregion
 
         #endregion
@@ -1409,46 +800,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         #region ** Asset Register / Asset Journal Entries
 
         #region ** Asset Register
-
-        private void NewAsset_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AM_Asset asset = new AM_Asset();
-
-            asset.MdiParent = this;
-
-            asset.btn_New_Click(sender, e);
-
-
-
-        }
-
-
-
-        private void EditAsset_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            AM_Asset asset = new AM_Asset();
-
-            asset.MdiParent = this;
-
-            // One AM_Asset class serves new, edit, delete, dispose and query. Only the entry
-            // method called differs between these handlers.
-            asset.Button_Edit_Click(sender, e);
-
-        }
-
-        private void DeleteAsset_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AM_Asset asset = new AM_Asset();
-
-            asset.MdiParent = this;
-
-            asset.Button_Delete_Click(sender, e);
-
-        }
 
         private void Posting_MenuItem_Click(object sender, EventArgs e)
         {
@@ -1515,18 +866,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Asset Register Reports
 
-        private void AssetRegisterListing_MenuItem_Click(object sender, EventArgs e)
-        {
-            AM_ReportPrint am_rpt = new AM_ReportPrint();
-
-            am_rpt.MdiParent = this;
-
-            am_rpt.btn_rpt_Click(sender, e);
-
-        }
-
-
-
         private void AssetDepreciationReport_MenuItem_Click(object sender, EventArgs e)
         {
             AM_Module am_rpt = new AM_Module();
@@ -1555,45 +894,11 @@ namespace SolvoRio.ERMS.FinanceCenter
 
 
 
-        private void AssetRegItem_MenuItem_Click(object sender, EventArgs e)
-        {
-            AM_Module am_rpt = new AM_Module();
-
-            am_rpt.MdiParent = this;
-
-            am_rpt.btn_regLst_Click(sender, e);
-
-        }
-
-
-
         #endregion
 
 
 
         #region ** Asset Parameter
-
-        private void AssetType_MenuItem_Click(object sender, EventArgs e)
-        {
-            RA_Fin_AMTypeTable am_classtb = new RA_Fin_AMTypeTable();
-
-            am_classtb.MdiParent = this;
-
-            am_classtb.FCategory_Load(sender, e);
-
-        }
-
-        private void AssetLocation_MenuItem_Click(object sender, EventArgs e)
-        {
-            RA_Fin_AMLocationTable am_pmtb = new RA_Fin_AMLocationTable();
-
-            am_pmtb.MdiParent = this;
-
-            am_pmtb.FCategoryTable_Load(sender, e);
-
-        }
-
-
 
         private void Monthly_Depreciation_MenuItem_Click(object sender, EventArgs e)
         {
@@ -1609,219 +914,10 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** GST Transaction Inquiry and Reporting
 
-        /// <summary>
-
-        /// Input Tax qualifed taxable document for claims condsider both standard and non GST supply item according to IRAS
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTInTrxInq_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            GSTInputTaxInq gstInTrxInq = new GSTInputTaxInq();
-
-            gstInTrxInq.MdiParent = this;
-
-            gstInTrxInq.GSTInputTaxInq_Load(sender, e);
-
-
-        }
-
-
-
-        /// <summary>
-
-        /// This is outputTax Qualified 
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTOutTrxInq_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            GST_OutputTaxInq gstOutTrxInq = new GST_OutputTaxInq();
-            gstOutTrxInq.MdiParent = this;
-
-            gstOutTrxInq.GST_OutputTaxInq_Load(sender, e);
-
-        }
-
-
-
-        /// <summary>
-
-        /// When Doing GST OutPut Qualified there may be Gst Tax error in all the booking in ARInvoice.
-
-        /// GST in OutputTax and Inputtax can be done indepenently and doing GST Adjustment JV without releated 
-
-        /// to Original GST Absorption Module.
-
-        /// 
-
-        /// 2014-08-02T21:48:24+08:00
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTMiscVoucher_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            GST_MiscVoucherTable gstMisCharge = new GST_MiscVoucherTable();
-            gstMisCharge.MdiParent = this;
-
-            gstMisCharge.GST_MiscVoucherTable_Load(sender, e);
-
-        }
-
-        /// <summary>
-
-        /// GST 03 form is used to claims input tax from IRAS using online system. There may be several 
-
-        /// adjustment code and or user need to log the transactions
-
-        /// 2014-08-02T21:51:05+08:00
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GST03Form_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GST_OnlineClaims gstCimA = new GST_OnlineClaims();
-
-            gstCimA.MdiParent = this;
-
-            gstCimA.GST_OnlineClaimsTable_Load(sender, e);
-
-
-
-        }
-        private void GSTInputTaxTrxDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-            GSTInputTaxDocTrx_Inquiry gstTrxDoc = new GSTInputTaxDocTrx_Inquiry();
-
-            gstTrxDoc.MdiParent = this;
-
-            gstTrxDoc.btn_Query_Click(sender, e);
-
-
-
-        }
-
-
-
-        private void GSTOutputTaxDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            // Same class as GSTOutTrxInq_MenuItem_Click, entered through btn_Query_Click instead
-            // of the load handler.
-            GST_OutputTaxInq gstOutTrxInq = new GST_OutputTaxInq();
-
-            gstOutTrxInq.MdiParent = this;
-
-            gstOutTrxInq.btn_Query_Click(sender, e);
-
-
-        }
-
-        private void GST_MiscVoucherTrxDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            GST_MiscVoucherTable gstMisCharge = new GST_MiscVoucherTable();
-            gstMisCharge.MdiParent = this;
-
-            // Same voucher form as GSTMiscVoucher_MenuItem_Click, entered through btnMisInq_Click
-            // instead of its load handler.
-            gstMisCharge.btnMisInq_Click(sender, e);
-
-        }
-
-
-
-        private void GSTSumRpt_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            GST_MonthlyClaimsSummary gstMonClaimsSum = new GST_MonthlyClaimsSummary();
-
-            gstMonClaimsSum.MdiParent = this;
-
-            gstMonClaimsSum.GSTClaimsSummary_Load(sender, e);
-
-
-
-        }
-
-        /// <summary>
-
-        /// View Deleted Doc this is use to view cancel or void invoices
-
-        /// Do not view it as Trx inquiry
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTDeletedDocInq_MenuItem_Click(object sender, EventArgs e)
-        {
-            GST_DeleteVoidDocDet gstDelVoid = new GST_DeleteVoidDocDet();
-
-            gstDelVoid.MdiParent = this;
-
-            gstDelVoid.GST_DeleteVoidDocDet_Load(sender, e);
-
-        }
-
-
-
         private void GSTDetailRpt_MenuItem_Click(object sender, EventArgs e)
         {
 
         }
-        /// <summary>
-
-        /// This function put emphasis to IRAS requirement after calculated ImpTax.
-
-        /// If there is code configuration error then a screening process before disperse 
-
-        /// GST are required LatePayment handled in BL Module instead of GST 
-
-        /// 2014-08-23T15:13:49+08:00
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTClosing_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            GST_ScreeningP2 gstPosting = new GST_ScreeningP2();
-
-            gstPosting.MdiParent = this;
-
-            gstPosting.btn_New_Click(sender, e);
-
-        }
-
-
         #endregion
 
 
@@ -1830,38 +926,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         #region ** Setup Reference Table
 
 
-        /// <summary>
-
-        /// This is use for OutputTax GST Code
-
-        /// Pls beaware that calling Form withh SolvoRio.ERMS.Fin_ApplClass use OleDB && ADO not Dx14 Control Libary also, do not use 
-
-        /// It error will pop up when change date to date that keying in.
-
-        /// 
-
-        /// 2014-09-04T16:34:54+08:00
-
-        /// </summary>
-
-        /// <param name="sender"></param>
-
-        /// <param name="e"></param>
-
-        private void GSTCode_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-
-            RA_Fin_GSTTaxTable_Class _gstCode = new RA_Fin_GSTTaxTable_Class();
-
-            _gstCode.MdiParent = this;
-
-            _gstCode.GstControlForm_Load(sender, e);
-
-
-
-        }
         #endregion
 
 
@@ -1875,79 +939,12 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Supplier Invoice Entries / Inquiry
 
-        private void NewSuppInv_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_Entries ap_entries = new AP_Entries();
-
-            ap_entries.MdiParent = this;
-
-            // Btn_New_Cancel_Click is called before APEntries_Module_Load. The edit and delete
-            // handlers skip it and each call a single entry point.
-            ap_entries.Btn_New_Cancel_Click(sender, e);
-
-            ap_entries.APEntries_Module_Load(sender, e);
-
-        }
-
-
-
-        private void EditSupplierInvoice_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_Entries ap_entries = new AP_Entries();
-
-            ap_entries.MdiParent = this;
-
-            ap_entries.AP_Entries_Edit_Load(sender, e);
-
-        }
-
-
-
-        private void DeleteSupplierInvoice_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_Entries ap_entries = new AP_Entries();
-
-            ap_entries.MdiParent = this;
-
-            ap_entries.Btn_Delete_Click(sender, e);
-
-        }
-
         private void APNewNote_MenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
 
-
-        private void APApproval_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_Screening appsc = new AP_Screening();
-
-            appsc.MdiParent = this;
-
-            // This window, not the menu item, is passed as the sender.
-            appsc.btn_New_Click(this, e);
-
-
-
-        }
-
-
-
-        private void APDocApproval_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_Screening appsc = new AP_Screening();
-
-            appsc.MdiParent = this;
-
-            // Same form and call as APApproval_MenuItem_Click.
-            appsc.btn_New_Click(this, e);
-
-        }
 
         #endregion
 
@@ -1956,137 +953,26 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** AP Trx Inquiry
 
-        private void APTrxInqByDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_TransactionInq ap_TrxInq = new AP_TransactionInq();
-
-            ap_TrxInq.MdiParent = this;
-
-            // The by-document, ledger and statement handlers make this same call with no other
-            // setting, so all three open the form in the same state.
-            ap_TrxInq.Ap_TransactionInq_Load(sender, e);
-
-        }
-
-
-
-        private void APLedger_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_TransactionInq ap_TrxInq = new AP_TransactionInq();
-
-            ap_TrxInq.MdiParent = this;
-
-            ap_TrxInq.Ap_TransactionInq_Load(sender, e);
-        }
-
-
-
-        private void APStatementOfAcct_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_TransactionInq ap_TrxInq = new AP_TransactionInq();
-
-            ap_TrxInq.MdiParent = this;
-
-            ap_TrxInq.Ap_TransactionInq_Load(sender, e);
-        }
-
-
-
         #endregion
 
 
 
-        private void APAgingReport_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_Aging ap_Aging = new AP_Aging();
-            ap_Aging.MdiParent = this;
-            ap_Aging.AP_Aging_Load(sender, e);
-        }
-
-
-
         #region ** Journal Entries New / Select / Edit / Delete
-
-        private void APJEntryNew_MenuItem_Click(object sender, EventArgs e)
-        {
-            // The full namespace keeps this reference pinned to APJEntries, whatever the long
-            // using list brings in.
-            SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class ap_jEntry = new SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class();
-
-            ap_jEntry.MdiParent = this;
-
-            ap_jEntry.AP_JEntry_Class_Load(sender, e);
-
-        }
-
-
-
-        private void EditAPJournalEntry_MenuItem_Click(object sender, EventArgs e)
-        {
-            SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class ap_jEntry = new SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class();
-
-            ap_jEntry.MdiParent = this;
-
-            ap_jEntry.AP_JEntry_Class_Edit(sender, e);
-
-        }
-
-
-
-        private void DeleteAPJournalEntry_MenuItem_Click(object sender, EventArgs e)
-        {
-            SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class ap_jEntry = new SolvoRio.ERMS.FinanceCenter.APJEntries.AP_JEntry_Class();
-
-            ap_jEntry.MdiParent = this;
-
-            ap_jEntry.AP_JEntry_Class_Del(sender, e);
-
-
-        }
 
         #endregion
 
 
 
         #region ** AP Posting
-        private void APPosting_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            AP_Posting appost = new AP_Posting();
-
-            appost.MdiParent = this;
-
-            // AP posting opens its own AP_Posting form, also through btn_New_Click.
-            appost.btn_New_Click(sender, e);
-
-        }
-
         #endregion
 
         #endregion
 
         #region ** AP Reporting
 
-        private void AP_TrxListingRpt_MenuItem_Click(object sender, EventArgs e)
-        {
-            AP_Report arRpt = new AP_Report();
-            arRpt.MdiParent = this;
-            arRpt.AP_Report_Load(sender, e);
-
-        }
-
         #endregion
 
         #region ** AP Parameter
-
-        private void APProduct_Services_MenuItem_Click(object sender, EventArgs e)
-        {
-            RANewTableService apType = new RANewTableService();
-            apType.MdiParent = this;
-            apType.RAService_Load(sender, e);
-
-        }
 
         #endregion
 
@@ -2097,110 +983,11 @@ namespace SolvoRio.ERMS.FinanceCenter
         #region ** AR Entries / Inquiry
         #region ** Customer Invoice Entries / Inquiry
 
-        private void AREntry_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            // New AR entries go through ARTrxEntries with no page set, so the form keeps its own
-            // default page. The dispute and cancel handlers set one.
-            ARTrxEntries txNew = new ARTrxEntries();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-
-
-        private void EditARJournalEntry_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            // Editing opens ARTransactionInquiry, not ARTrxEntries. The delete, by-document,
-            // ledger, cancelled-document and barButtonItem42 handlers open it through the same
-            // call with no settings, so those items open the form in the same state.
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-        private void DeleteARJournalEntry_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
         #endregion
 
 
 
-        private void ARDocApproval_MenuItem_Click(object sender, EventArgs e)
-        {
-            ARTrxEntries txNew = new ARTrxEntries();
-
-            txNew.MdiParent = this;
-
-            // As in NewSuppInv_MenuItem_Click, Btn_New_Cancel_Click runs before the load call.
-            // Keep the two calls in this order.
-            txNew.Btn_New_Cancel_Click(sender, e);
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-
-
         #region ** AR Trx Inquiry
-
-        private void ARTrxByDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-        }
-
-
-
-        private void barButtonItem42_Click(object sender, EventArgs e)
-        {
-
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-
-
-        private void ARCustLedger_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
 
         #endregion
 
@@ -2209,22 +996,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Customer Open Invoice Matching
 
-        private void MatchingDoc_MenuItem_Click(object sender, EventArgs e)
-        {
-            ORIM_Matching ARMatch = new ORIM_Matching();
-
-            // Among the screens opened here, only the matching form also gets a reference to this
-            // window, through its FinancialCenter property. Both that property and MdiParent are
-            // set before IM_MatchingDoc_Load, so the load code can use either one.
-            ARMatch.FinancialCenter = this;
-
-            ARMatch.MdiParent = this;
-
-            ARMatch.IM_MatchingDoc_Load(sender, e);
-
-
-        }
-
         #endregion
 
 
@@ -2232,80 +1003,11 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Customer Open Invoice Writeoff / Debtor Ageing
 
-        private void ARDebtorAgingWriteOff_MenuItem_Click(object sender, EventArgs e)
-        {
-            DebtorAgingByWriteOff arDebtoWriteOff = new DebtorAgingByWriteOff();
-
-            arDebtoWriteOff.MdiParent = this;
-
-            arDebtoWriteOff.DebtorAgingByWriteOff_Load(sender, e);
-
-
-
-        }
-
-
-
         #endregion
 
 
 
         #region ** Customer Cancel / Dispute Doc Inquiry
-
-        private void ARDisputeInvoice_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            ARTrxEntries txNew = new ARTrxEntries();
-
-            txNew.MdiParent = this;
-
-            // RA_AR_Entries_Page is what separates this screen from the cancel-invoice one, which
-            // sets 5. It has to be in place before AR_Trx_Entries_Load is called.
-            txNew.RA_AR_Entries_Page = 6;
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-
-
-
-
-        private void ARCancelInvoice_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            ARTrxEntries txNew = new ARTrxEntries();
-
-            txNew.MdiParent = this;
-
-            // The cancel-invoice counterpart of the dispute handler, which sets 6. Set it before
-            // the load call.
-            txNew.RA_AR_Entries_Page = 5;
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-
-
-        }
-
-
-
-
-
-        private void ARCancelDocInq_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            ARTransactionInquiry txNew = new ARTransactionInquiry();
-
-            txNew.MdiParent = this;
-
-
-            txNew.AR_Trx_Entries_Load(sender, e);
-
-        }
-
-
 
         #endregion
 
@@ -2320,96 +1022,11 @@ namespace SolvoRio.ERMS.FinanceCenter
         #region ** AR Posting
 
 
-        private void ARPosting_MenuItem_Click(object sender, EventArgs e)
-        {
-            Posting ap_Posting = new Posting();
-
-            ap_Posting.MdiParent = this;
-
-            // AR posting opens the Posting form through btn_New_Click.
-            ap_Posting.btn_New_Click(sender, e);
-        }
-
         #endregion
 
 
 
         #region ** AR Reporting
-
-
-        private void ARStatementOfAcct_MenuItem_Click(object sender, EventArgs e)
-        {
-            AR_StatementAccountReport StatementAccnt = new AR_StatementAccountReport();
-            StatementAccnt.MdiParent = this;
-            StatementAccnt.AR_SoACntReport_Load(sender, e);
-        }
-
-
-
-        private void ARStatementOfAcctByDays_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            // The report key is the only argument that changes across the AR report handlers that
-            // call RA_Report_Parameter_RunTime_Update. Sender and e are passed through unchanged.
-            RA_Report_Parameter_RunTime_Update(sender, e, "AR_SOAD");
-
-        }
-
-        private void ARDebtorAging_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            // Aging report key, passed the same way as the statement keys.
-            RA_Report_Parameter_RunTime_Update(sender, e, "DA_RPT");
-
-        }
-
-        private void ARDebtorAgingByDays_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            RA_Report_Parameter_RunTime_Update(sender, e, "DAD_RPT");
-
-        }
-
-        private void ARInvoiceReports_MenuItem_Click(object sender, EventArgs e)
-        {
-            AR_Report Report = new AR_Report();
-            Report.MdiParent = this;
-            Report.AR_Report_Load(sender, e);
-        }
-
-
-
-        private void ARTrxListingBySource_MenuItem_Click(object sender, EventArgs e)
-        {
-            // Listing-by-source key, passed the same way as the other report keys.
-            RA_Report_Parameter_RunTime_Update(sender, e, "TX_BY_SOURCE");
-
-        }
-
-
-
-        private void ARTrxListingReports_MenuItem_Click(object sender, EventArgs e)
-        {
-            RA_Report_Parameter_RunTime_Update(sender, e, "TX_LIST_RPT");
-
-        }
-
-        private void ARStatementLetter_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            RA_Report_Parameter_RunTime_Update(sender, e, "CU_LETR");
-
-        }
-
-
-
-        private void ARCustOverdue_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            RA_Report_Parameter_RunTime_Update(sender, e, "CU_OVER");
-
-        }
-
 
 
         private void ARNotePrinting_MenuItem_Click(object sender, EventArgs e)
@@ -2434,15 +1051,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-        private void ARCustomerType_MenuItem_Click(object sender, EventArgs e)
-        {
-            RANewTableCustomerType custType = new RANewTableCustomerType();
-            custType.MdiParent = this;
-            custType.RAServiceType_Load(sender, e);
-        }
-
-
-
         private void ARSale_Service_MenuItem_Click(object sender, EventArgs e)
         {
 
@@ -2455,131 +1063,11 @@ namespace SolvoRio.ERMS.FinanceCenter
         #region ** Cash Book Entries / Posting / Inquiry
         #region ** Payment Entry / Inquiry
 
-        private void CBPaymentNewEntries_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            _Ent.CBEntry_Load(sender, e);
-
-
-
-        }
-
-
-
-        private void CBPaymentEdit_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            // RA_Page is the only setting that tells these CBEntries handlers apart. The new-entry
-            // handlers leave it at the form's default, edit sets 2, and delete and cancel inquiry
-            // both set 3. It must be assigned before CBEntry_Load.
-            _Ent.RA_Page = 2;
-
-            _Ent.CBEntry_Load(sender, e);
-        }
-
-
-
-        private void CBPaymentDelete_MenuItem_Click(object sender, EventArgs e)
-        {
-
-
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            _Ent.RA_Page = 3;
-
-            _Ent.CBEntry_Load(sender, e);
-
-        }
-
-
-
-        private void CBPaymentCancelInq_MenuItem_Click(object sender, EventArgs e)
-        {
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            _Ent.RA_Page = 3;
-
-            _Ent.CBEntry_Load(sender, e);
-        }
-
-
-
-
-
-
-
-        private void CBOpenReceipt_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            CBEntries_OpenReceipt OR = new CBEntries_OpenReceipt();
-
-            OR.MdiParent = this;
-
-            OR.CBEntryOpenRecp_Load(sender, e);
-
-        }
-
-
-
         #endregion
 
 
 
         #region ** Receipt Entry / Inquiry
-
-        private void CBReceiptNewEntries_MenuItem_Click(object sender, EventArgs e)
-        {
-            // Built exactly as CBPaymentNewEntries_MenuItem_Click builds it. The payment and
-            // receipt handlers pass CBEntries the same settings.
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            _Ent.CBEntry_Load(sender, e);
-        }
-
-
-
-        private void CBEditReceiptEntry_MenuItem_Click(object sender, EventArgs e)
-        {
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            // Same value as the payment edit handler.
-            _Ent.RA_Page = 2;
-
-            _Ent.CBEntry_Load(sender, e);
-        }
-
-
-
-        private void CBReceiptCancelInq_MenuItem_Click(object sender, EventArgs e)
-        {
-            CBEntries _Ent = new CBEntries();
-
-            _Ent.MdiParent = this;
-
-            // Same value as the payment delete and payment cancel-inquiry handlers.
-            _Ent.RA_Page = 3;
-
-            _Ent.CBEntry_Load(sender, e);
-
-        }
-
-
 
         private void CBCustomerAccStatus_MenuItem_Click(object sender, EventArgs e)
         {
@@ -2591,38 +1079,11 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Cash Book Posting
 
-        private void CBPosting_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            CBPosting cbPosting = new CBPosting();
-
-            cbPosting.MdiParent = this;
-
-            // Cash book posting enters through btn_Approval_Click rather than through a load or
-            // new call.
-            cbPosting.btn_Approval_Click(sender, e);
-
-        }
-
-
-
         #endregion
 
 
 
         #region ** Cash Book Reports
-
-        private void CBOfficeReceiptRpt_MenuItem_Click(object sender, EventArgs e)
-        {
-            CBOfficeReceipt cbOrp = new CBOfficeReceipt();
-
-            cbOrp.MdiParent = this;
-
-            cbOrp.CBOfficeReceipt_Load(sender, e);
-
-        }
-
-
 
         private void CBReceiptListing_MenuItem_Click(object sender, EventArgs e)
         {
@@ -2635,15 +1096,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
-        private void CBPVPrintCheque_MenuItem_Click(object sender, EventArgs e)
-        {
-            CBPaymentVoucher cbPR = new CBPaymentVoucher();
-
-            cbPR.MdiParent = this;
-
-            cbPR.CBPaymentVoucher_Load(sender, e);
-        }
 
         private void CBPVBankRecListing_MenuItem_Click(object sender, EventArgs e)
         {
@@ -2662,24 +1114,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         #region ** Cash Book Utility Tools
 
-        private void SerialNo_MenuItem_Click(object sender, EventArgs e)
-        {
-            // The type is written in full because its namespace,
-            // SolvoRio.ERMS.Finance.CB_UtilityTools, is not in the using list. Inside this
-            // namespace a bare CB_UtilityTools prefix would resolve to
-            // SolvoRio.ERMS.FinanceCenter.CB_UtilityTools instead.
-            SolvoRio.ERMS.Finance.CB_UtilityTools.TplRunningNumberSetting _frmRunningNo = new SolvoRio.ERMS.Finance.CB_UtilityTools.TplRunningNumberSetting();
-
-            _frmRunningNo.MdiParent = this;
-
-            // Running numbers open through Btn_Edit_Click, so the form starts on existing settings
-            // instead of a new record.
-            _frmRunningNo.Btn_Edit_Click(sender, e);
-
-        }
-
-
-
         private void ARInvType_MenuItem_Click(object sender, EventArgs e)
 
         {
@@ -2689,69 +1123,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
-        private void GSTTrxInquiry_MenuItem_Click(object sender, EventArgs e)
-        {
-            GSTTaxCategoryInq gstTrxInq = new GSTTaxCategoryInq();
-
-            gstTrxInq.MdiParent = this;
-
-            // The tax-category inquiry enters through btn_Query_Click, as the other GST document
-            // inquiries do.
-            gstTrxInq.btn_Query_Click(sender, e);
-
-
-        }
-
-
-
-        private void UserAcct_MenuItem_Click(object sender, EventArgs e)
-        {
-            RA_Create_User_Profile RA_Setting = new RA_Create_User_Profile();
-
-            RA_Setting.MdiParent = this;
-
-            RA_Setting.RAAuc_Load(sender, e);
-
-        }
-
-
-
-        private void Branch_MenuItem_Click(object sender, EventArgs e)
-        {
-
-            RA_BranchCode_Class BranchCode = new RA_BranchCode_Class();
-
-
-            BranchCode.MdiParent = this;
-
-            BranchCode.BranchTable_Load(sender, e);
-
-
-        }
-
-        private void CostCenter_MenuItem_Click(object sender, EventArgs e)
-        {
-            RA_CostCenterClass CostCenter = new RA_CostCenterClass();
-
-            CostCenter.MdiParent = this;
-
-            CostCenter.CostCenter_Load(sender, e);
-
-        }
-
-
-
-        private void CompanyProfile_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            RA_Company_Profile RA_ComProfile_Form = new RA_Company_Profile();
-
-            RA_ComProfile_Form.MdiParent = this;
-
-            RA_ComProfile_Form.SolvoRio_Resource_Load(sender, e);
-        }
 
         private void LiveUpdate_MenuItem_Click(object sender, EventArgs e)
         {
@@ -2773,61 +1144,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
         #region ** Credit & Debit Note
-
-        private void CrDbNoteEntries_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-
-
-            DebitCreditNote_Entries crdb = new DebitCreditNote_Entries();
-
-            crdb.MdiParent = this;
-
-            // RA_CrDb_Page is set even for new entries, so the new screen does not depend on the
-            // form's default. Edit uses 6 and delete uses 5. Each value must be set before
-            // CrdbNote_Entries_Load.
-            crdb.RA_CrDb_Page = 0;
-
-            crdb.CrdbNote_Entries_Load(sender, e);
-
-
-
-        }
-
-
-
-        private void CrDbNoteEdit_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            DebitCreditNote_Entries crdb = new DebitCreditNote_Entries();
-
-            crdb.MdiParent = this;
-
-            crdb.RA_CrDb_Page = 6;
-
-            crdb.CrdbNote_Entries_Load(sender, e);
-
-        }
-
-
-
-        private void CrDbNoteDelete_MenuItem_Click(object sender, EventArgs e)
-
-        {
-
-            DebitCreditNote_Entries crdb = new DebitCreditNote_Entries();
-
-            crdb.MdiParent = this;
-
-            crdb.RA_CrDb_Page = 5;
-
-            crdb.CrdbNote_Entries_Load(sender, e);
-
-        }
-
-
 
         private void CBDebtorCollectionRpt_MenuItem_Click(object sender, EventArgs e)
         {

@@ -5,24 +5,11 @@ using System.Data.OleDb;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraPrinting;
 using SolvoRio.ERMS;
 using System.Collections.Generic;
-using DevExpress.XtraEditors.Controls;
-using SolvoRio.Library.Resources;
 using SolvoRio.ERMS.FinanceCenter;
 using System.Configuration;
-using SolvoRio.ERMS.BCM_Parameter;
 using System.Data.SqlClient;
-using SolvoRio.ERMS.GL_FormEntry;
-using SolvoRio.ERMS.Fin_TableControl;
-using SolvoRio.ERMS.SQLServer_DBAccess;
-using SolvoRio.ERMS.BizPartner_TableForm;
-using SolvoRio.ERMS.Fin_Application_Tools;
-using SolvoRio.ERMS.FinTableControl;
-using SolvoRio.ERMS.AR_FormEntry;
-using SolvoRio.ERMS.GST_Entries;
-using SolvoRio.ERMS.FinanceTableForm;
 using DevExpress.XtraBars;
 
 namespace SolvoRio.ERMS.FinanceCenter
@@ -621,7 +608,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.CustomerContact_MenuItem.Glyph = global::ERMS_FinanceCenter.Properties.Resources.address_book;
             this.CustomerContact_MenuItem.Id = 77;
             this.CustomerContact_MenuItem.Name = "CustomerContact_MenuItem";
-            this.CustomerContact_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CustomerContact_MenuItem_ItemClick);
+            this.CustomerContact_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CustomerContact_MenuItem_Click);
             // 
             // CustomerAcctStatus_MenuItem
             // 
@@ -629,7 +616,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             this.CustomerAcctStatus_MenuItem.Glyph = global::ERMS_FinanceCenter.Properties.Resources.user1_lock;
             this.CustomerAcctStatus_MenuItem.Id = 78;
             this.CustomerAcctStatus_MenuItem.Name = "CustomerAcctStatus_MenuItem";
-            this.CustomerAcctStatus_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CustomerAcctStatus_MenuItem_ItemClick);
+            this.CustomerAcctStatus_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CustomerAcctStatus_MenuItem_Click);
             // 
             // barSubItem10
             // 

@@ -13,8 +13,7 @@ namespace SolvoRio.ERMS_Fin.ApplClass
         public static class Finance_ApplVersion
         {
             public const string Appl_Name = "ERMS Finance Center";
+            public const string LiveUpdate_Folder = "UpdateManagerV3";
         }
-
-        public const string LiveUpdate_Folder = "UpdateManagerV3";
     }
 }
