@@ -11,15 +11,21 @@ namespace ERMS_FinanceCenter
     static class Program
     {
         /// <summary>
-        /// Sign-in is not rebuilt: the login ID is the first argument (default: the system's user
-        /// name). The tile window opens; the program ends if the database can't be opened.
+        /// Sign-in is not rebuilt: the login ID is the first plain argument (default: the system's
+        /// user name). The ribbon window opens, or the tile window with --tiles; the program ends if
+        /// the database can't be opened.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
-            string login = Environment.UserName;
+            string login = null;
+            bool tiles = false;
             foreach (string arg in args)
-                if (!arg.StartsWith("/")) login = arg;
+            {
+                if (arg == "--tiles") tiles = true;
+                else if (login == null && !arg.StartsWith("/") && !arg.StartsWith("--")) login = arg;
+            }
+            login = login ?? Environment.UserName;
             UserLogin_Value.Login_ID = login;
             GlobalVar.G_User = login;
             GlobalParameter.UserID = login;
@@ -27,7 +33,10 @@ namespace ERMS_FinanceCenter
             DBLayer_Value check = default(DBLayer_Value);
             if (!Finance_OpenChannel.FinTableCenter_DBConnect(ref check))
                 return;
-            Application.Run(new Form1());
+            if (tiles)
+                Application.Run(new Form1());
+            else
+                Application.Run(new FinancialCenter());
         }
     }
 }
