@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter;
 using SolvoRio.Library.DBLayer;
+using SolvoRio.Library.Utility;
 using SolvoRio.Library_Resources;
 
 namespace ERMS_FinanceCenter.Tests
@@ -17,6 +18,7 @@ namespace ERMS_FinanceCenter.Tests
         protected bool Answer = true;
         protected readonly DBLayer_Connection DB;
         protected Form1 Window;
+        protected FinancialCenter Ribbon;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "ermsfin-" + Guid.NewGuid().ToString("N"));
 
         protected FinanceTest()
@@ -69,6 +71,29 @@ namespace ERMS_FinanceCenter.Tests
             var before = Application.OpenForms.Cast<Form>().ToList();
             object element = typeof(Form1).GetField(tile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
             element.GetType().GetMethod("PerformClick").Invoke(element, null);
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>The ribbon window as Program starts it for the login, shown.</summary>
+        protected FinancialCenter OpenRibbon(string login)
+        {
+            UserLogin_Value.Login_ID = login;
+            GlobalVar.G_User = login;
+            GlobalParameter.UserID = login;
+            Ribbon = new FinancialCenter();
+            Ribbon.Show();
+            Application.DoEvents();
+            Application.DoEvents();
+            return Ribbon;
+        }
+
+        /// <summary>Clicks a ribbon item of the ribbon window (PerformClick) and returns the screen it opened (null if none).</summary>
+        protected T ClickItem<T>(string item) where T : Form
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            object barItem = typeof(FinancialCenter).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ribbon);
+            barItem.GetType().GetMethod("PerformClick").Invoke(barItem, null);
             Application.DoEvents();
             return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
         }

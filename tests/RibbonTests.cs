@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using SolvoRio.Library_Form.TableForm;
+using Xunit;
+
+namespace ERMS_FinanceCenter.Tests
+{
+    public class RibbonTests : FinanceTest
+    {
+        /// <summary>Names of the groups and items the ribbon window shows (menus and drop-downs included).</summary>
+        private static HashSet<string> Shown(Control control)
+        {
+            var names = new HashSet<string>();
+            if (control.Tag != null) names.Add(control.Name);
+            var strip = control as ToolStrip;
+            if (strip != null) AddItems(strip.Items, names);
+            foreach (Control child in control.Controls) names.UnionWith(Shown(child));
+            return names;
+        }
+
+        private static void AddItems(ToolStripItemCollection items, HashSet<string> names)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Tag != null) names.Add(item.Name);
+                var dropDown = item as ToolStripDropDownItem;
+                if (dropDown != null) AddItems(dropDown.DropDownItems, names);
+            }
+        }
+
+        [Fact]
+        public void Only_the_ADMIN_login_sees_the_unpost_group()
+        {
+            Assert.Contains("UnPostBL_MenuItem", Shown(OpenRibbon("ADMIN")));
+            Ribbon.Dispose();
+            var shown = Shown(OpenRibbon("CLERK"));
+            Assert.DoesNotContain("ribbonPageUnPostDoc", shown);
+            Assert.DoesNotContain("UnPostBL_MenuItem", shown);
+            Assert.Contains("GL_EditJournal_MenuItem", shown);
+        }
+
+        [Fact]
+        public void The_CMS_system_shows_its_four_items_and_hides_the_advance_receipt_group()
+        {
+            var cmsItems = new[] { "ICTBLCustomizedRpt_MenuItem", "ARStatementLetter_MenuItem", "DMCreditNotePrint_MenuItem", "ARBankGuarantee_MenuItem" };
+            var shown = Shown(OpenRibbon("ADMIN"));
+            Assert.Empty(cmsItems.Intersect(shown));
+            Assert.Contains("ribbonPageCEUtility", shown);
+            Ribbon.Dispose();
+
+            DB.Execute("UPDATE System_Path SET System_ID = 'CMS'");
+            shown = Shown(OpenRibbon("ADMIN"));
+            Assert.Equal(cmsItems, cmsItems.Intersect(shown));
+            Assert.DoesNotContain("ribbonPageCEUtility", shown);
+        }
+
+        [Fact]
+        public void Live_Update_answered_No_leaves_the_window_open()
+        {
+            OpenRibbon("ADMIN");
+            Answer = false;
+            ClickItem<Form>("LiveUpdate_MenuItem");
+            Assert.StartsWith("This requires to close the application", Assert.Single(Messages));
+            Assert.True(Ribbon.Visible);
+            Assert.False(Ribbon.IsDisposed);
+        }
+
+        [Fact]
+        public void The_Currency_item_saves_a_row()
+        {
+            OpenRibbon("ADMIN");
+            var screen = ClickItem<CodeTable_Form>("Currency_MenuItem");
+            screen.Data.Rows.Add("USD", "US Dollar", "$");
+            Assert.True(screen.Save());
+            Assert.Equal("US Dollar", DB.Scalar("SELECT Description FROM Currency WHERE Curr_Code = 'USD'"));
+        }
+
+        [Theory]
+        [InlineData("GL_DeleteJournal_MenuItem", "GLJournal_RecListing")]
+        [InlineData("GLInquiry_Journal_MenuItem", "JournalLedger_Inquiry")]
+        [InlineData("GL_OpenPeriodEntries_MenuItem", "GLFinancialPeriod")]
+        [InlineData("GLFinancialPeriodClosing_MenuItem", "GLFinancialPeriod")]
+        [InlineData("GLFinancialYearClosing_MenuItem", "GL_BGJ_FinancialYear")]
+        [InlineData("CashFlowStatement_MenuItem", "GL_CashFlow_Fr")]
+        [InlineData("CustomerContact_MenuItem", "BusinessPartnerContactNew")]
+        [InlineData("ServiceType_MenuItem", "ControlAccountTable")]
+        [InlineData("AR_BatchEntries_MenuItem", "BatchNo_Entries")]
+        [InlineData("BatchButton", "CreateNewBatch")]
+        [InlineData("DisposeAsset_MenuItem", "AM_Asset")]
+        [InlineData("AssetJournalListing_MenuItem", "AM_Module")]
+        [InlineData("ARBankGuarantee_MenuItem", "Bank_Guarantee")]
+        public void Items_whose_handler_the_join_filled_or_wired_open_their_screen(string item, string screen)
+        {
+            OpenRibbon("ADMIN");
+            Assert.Equal(screen, ClickItem<Form>(item)?.GetType().Name);
+        }
+    }
+}
