@@ -1,15 +1,14 @@
-using SolvoRio.Library_Form.ControlForm;
 using SolvoRio.Library_Resources;
 
 namespace SolvoRio.ERMS_Fin.AP_Posting
 {
-    /// <summary>Posting of approved AP documents to the general ledger.</summary>
-    public class AP_PostingList : DocStatus_Form
+    /// <summary>Posting of approved AP documents, as the tile window opens it.</summary>
+    public class AP_PostingList : AP_PostingDoc
     {
         private static bool loaded;
 
         public AP_PostingList()
-            : base(ref loaded, "AP", "POST")
+            : base(ref loaded)
         {
         }
     }

@@ -70,6 +70,20 @@ namespace SolvoRio.ERMS_Fin.ApplClass
             return posted;
         }
 
+        /// <summary>Takes a posted document's ledger lines back out and returns it to approved.</summary>
+        public static bool Unpost(DBLayer_Connection db, long docId)
+        {
+            bool done = false;
+            db.InTransaction(conn =>
+            {
+                if (DBLayer_Connection.Command(conn, "UPDATE Doc_Header SET Status = @p0 WHERE Doc_ID = @p1 AND Status = @p2", Approved, docId, Posted).ExecuteNonQuery() != 1)
+                    return;
+                DBLayer_Connection.Command(conn, "DELETE FROM GL_Ledger WHERE Doc_ID = @p0", docId).ExecuteNonQuery();
+                done = true;
+            });
+            return done;
+        }
+
         /// <summary>What is left of header h once matchings against it (or by it) are taken off.</summary>
         public const string Outstanding_Column = "h.Amount - IFNULL((SELECT SUM(m.Amount) FROM Doc_Matching m WHERE m.Against_Doc_ID = h.Doc_ID OR m.Doc_ID = h.Doc_ID), 0)";
 

@@ -1,0 +1,14 @@
+using SolvoRio.Library_Form.ControlForm;
+using SolvoRio.ERMS_Fin.ApplClass;
+
+namespace SolvoRio.ERMS_BCM.DM_Inquiry
+{
+    /// <summary>Disbursement documents by number, vendor and date.</summary>
+    public class TrxInquiry_ByDoc : Query_Form
+    {
+        public TrxInquiry_ByDoc(ref bool loaded)
+            : base(ref loaded, Doc_Transaction.Inquiry_ByDoc, new object[] { "DM" }, "Doc No", "Partner", "From Date", "To Date")
+        {
+        }
+    }
+}

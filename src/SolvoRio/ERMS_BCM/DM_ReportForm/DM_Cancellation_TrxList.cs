@@ -1,0 +1,14 @@
+using SolvoRio.ERMS_BCM.BL_ReportForm;
+using SolvoRio.Library_Form.ControlForm;
+
+namespace SolvoRio.ERMS_BCM.DM_ReportForm
+{
+    /// <summary>Cancelled disbursement documents over dates.</summary>
+    public class DM_Cancellation_TrxList : Query_Form
+    {
+        public DM_Cancellation_TrxList(ref bool loaded)
+            : base(ref loaded, BL_TransactionList.Trx_List, new object[] { "DM", 1 }, "From Date", "To Date")
+        {
+        }
+    }
+}

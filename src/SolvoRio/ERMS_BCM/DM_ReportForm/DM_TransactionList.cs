@@ -1,0 +1,14 @@
+using SolvoRio.ERMS_BCM.BL_ReportForm;
+using SolvoRio.Library_Form.ControlForm;
+
+namespace SolvoRio.ERMS_BCM.DM_ReportForm
+{
+    /// <summary>Disbursement documents, other than cancelled ones, over dates.</summary>
+    public class DM_TransactionList : Query_Form
+    {
+        public DM_TransactionList(ref bool loaded)
+            : base(ref loaded, BL_TransactionList.Trx_List, new object[] { "DM", 0 }, "From Date", "To Date")
+        {
+        }
+    }
+}
