@@ -9,7 +9,8 @@ namespace SolvoRio.Library_Form.ControlForm
 {
     /// <summary>
     /// Moves the ticked documents of a module on: "APPROVE" (open to approved), "POST" (approved to
-    /// posted, writing the ledger) or "UNPOST" (posted back to approved).
+    /// posted, writing the ledger), "UNPOST" (posted back to approved) or "APPROVE_POST" (open
+    /// straight to posted, for a module without an approval step).
     /// </summary>
     public class DocStatus_Form : Form
     {
@@ -28,7 +29,7 @@ namespace SolvoRio.Library_Form.ControlForm
                 return;
             }
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            Button run = new Button { Text = action == "APPROVE" ? "Approve" : action == "POST" ? "Post" : "Unpost" };
+            Button run = new Button { Text = action == "APPROVE" ? "Approve" : action == "UNPOST" ? "Unpost" : "Post" };
             run.Click += (s, e) => { Grid.EndEdit(); BindingContext[Data].EndCurrentEdit(); RA_Message.Show(Process() + " document(s) done."); };
             Button close = new Button { Text = "Close" };
             close.Click += (s, e) => Close();
@@ -40,7 +41,7 @@ namespace SolvoRio.Library_Form.ControlForm
 
         private string FromStatus
         {
-            get { return action == "APPROVE" ? Doc_Transaction.Open : action == "POST" ? Doc_Transaction.Approved : Doc_Transaction.Posted; }
+            get { return action == "POST" ? Doc_Transaction.Approved : action == "UNPOST" ? Doc_Transaction.Posted : Doc_Transaction.Open; }
         }
 
         public bool Reload()
@@ -69,7 +70,8 @@ namespace SolvoRio.Library_Form.ControlForm
                 if (!(row["Pick"] is bool) || !(bool)row["Pick"]) continue;
                 long docId = Convert.ToInt64(row["Doc_ID"]);
                 bool ok = action == "APPROVE" ? Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved)
-                    : action == "POST" ? Doc_Transaction.Post(DB, docId) : Doc_Transaction.Unpost(DB, docId);
+                    : action == "POST" ? Doc_Transaction.Post(DB, docId) : action == "UNPOST" ? Doc_Transaction.Unpost(DB, docId)
+                    : Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved) && Doc_Transaction.Post(DB, docId);
                 if (ok) done++;
             }
             Reload();
