@@ -51,6 +51,7 @@ CREATE TABLE Doc_Matching (Match_ID INTEGER PRIMARY KEY AUTOINCREMENT, Doc_ID IN
 -- GST.
 
 -- Accounts receivable.
+CREATE TABLE AR_MonthBalance (Period TEXT NOT NULL, Cust_Code TEXT NOT NULL, Closing_Balance REAL, Processed_Date DATETIME, PRIMARY KEY (Period, Cust_Code));
 
 -- Cash book.
 

@@ -1,0 +1,14 @@
+using SolvoRio.ERMS_Fin.ApplClass;
+using SolvoRio.Library_Form.ControlForm;
+
+namespace SolvoRio.ERMS_Fin.AR_ReportForm
+{
+    /// <summary>AR documents between two dates.</summary>
+    public class AR_TransactionList : Query_Form
+    {
+        public AR_TransactionList(ref bool loaded)
+            : base(ref loaded, Partner_Balance.Trx_Listing, new object[] { "AR" }, "Partner", "From Date", "To Date")
+        {
+        }
+    }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using SolvoRio.ERMS_Fin.AR_EntryModule;
+using SolvoRio.ERMS_Fin.AR_ReportForm;
+using SolvoRio.ERMS_Fin.AR_Utility;
+using SolvoRio.ERMS_Fin.ApplClass;
+using SolvoRio.ERMS_Fin.GL_UtilityTools;
+using SolvoRio.Library_Form.ControlForm;
+using SolvoRio.Library_Resources;
+using Xunit;
+
+namespace ERMS_FinanceCenter.Tests
+{
+    public class ARTests : FinanceTest
+    {
+        private static readonly DateTime AsAt = new DateTime(2026, 6, 30);
+        private bool loaded;
+
+        public ARTests()
+        {
+            Seed();
+            Insert("Credit_Term", "T15", "15 days", 15);
+            Insert("Credit_Term", "T30", "30 days", 30);
+            DB.Execute("UPDATE Customer_Account SET Term_Code = 'T15'");
+            Insert("Customer", "C2", "Customer Two", "", "", null, null, null, null);
+            Insert("Customer_Account", "C2", "1200", 0.0, "T30");
+            Insert("Source_Document", "ARNT", "AR note", "AR");
+            Insert("Source_AutoNo", "ARNT", "ARNT-", 1);
+        }
+
+        /// <summary>A document with one line: linesOnDebit puts the line on the debit side (a customer's credit note, a supplier invoice).</summary>
+        private long Doc(string module, string type, string no, DateTime date, string partner, decimal amount, bool linesOnDebit)
+        {
+            DB.Execute("INSERT INTO Doc_Header (Module, Doc_Type, Doc_No, Doc_Date, Partner_Code, Amount, Tax_Amount, Status) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 0, 'APPROVED')",
+                module, type, no, date, partner, amount);
+            long id = (long)DB.Scalar("SELECT max(Doc_ID) FROM Doc_Header");
+            DB.Execute("INSERT INTO Doc_Line (Doc_ID, Line_No, Account_No, Debit, Credit) VALUES (@p0, 1, '4000', @p1, @p2)", id, linesOnDebit ? amount : 0, linesOnDebit ? 0 : amount);
+            return id;
+        }
+
+        private void Match(long doc, long against, decimal amount)
+        {
+            DB.Execute("INSERT INTO Doc_Matching (Doc_ID, Against_Doc_ID, Amount, Match_Date, Match_Type) VALUES (@p0, @p1, @p2, @p3, 'MATCH')", doc, against, amount, DateTime.Today);
+        }
+
+        /// <summary>Two customers: C1 (15 days) with an invoice paid by a bank receipt, C2 (30 days) with an open receipt set against an invoice.</summary>
+        private void Customers()
+        {
+            Doc("BL", "BLINV", "INV1", new DateTime(2026, 6, 20), "C1", 100m, false);
+            long inv2 = Doc("BL", "BLINV", "INV2", new DateTime(2026, 5, 1), "C1", 200m, false);
+            Match(Doc("CB", "RV", "RV1", new DateTime(2026, 6, 25), "BA1", 200m, false), inv2, 200m);
+            long inv3 = Doc("BL", "BLINV", "INV3", new DateTime(2026, 3, 1), "C2", 300m, false);
+            Doc("BL", "BLINV", "INV4", new DateTime(2026, 4, 15), "C2", 50m, false);
+            Match(Doc("CB", "OR", "OR1", new DateTime(2026, 6, 10), "C2", 120m, false), inv3, 100m);
+        }
+
+        private DataTable Run(Query_Form report, string partnerInput, string partner, params object[] dates)
+        {
+            report.Inputs[partnerInput].Text = partner;
+            var pickers = report.Inputs.Values.OfType<DateTimePicker>().ToArray();
+            for (int i = 0; i < dates.Length; i++) pickers[i].Value = (DateTime)dates[i];
+            DataTable result = report.Run();
+            Assert.True(result != null, string.Join("; ", Messages));
+            return result;
+        }
+
+        private static object[] Cells(DataRow row, params string[] columns)
+        {
+            return columns.Select(c => row[c] == DBNull.Value ? null : (object)Doc_Transaction.Amount(row[c])).ToArray();
+        }
+
+        [Fact]
+        public void Aging_buckets_what_is_outstanding_at_the_date_and_leaves_out_what_is_matched()
+        {
+            Customers();
+            var aging = new Debtor_Aging(ref loaded);
+            var rows = Run(aging, "Customer", "", AsAt).Rows;
+            Assert.Equal(new object[] { 100m, 0m, 0m, 0m, 100m }, Cells(rows[0], "0-30", "31-60", "61-90", "Over 90", "Total"));
+            Assert.Equal(new object[] { -20m, 0m, 50m, 200m, 230m }, Cells(rows[1], "0-30", "31-60", "61-90", "Over 90", "Total"));
+
+            rows = Run(aging, "Customer", "C1", new DateTime(2026, 6, 22)).Rows;
+            Assert.Equal(new object[] { 100m, 200m, 0m, 0m, 300m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
+
+            var byDays = new Debtor_Aging_ByDays(ref loaded);
+            byDays.Inputs["Days"].Text = "60";
+            rows = Run(byDays, "Customer", "C2", AsAt).Rows;
+            Assert.Equal(new object[] { -20m, 50m, 200m, 0m, 230m }, Cells(rows.Cast<DataRow>().Single(), "Period 1", "Period 2", "Period 3", "Over 3 Periods", "Total"));
+        }
+
+        [Fact]
+        public void Statement_starts_from_the_balance_brought_forward_and_runs_the_balance()
+        {
+            Customers();
+            Insert("Cust_OpeningBalance", "C2", "OB1", new DateTime(2025, 12, 31), 1000.0);
+            var statement = new Statement_Of_Acct(ref loaded);
+            var rows = Run(statement, "Customer", "C2", new DateTime(2026, 4, 1), AsAt).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "", "INV4", "OR1" }, rows.Select(r => r["Doc_No"]));
+            Assert.Equal(new object[] { null, null, 1300m }, Cells(rows[0], "Debit", "Credit", "Balance"));
+            Assert.Equal(new object[] { 50m, null, 1350m }, Cells(rows[1], "Debit", "Credit", "Balance"));
+            Assert.Equal(new object[] { null, 120m, 1230m }, Cells(rows[2], "Debit", "Credit", "Balance"));
+
+            rows = Run(statement, "Customer", "C1", new DateTime(2026, 1, 1), AsAt).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "INV2", "INV1", "RV1" }, rows.Select(r => r["Doc_No"]));
+            Assert.Equal("INV2", rows[2]["Against"]);
+            Assert.Equal(new object[] { null, 200m, 100m }, Cells(rows[2], "Debit", "Credit", "Balance"));
+        }
+
+        [Fact]
+        public void Overdue_lists_documents_past_their_credit_term()
+        {
+            Customers();
+            var rows = Run(new Customer_Overdue(ref loaded), "Customer", "", AsAt).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "INV3", "INV4" }, rows.Select(r => r["Doc_No"]));
+            Assert.Equal(new object[] { 91m, 200m }, Cells(rows[0], "Days_Overdue", "Outstanding"));
+            Assert.Equal(new object[] { 46m, 50m }, Cells(rows[1], "Days_Overdue", "Outstanding"));
+        }
+
+        private AR_JournalEntry Journal(string description)
+        {
+            var entry = new AR_JournalEntry(ref loaded, new Appl_TableKey { EntryMode = "NEW" });
+            entry.Partner.Text = "C1";
+            entry.Description.Text = description;
+            entry.Lines.Rows.Add("1200", "Charge", 50m, 0m);
+            entry.Lines.Rows.Add("4000", "Charge", 0m, 50m);
+            Assert.True(entry.Save(), string.Join("; ", Messages));
+            return entry;
+        }
+
+        private static T Shown<T>(T form, int row) where T : DocListing_Form
+        {
+            form.Show();
+            Application.DoEvents();
+            form.Grid.CurrentCell = form.Grid.Rows[row].Cells[1];
+            return form;
+        }
+
+        private string Status(AR_JournalEntry journal)
+        {
+            return (string)DB.Scalar("SELECT Status FROM Doc_Header WHERE Doc_ID = @p0", journal.Doc_ID);
+        }
+
+        [Fact]
+        public void Journal_listing_edits_and_cancels_open_journals_and_refuses_posted_ones()
+        {
+            var first = Journal("First");
+            var second = Journal("Second");
+            var third = Journal("Third");
+
+            var edit = (AR_JournalEntry)Shown(new ARJournal_RecListing(ref loaded, "EDIT"), 0).EditSelected();
+            edit.Description.Text = "First, edited";
+            Assert.True(edit.Save());
+            Assert.Equal("First, edited", DB.Scalar("SELECT Description FROM Doc_Header WHERE Doc_ID = @p0", first.Doc_ID));
+
+            var deleting = Shown(new ARJournal_RecListing(ref loaded, "DELETE"), 1);
+            Assert.True(deleting.DeleteSelected());
+            Assert.Equal("CANCELLED", Status(second));
+
+            var editing = Shown(new ARJournal_RecListing(ref loaded, "EDIT"), 1);
+            deleting.Grid.CurrentCell = deleting.Grid.Rows[1].Cells[1];
+            Assert.True(Doc_Transaction.Set_Status(DB, third.Doc_ID, "OPEN", "APPROVED") && Doc_Transaction.Post(DB, third.Doc_ID));
+            Assert.False(deleting.DeleteSelected());
+            Assert.Null(editing.EditSelected());
+            Assert.Equal("POSTED", Status(third));
+            Assert.Contains("Only an open document can be edited.", Messages);
+        }
+
+        [Fact]
+        public void Approval_and_posting_write_balanced_ledger_lines()
+        {
+            var journal = Journal("Charge");
+            Answer = false;
+            var note = new ARJournal_NoteEntry(ref loaded, new Appl_TableKey { EntryMode = "NEW" });
+            note.Partner.Text = "C1";
+            note.Lines.Rows.Add("4000", "Returned", 20m, "SR");
+            Assert.True(note.Save());
+
+            var approval = new AR_Approval(ref loaded);
+            foreach (DataRow r in approval.Data.Rows) r["Pick"] = true;
+            Assert.Equal(2, approval.Process());
+            var posting = new AR_PostingDoc(ref loaded);
+            foreach (DataRow r in posting.Data.Rows) r["Pick"] = true;
+            Assert.Equal(2, posting.Process());
+
+            foreach (long id in new[] { journal.Doc_ID, note.Doc_ID })
+            {
+                DataRow sums = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C FROM GL_Ledger WHERE Doc_ID = @p0", id).Rows[0];
+                Assert.Equal(Doc_Transaction.Amount(sums["D"]), Doc_Transaction.Amount(sums["C"]));
+            }
+            DataRow customer = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C FROM GL_Ledger WHERE Account_No = '1200'").Rows[0];
+            Assert.Equal(new[] { 50m, 21.2m }, new[] { Doc_Transaction.Amount(customer["D"]), Doc_Transaction.Amount(customer["C"]) });
+        }
+
+        [Fact]
+        public void Monthly_processing_keeps_each_closing_balance_and_a_rerun_replaces_it()
+        {
+            Insert("Cust_OpeningBalance", "C1", "OB1", new DateTime(2026, 1, 15), 500.0);
+            long invoice = Doc("BL", "BLINV", "INV1", new DateTime(2026, 5, 10), "C1", 100m, false);
+            Doc("BL", "BLCN", "CN1", new DateTime(2026, 5, 20), "C1", 30m, true);
+            Doc("CB", "OR", "OR1", new DateTime(2026, 5, 25), "C1", 25m, false);
+            Match(Doc("CB", "RV", "RV1", new DateTime(2026, 6, 5), "BA1", 40m, false), invoice, 40m);
+
+            var monthly = new MontlyProcessing_Form(ref loaded);
+            Assert.True(loaded);
+            monthly.Month.Value = new DateTime(2026, 5, 1);
+            Assert.Equal(2, monthly.Process());
+            Assert.Equal(545m, Doc_Transaction.Amount(monthly.Data.Rows[0]["Closing_Balance"]));
+
+            Doc("BL", "BLINV", "INV2", new DateTime(2026, 5, 31), "C1", 10m, false);
+            Assert.Equal(2, monthly.Process());
+            Assert.Equal(new object[] { 555m, 0m }, monthly.Data.Rows.Cast<DataRow>().Select(r => (object)Doc_Transaction.Amount(r["Closing_Balance"])));
+            Assert.Equal(2L, DB.Scalar("SELECT count(*) FROM AR_MonthBalance"));
+
+            monthly.Month.Value = new DateTime(2026, 6, 1);
+            monthly.Process();
+            Assert.Equal(515m, Doc_Transaction.Amount(monthly.Data.Rows[0]["Closing_Balance"]));
+        }
+
+        [Fact]
+        public void Creditor_aging_buckets_what_is_owed_to_vendors()
+        {
+            long inv1 = Doc("AP", "APINV", "APINV1", new DateTime(2026, 6, 15), "V1", 100m, true);
+            long inv2 = Doc("AP", "APINV", "APINV2", new DateTime(2026, 4, 20), "V1", 80m, true);
+            long inv3 = Doc("AP", "APINV", "APINV3", new DateTime(2026, 1, 10), "V1", 500m, true);
+            Match(Doc("AP", "APDN", "APDN1", new DateTime(2026, 6, 20), "V1", 30m, false), inv2, 30m);
+            Match(Doc("CB", "PV", "PV1", new DateTime(2026, 6, 21), "BA1", 60m, true), inv1, 60m);
+            Match(Doc("CB", "PV", "PV2", new DateTime(2026, 6, 22), "BA1", 500m, true), inv3, 500m);
+
+            var rows = Run(new SolvoRio.ERMS_Fin.AP_ReportForm.Creditor_Aging(ref loaded), "Vendor", "", AsAt).Rows;
+            Assert.Equal(new object[] { 40m, 0m, 50m, 0m, 90m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
+        }
+    }
+}
