@@ -11,9 +11,9 @@ namespace SolvoRio.ERMS_Fin.ApplClass
         /// Sign), Matches (matchings dated when both documents exist) and Items: Partner_Code, Doc_ID, Kind, Doc_Type,
         /// Doc_No, Doc_Date, Description, Against_No, Amount (+ raises the balance) and Open_Item (1 for a document or
         /// an opening balance, 0 for a matching by a receipt, payment or adjustment).
-        /// A customer's credit notes (lines on the debit side) and CB open and advance receipts lower the balance; a
-        /// vendor's notes (lines on the credit side) do. Receipts and payments of the bank account reach the partner
-        /// through their matchings against the partner's documents.
+        /// A customer's credit notes (lines off the control account on the debit side) and CB open and advance receipts
+        /// lower the balance; a vendor's notes (lines on the credit side) do. Receipts and payments of the bank
+        /// account reach the partner through their matchings against the partner's documents.
         /// </summary>
         public static string With(bool customer)
         {
@@ -22,8 +22,8 @@ namespace SolvoRio.ERMS_Fin.ApplClass
                 : "SELECT v.Vendor_Code AS Partner_Code, v.Name, v.Address, IFNULL(t.Days, 0) AS Term_Days FROM Vendor v LEFT JOIN Credit_Term t ON t.Term_Code = v.Term_Code";
             string opening = customer ? "SELECT Cust_Code AS Code, Doc_No, Doc_Date, Amount FROM Cust_OpeningBalance" : "SELECT Vendor_Code AS Code, Doc_No, Doc_Date, Amount FROM Vendor_OpeningBalance";
             string modules = customer ? "h.Module IN ('AR', 'BL') OR (h.Module = 'CB' AND h.Doc_Type IN ('OR', 'ADV'))" : "h.Module IN ('AP', 'DM')";
-            string lowering = customer ? "h.Module = 'CB' OR IFNULL((SELECT SUM(IFNULL(l.Debit, 0) - IFNULL(l.Credit, 0)) FROM Doc_Line l WHERE l.Doc_ID = h.Doc_ID), 0) > 0"
-                : "IFNULL((SELECT SUM(IFNULL(l.Credit, 0) - IFNULL(l.Debit, 0)) FROM Doc_Line l WHERE l.Doc_ID = h.Doc_ID), 0) > 0";
+            string lowering = customer ? "h.Module = 'CB' OR IFNULL((SELECT SUM(IFNULL(l.Debit, 0) - IFNULL(l.Credit, 0)) FROM Doc_Line l WHERE l.Doc_ID = h.Doc_ID AND l.Account_No IS NOT h.Control_Account), 0) > 0"
+                : "IFNULL((SELECT SUM(IFNULL(l.Credit, 0) - IFNULL(l.Debit, 0)) FROM Doc_Line l WHERE l.Doc_ID = h.Doc_ID AND l.Account_No IS NOT h.Control_Account), 0) > 0";
             return "WITH Partners AS (" + partners + "), " +
                 "Docs AS (SELECT h.*, CASE WHEN " + lowering + " THEN -1 ELSE 1 END AS Sign, " +
                 "CASE WHEN h.Module = 'CB' THEN 'PAYMENT' WHEN h.Doc_Type = 'ARNT' OR " + lowering + " THEN 'NOTE' ELSE 'INVOICE' END AS Kind " +
