@@ -61,6 +61,7 @@ CREATE TABLE Service_Type (Service_Type TEXT PRIMARY KEY, Description TEXT, Acco
 CREATE TABLE GST_Closing (Closing_Month TEXT PRIMARY KEY, Closed_Date DATETIME, Closed_By TEXT);
 
 -- Accounts receivable.
+CREATE TABLE AR_MonthBalance (Period TEXT NOT NULL, Cust_Code TEXT NOT NULL, Closing_Balance REAL, Processed_Date DATETIME, PRIMARY KEY (Period, Cust_Code));
 
 -- Cash book.
 
