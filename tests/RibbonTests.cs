@@ -90,6 +90,9 @@ namespace ERMS_FinanceCenter.Tests
         [InlineData("DisposeAsset_MenuItem", "AM_Asset")]
         [InlineData("AssetJournalListing_MenuItem", "AM_Module")]
         [InlineData("ARBankGuarantee_MenuItem", "Bank_Guarantee")]
+        [InlineData("CustomerAcctStatus_MenuItem", "AR_BalanceEnquiry")]
+        [InlineData("UnPostBL_MenuItem", "BL_UnPostDoc")]
+        [InlineData("UnPostDM_MenuItem", "DM_UnPostDoc")]
         public void Items_whose_handler_the_join_filled_or_wired_open_their_screen(string item, string screen)
         {
             OpenRibbon("ADMIN");
