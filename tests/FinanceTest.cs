@@ -98,6 +98,25 @@ namespace ERMS_FinanceCenter.Tests
             return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
         }
 
+        /// <summary>Clicks a ribbon item whose screen opens as a modal dialog: use runs on the dialog, which is then closed.</summary>
+        protected T ClickDialogItem<T>(string item, Action<T> use) where T : Form
+        {
+            T found = null;
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                found = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (found == null) return;
+                Application.Idle -= idle;
+                use(found);
+                found.Close();
+            };
+            Application.Idle += idle;
+            ClickItem<Form>(item);
+            Application.Idle -= idle;
+            return found;
+        }
+
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
