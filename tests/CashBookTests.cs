@@ -1,58 +1,70 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using SolvoRio.ERMS_Fin.ApplClass;
-using SolvoRio.ERMS_Fin.CB_EntryModule;
-using SolvoRio.ERMS_Fin.CB_Inquiry;
-using SolvoRio.ERMS_Fin.CB_ReportForm;
 using SolvoRio.ERMS_Fin.CB_Utility;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
+using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
 {
     public class CashBookTests : FinanceTest
     {
-        private bool loaded;
-
         public CashBookTests()
         {
             Seed();
             foreach (var t in new[] { "OR", "ADV" }) Insert("Source_AutoNo", t, t + "-", 1);
+            OpenRibbon("ADMIN");
         }
 
-        private T Shown<T>(T form) where T : Form
+        private void Fill(DocEntry_Form entry, string partner, string account, decimal amount)
         {
-            Assert.True(loaded, string.Join("; ", Messages));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private DocEntry_Form Save(DocEntry_Form entry, string partner, string account, decimal amount)
-        {
-            Assert.True(loaded);
             entry.Partner.Text = partner;
             entry.Lines.Rows.Add(account, "Line", amount, "");
             Assert.True(entry.Save(), string.Join("; ", Messages));
-            return entry;
         }
 
-        private DocEntry_Form Receipt(decimal amount)
+        private void Save(string item, string partner, string account, decimal amount)
         {
-            return Save(new CashRecd_Entries(ref loaded, new Appl_TableKey { EntryMode = "NEW" }), "BA1", "1200", amount);
+            if (item == "CBOpenReceipt_MenuItem") Assert.NotNull(ClickDialogItem<DocEntry_Form>(item, e => Fill(e, partner, account, amount)));
+            else Fill(ClickItem<DocEntry_Form>(item), partner, account, amount);
+        }
+
+        private DataTable Rows(string item, bool dialog = false, string docNo = null)
+        {
+            DataTable rows = null;
+            Action<Query_Form> run = q =>
+            {
+                if (docNo != null) q.Inputs["Doc No"].Text = docNo;
+                rows = q.Run();
+            };
+            if (dialog) ClickDialogItem(item, run);
+            else run(ClickItem<Query_Form>(item));
+            return rows;
         }
 
         private void ApproveAndPost(params string[] docNos)
         {
-            var approval = Shown(new CBDoc_Approval(ref loaded));
-            foreach (DataRow r in approval.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
-            Assert.Equal(docNos.Length, approval.Process());
-            var posting = Shown(new CB_PostingDoc(ref loaded));
-            foreach (DataRow r in posting.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
-            Assert.Equal(docNos.Length, posting.Process());
+            foreach (var item in new[] { "CBDocApproval_MenuItem", "CBPosting_MenuItem" })
+            {
+                var screen = ClickItem<DocStatus_Form>(item);
+                foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
+                Assert.Equal(docNos.Length, screen.Process());
+            }
+        }
+
+        private void Documents()
+        {
+            Save("CBRecipt_MenuItem", "BA1", "1200", 70m);
+            Save("CBPaymentNewEntries_MenuItem", "BA1", "2000", 80m);
+            Assert.True(ClickItem<DocListing_Form>("CBReceiptCancel_MenuItem").DeleteSelected());
+            Assert.True(ClickItem<DocListing_Form>("CBPaymentCancel_MenuItem").DeleteSelected());
+            Save("CBRecipt_MenuItem", "BA1", "1200", 50m);
+            Save("CBOpenReceipt_MenuItem", "C1", "1000", 150m);
+            Save("CustAdvReceipt_MenuItem", "C1", "1000", 30m);
+            Save("CBPaymentNewEntries_MenuItem", "BA1", "2000", 1234.5m);
+            ApproveAndPost("RV-000002", "OR-000001");
         }
 
         private long Invoice(string module, string type, string no, string customer, decimal amount)
@@ -62,52 +74,68 @@ namespace ERMS_FinanceCenter.Tests
             return (long)DB.Scalar("SELECT Doc_ID FROM Doc_Header WHERE Doc_No = @p0", no);
         }
 
-        [Fact]
-        public void Edit_keeps_the_edit_delete_cancels_receipts_and_payments_and_posted_ones_are_not_offered()
+        [Theory]
+        [InlineData("CBRecipt_MenuItem", "CBEditReceiptEntry_MenuItem", "BA1", "RV-000001")]
+        [InlineData("CBPaymentNewEntries_MenuItem", "CBPaymentEdit_MenuItem", "BA1", "PV-000001")]
+        [InlineData("CBOpenReceipt_MenuItem", "CashOpenReceiptEdit_MenuItem", "C1", "OR-000001")]
+        [InlineData("CustAdvReceipt_MenuItem", "CBEditAdvReceipt_MenuItem", "C1", "ADV-000001")]
+        public void An_entry_saved_through_its_item_is_changed_through_its_edit_item(string newItem, string editItem, string partner, string docNo)
         {
-            Receipt(70m);
-            var edit = (DocEntry_Form)Shown(new CashRecd_RecListing(ref loaded, "EDIT")).EditSelected();
+            Save(newItem, partner, "4000", 70m);
+            var edit = (DocEntry_Form)ClickItem<DocListing_Form>(editItem).EditSelected();
             edit.Lines.Rows[0]["Amount"] = 75m;
-            Assert.True(edit.Save());
-            Assert.Equal(75m, Doc_Transaction.Amount(DB.Scalar("SELECT Amount FROM Doc_Header WHERE Doc_No = 'RV-000001'")));
-
-            Save(new CashPayment_Entries(ref loaded, new Appl_TableKey()), "BA1", "2000", 80m);
-            Assert.True(Shown(new CashRecd_RecListing(ref loaded, "DELETE")).DeleteSelected());
-            Assert.True(Shown(new CashPayment_RecListing(ref loaded, "DELETE")).DeleteSelected());
-            Assert.Equal("RV-000001", Shown(new ReceiptDelDoc_Inquiry(ref loaded)).Run().Rows.Cast<DataRow>().Single()["Doc_No"]);
-            var payments = Shown(new PaymentDelDoc_Inquiry(ref loaded));
-            payments.Inputs["Partner"].Text = "BA1";
-            Assert.Equal("PV-000001", payments.Run().Rows.Cast<DataRow>().Single()["Doc_No"]);
-
-            Receipt(50m);
-            ApproveAndPost("RV-000002");
-            Assert.Empty(Shown(new CashRecd_RecListing(ref loaded, "DELETE")).Data.Rows);
-            Assert.Empty(Shown(new CashRecd_RecListing(ref loaded, "EDIT")).Data.Rows);
+            Assert.True(edit.Save(), string.Join("; ", Messages));
+            Assert.Equal(75m, Doc_Transaction.Amount(DB.Scalar("SELECT Amount FROM Doc_Header WHERE Doc_No = @p0", docNo)));
         }
 
         [Fact]
-        public void Posting_writes_balanced_ledger_lines_against_the_bank_and_the_customer()
+        public void Posting_writes_balanced_ledger_lines_and_posted_receipts_leave_the_edit_and_cancel_listings()
         {
-            Receipt(70m);
-            Save(new CashOpenRecd_Entries(ref loaded, new Appl_TableKey()), "C1", "1000", 150m);
-            ApproveAndPost("RV-000001", "OR-000001");
+            Documents();
             DataRow totals = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C FROM GL_Ledger").Rows[0];
-            Assert.Equal(220m, Doc_Transaction.Amount(totals["D"]));
-            Assert.Equal(220m, Doc_Transaction.Amount(totals["C"]));
-            Assert.Equal(220m, Doc_Transaction.Amount(DB.Scalar("SELECT SUM(Debit) FROM GL_Ledger WHERE Account_No = '1000'")));
-            Assert.Equal(220m, Doc_Transaction.Amount(DB.Scalar("SELECT SUM(Credit) FROM GL_Ledger WHERE Account_No = '1200'")));
+            Assert.Equal(200m, Doc_Transaction.Amount(totals["D"]));
+            Assert.Equal(200m, Doc_Transaction.Amount(totals["C"]));
+            Assert.Equal(200m, Doc_Transaction.Amount(DB.Scalar("SELECT SUM(Debit) FROM GL_Ledger WHERE Account_No = '1000'")));
+            Assert.Equal(200m, Doc_Transaction.Amount(DB.Scalar("SELECT SUM(Credit) FROM GL_Ledger WHERE Account_No = '1200'")));
+            Assert.Empty(ClickItem<DocListing_Form>("CBReceiptCancel_MenuItem").Data.Rows);
+            Assert.Empty(ClickItem<DocListing_Form>("CBEditReceiptEntry_MenuItem").Data.Rows);
+        }
+
+        [Theory]
+        [InlineData("CBReceiptTrxInqByDoc_MenuItem", false, "ADV-000001 OR-000001 RV-000001 RV-000002")]
+        [InlineData("CBReceiptCancelInq_MenuItem", false, "RV-000001")]
+        [InlineData("CBPaymentCancelInq_MenuItem", false, "PV-000001")]
+        [InlineData("CBReceiptListing_MenuItem", true, "ADV-000001 OR-000001 RV-000002")]
+        [InlineData("CBReceiptCancelListing_MenuItem", true, "RV-000001")]
+        [InlineData("CBPVTrxListing_MenuItem", true, "PV-000002")]
+        [InlineData("CBPVCancelListing_MenuItem", true, "PV-000001")]
+        [InlineData("CBTrxListingRpt_MenuItem", false, "ADV-000001 OR-000001 PV-000001 PV-000002 RV-000001 RV-000002")]
+        public void Each_listing_and_inquiry_shows_the_documents_of_its_types_and_statuses(string item, bool dialog, string docNos)
+        {
+            Documents();
+            Assert.Equal(docNos, string.Join(" ", Rows(item, dialog).Rows.Cast<DataRow>().Select(r => r["Doc_No"])));
+        }
+
+        [Theory]
+        [InlineData("CBOfficeReceiptRpt_MenuItem", "OR-000001", 150)]
+        [InlineData("CBOfficeReceiptRpt_MenuItem", "RV-000001", 0)]
+        [InlineData("CBPVPrinting_MenuItem", "PV-000002", 1234.5)]
+        public void Each_voucher_item_totals_its_document_and_leaves_out_a_cancelled_one(string item, string docNo, double total)
+        {
+            Documents();
+            var rows = Rows(item, docNo: docNo).Rows.Cast<DataRow>();
+            Assert.Equal(total, rows.Select(r => Convert.ToDouble(r["Amount"])).LastOrDefault());
         }
 
         [Fact]
-        public void Open_receipt_matching_takes_no_more_than_is_outstanding()
+        public void Receipts_are_matched_to_no_more_than_is_outstanding_and_collected_once_per_customer()
         {
             Insert("Customer", "C2", "Customer Two", "", "", null, null, null, null);
             long invoice = Invoice("BL", "BLINV", "BLINV-000001", "C1", 100m);
             Invoice("AR", "ARJV", "ARJV-000001", "C2", 500m);
-            Save(new CashOpenRecd_Entries(ref loaded, new Appl_TableKey()), "C1", "1000", 150m);
-            ApproveAndPost("OR-000001");
+            Documents();
 
-            var matching = Shown(new CBOpenReceipt_MatchDocListing(ref loaded, "EDIT"));
+            var matching = ClickItem<CBOpenReceipt_MatchDocListing>("CBOpenReceiptMatching_MenuItem");
             matching.Document.SelectedIndex = 0;
             Assert.Equal(1, matching.Invoice.Items.Count);
             matching.Invoice.SelectedIndex = 0;
@@ -116,18 +144,33 @@ namespace ERMS_FinanceCenter.Tests
             Assert.Equal("The amount is more than the invoice has outstanding.", Messages.Last());
             matching.MatchAmount.Text = "100";
             Assert.True(matching.Apply());
-            DataRow m = DB.GetTable("SELECT * FROM Doc_Matching").Rows.Cast<DataRow>().Single();
-            Assert.Equal(invoice, m["Against_Doc_ID"]);
-            Assert.Equal(DB.Scalar("SELECT Doc_ID FROM Doc_Header WHERE Doc_No = 'OR-000001'"), m["Doc_ID"]);
+            Assert.Equal(0m, Doc_Transaction.Outstanding(DB, invoice));
+
+            matching.Document.SelectedIndex = 1;
+            matching.Invoice.SelectedIndex = 0;
+            matching.MatchAmount.Text = "50";
+            Assert.True(matching.Apply(), string.Join("; ", Messages));
+            Assert.Equal("C1=150 C2=50", string.Join(" ", Rows("CBDebtorCollectionRpt_MenuItem").Rows.Cast<DataRow>().Select(r => r["Cust_Code"] + "=" + r["Collected"])));
         }
 
         [Fact]
         public void Cheque_shows_the_amount_in_words()
         {
-            Save(new CashPayment_Entries(ref loaded, new Appl_TableKey()), "BA1", "2000", 1234.5m);
-            var cheque = Shown(new Payment_PrintCheque(ref loaded));
-            cheque.Inputs["Doc No"].Text = "PV-000001";
-            Assert.Equal("One Thousand Two Hundred Thirty-Four and Cents Fifty Only", cheque.Run().Rows[0]["Amount_In_Words"]);
+            Save("CBPaymentNewEntries_MenuItem", "BA1", "2000", 1234.5m);
+            Assert.Equal("One Thousand Two Hundred Thirty-Four and Cents Fifty Only", Rows("CBPVPrintCheque_MenuItem", docNo: "PV-000001").Rows[0]["Amount_In_Words"]);
+        }
+
+        [Fact]
+        public void A_bank_and_its_account_added_through_their_items_take_a_payment()
+        {
+            var banks = ClickItem<CodeTable_Form>("BankEntry_MenuItem");
+            banks.Data.Rows.Add("B2", "Bank Two", "", "");
+            Assert.True(banks.Save(), string.Join("; ", Messages));
+            var accounts = ClickItem<CodeTable_Form>("BankAccounts_MenuItem");
+            accounts.Data.Rows.Add("BA2", "B2", "Savings", "1000", null);
+            Assert.True(accounts.Save(), string.Join("; ", Messages));
+            Save("CBPaymentNewEntries_MenuItem", "BA2", "2000", 10m);
+            Assert.Equal("1000", DB.Scalar("SELECT Control_Account FROM Doc_Header"));
         }
     }
 }
