@@ -1,16 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter.GL_ReportForm;
 using SolvoRio.ERMS.FinanceCenter.GL_Utility;
 using SolvoRio.ERMS_Fin.ApplClass;
-using SolvoRio.ERMS_Fin.GL_Inquiry;
 using SolvoRio.ERMS_Fin.GL_Module;
-using SolvoRio.ERMS_Fin.GL_ReportForm;
-using SolvoRio.ERMS_Fin.GL_UtilityTools;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
+using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -23,29 +19,25 @@ namespace ERMS_FinanceCenter.Tests
             Insert("Chart_Of_Account", "3000", "Capital", "Equity", "");
             Insert("GL_OpeningBalance", "1000", 1000.0, 0.0);
             Insert("GL_OpeningBalance", "3000", 0.0, 1000.0);
+            OpenRibbon("ADMIN");
         }
 
-        private GLJournal_Entry Journal(DateTime date, params object[][] lines)
+        private void Journal(DateTime date, params object[][] lines)
         {
-            bool loaded = false;
-            var entry = new GLJournal_Entry(ref loaded, new Appl_TableKey { EntryMode = "NEW" });
+            var entry = ClickItem<GLJournal_Entry>("GL_NewJournal_MenuItem");
             entry.DocDate.Value = date;
             foreach (var line in lines) entry.Lines.Rows.Add(line);
             Assert.True(entry.Save(), string.Join("; ", Messages));
-            return entry;
         }
 
         private void ApproveAndPost(params string[] docNos)
         {
-            bool loaded = false;
-            Process(new DocStatus_Form(ref loaded, "GL", "APPROVE"), docNos);
-            Process(new GL_PostingDoc(ref loaded), docNos);
-        }
-
-        private static void Process(DocStatus_Form screen, string[] docNos)
-        {
-            foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
-            Assert.Equal(docNos.Length, screen.Process());
+            foreach (var item in new[] { "GLApproval_MenuItem", "GLPosting_MenuItem" })
+            {
+                var screen = ClickItem<DocStatus_Form>(item);
+                foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
+                Assert.Equal(docNos.Length, screen.Process());
+            }
         }
 
         /// <summary>Sales of 500 into the bank and purchases of 200 paid from it, posted today.</summary>
@@ -61,46 +53,47 @@ namespace ERMS_FinanceCenter.Tests
             return Doc_Transaction.Amount(rows.Rows.Cast<DataRow>().Single(r => r[keyColumn].ToString() == key)[column]);
         }
 
+        private static string[] Column(DataTable rows, string column)
+        {
+            return rows.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
         [Fact]
-        public void Journal_edit_is_kept_delete_cancels_and_a_posted_journal_is_refused()
+        public void Journals_are_edited_cancelled_and_listed_and_a_posted_one_is_refused()
         {
             Journal(DateTime.Today, new object[] { "1000", "Cash", 100m, 0m }, new object[] { "4000", "Sales", 0m, 100m });
             Journal(DateTime.Today, new object[] { "5000", "Stock", 40m, 0m }, new object[] { "1000", "Stock", 0m, 40m });
+            var editing = ClickItem<GLJournal_RecListing>("GL_EditJournal_MenuItem");
             ApproveAndPost("GLJV-000001");
+            Assert.Null(editing.EditSelected());
+            Assert.Equal("Only an open document can be edited.", Messages.Last());
 
-            bool loaded = false;
-            var editing = new GLJournal_RecListing(ref loaded, "EDIT");
-            editing.Show();
-            Application.DoEvents();
-            Assert.Equal("GLJV-000002", editing.Data.Rows.Cast<DataRow>().Single()["Doc_No"]);
+            editing.Reload();
+            Assert.Equal(new[] { "GLJV-000002" }, Column(editing.Data, "Doc_No"));
             var edit = (GLJournal_Entry)editing.EditSelected();
             edit.Lines.Rows[0]["Debit"] = 45m;
             edit.Lines.Rows[1]["Credit"] = 45m;
             Assert.True(edit.Save());
             Assert.Equal(45m, Doc_Transaction.Amount(DB.Scalar("SELECT Amount FROM Doc_Header WHERE Doc_No = 'GLJV-000002'")));
 
-            long posted = (long)DB.Scalar("SELECT Doc_ID FROM Doc_Header WHERE Doc_No = 'GLJV-000001'");
-            new GLJournal_Entry(ref loaded, new Appl_TableKey { EntryMode = "EDIT", Doc_ID = posted });
-            Assert.False(loaded);
-            Assert.Contains("Only an open document can be edited.", Messages);
-
-            var deleting = new GLJournal_RecListing(ref loaded, "DELETE");
-            deleting.Show();
-            Application.DoEvents();
+            Journal(DateTime.Today, new object[] { "5000", "Fuel", 30m, 0m }, new object[] { "1000", "Fuel", 0m, 30m });
+            var deleting = ClickItem<GLJournal_RecListing>("GL_DeleteJournal_MenuItem");
             Assert.True(deleting.DeleteSelected());
             Assert.Equal("Delete document GLJV-000002?", Messages.Last());
-            Assert.Empty(deleting.Data.Rows);
-            Assert.Equal(new[] { "POSTED", "CANCELLED" }, DB.GetTable("SELECT Status FROM Doc_Header ORDER BY Doc_No").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(new[] { "GLJV-000003" }, Column(deleting.Data, "Doc_No"));
+            Assert.Equal(new[] { "POSTED", "CANCELLED", "OPEN" }, Column(DB.GetTable("SELECT Status FROM Doc_Header ORDER BY Doc_No"), "Status"));
+
+            Assert.Equal(new[] { "GLJV-000001", "GLJV-000003" }, Column(ClickItem<Query_Form>("GLJnlListingReport_MenuItem").Result, "Doc_No").Distinct());
+            Assert.Equal(new[] { "GLJV-000001" }, Column(ClickItem<Query_Form>("GLJournalListingReport_MenuItem").Result, "Doc_No").Distinct());
         }
 
         [Fact]
         public void Trial_balance_totals_balance_and_match_the_ledger()
         {
             PostTwoJournals();
-            bool loaded = false;
-            foreach (Query_Form screen in new Query_Form[] { new TrialBalance_Inquiry(ref loaded), new TrialBalance(ref loaded) })
+            foreach (var item in new[] { "GLInquiry_TrialBalance_MenuItem", "GLTrialBalanceReport_MenuItem" })
             {
-                DataTable tb = screen.Run();
+                DataTable tb = ClickItem<Query_Form>(item).Result;
                 Assert.Equal(1000m, Value(tb, "Opening", "1000"));
                 Assert.Equal(500m, Value(tb, "Debit", "1000"));
                 Assert.Equal(200m, Value(tb, "Credit", "1000"));
@@ -108,26 +101,30 @@ namespace ERMS_FinanceCenter.Tests
                 Assert.Equal(500m, Value(tb, "Balance_Credit", "4000"));
                 Assert.Equal(new[] { 700m, 700m, 1500m, 1500m }, new[] { "Debit", "Credit", "Balance_Debit", "Balance_Credit" }.Select(c => Value(tb, c, "Total", "Description")));
             }
-
-            var history = new HistoryLedger_Inquiry(ref loaded);
-            history.Inputs["Account"].Text = "1000";
-            Assert.Equal(new[] { 1000m, 1500m, 1300m }, history.Run().Rows.Cast<DataRow>().Select(r => Doc_Transaction.Amount(r["Balance"])));
-            var journals = new JournalLedger_Inquiry(ref loaded);
-            journals.Inputs["Doc No"].Text = "000002";
-            Assert.Equal(new[] { "5000", "1000" }, journals.Run().Rows.Cast<DataRow>().Select(r => (string)r["Account_No"]));
+            foreach (var item in new[] { "GLInquiry_GL_MenuItem", "GLHistoryLedgerRpt_MenuItem" })
+            {
+                var history = ClickItem<Query_Form>(item);
+                history.Inputs["Account"].Text = "1000";
+                Assert.Equal(new[] { 1000m, 1500m, 1300m }, history.Run().Rows.Cast<DataRow>().Select(r => Doc_Transaction.Amount(r["Balance"])));
+            }
+            foreach (var item in new[] { "GLJnlLedger_MenuItem", "GLInquiry_Journal_MenuItem" })
+            {
+                var journals = ClickItem<Query_Form>(item);
+                journals.Inputs["Doc No"].Text = "000002";
+                Assert.Equal(new[] { "5000", "1000" }, Column(journals.Run(), "Account_No"));
+            }
         }
 
         [Fact]
         public void Profit_and_loss_and_balance_sheet_agree()
         {
             PostTwoJournals();
-            bool loaded = false;
-            DataTable pl = new ProfitAndLoss_Reports(ref loaded).Run();
+            DataTable pl = ClickItem<Query_Form>("GLProfitLossRpt_MenuItem").Result;
             Assert.Equal(500m, Value(pl, "Amount", "Total Income", "Description"));
             Assert.Equal(200m, Value(pl, "Amount", "Total Expense", "Description"));
             Assert.Equal(300m, Value(pl, "Amount", "Net Profit", "Description"));
 
-            DataTable bs = new BalanceSheet_Reports(ref loaded).Run();
+            DataTable bs = ClickItem<Query_Form>("GLBalanceSheetRpt_MenuItem").Result;
             Assert.Equal(1300m, Value(bs, "Amount", "Total Assets", "Description"));
             Assert.Equal(0m, Value(bs, "Amount", "Total Liabilities", "Description"));
             Assert.Equal(300m, Value(bs, "Amount", "Current Profit", "Description"));
@@ -136,18 +133,26 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
-        public void Year_closing_closes_the_periods_of_that_year()
+        public void Periods_are_opened_a_period_is_closed_and_year_closing_closes_the_rest_of_that_year()
         {
-            Insert("Financial_Period", "2025-12", new DateTime(2025, 12, 1), new DateTime(2025, 12, 31), "OPEN");
-            Insert("Financial_Period", "2026-01", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "OPEN");
-            Insert("Financial_Period", "2026-02", new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), "CLOSED");
-            Insert("Financial_Period", "2026-03", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "OPEN");
-            var closing = new GL_BGJ_FinancialYear();
-            closing.btn_New_Click(null, EventArgs.Empty);
-            closing.Inputs["Year"].Text = "2026";
-            Assert.Equal(2, closing.CloseYear());
-            Assert.Equal(new[] { "OPEN", "CLOSED", "CLOSED", "CLOSED" }, DB.GetTable("SELECT Status FROM Financial_Period ORDER BY Period_ID").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(3, closing.Result.Rows.Count);
+            var periods = ClickItem<CodeTable_Form>("GLFinancialPeriod_MenuItem");
+            foreach (var start in new[] { new DateTime(2025, 12, 1), new DateTime(2026, 1, 1), new DateTime(2026, 2, 1), new DateTime(2026, 3, 1) })
+                periods.Data.Rows.Add(start.ToString("yyyy-MM"), start, start.AddMonths(1).AddDays(-1), "OPEN");
+            Assert.True(periods.Save(), string.Join("; ", Messages));
+
+            var closing = ClickItem<CodeTable_Form>("GLFinancialPeriodClosing_MenuItem");
+            closing.Data.Select("Period_ID = '2026-02'")[0]["Status"] = "CLOSED";
+            Assert.True(closing.Save());
+            Assert.Equal("CLOSED", DB.Scalar("SELECT Status FROM Financial_Period WHERE Period_ID = '2026-02'"));
+
+            var year = ClickItem<GL_BGJ_FinancialYear>("GLFinancialYearClosing_MenuItem");
+            year.Inputs["Year"].Text = "2027";
+            Assert.Equal(0, year.CloseYear());
+            Assert.Equal("Financial year 2027 has no periods.", Messages.Last());
+            year.Inputs["Year"].Text = "2026";
+            Assert.Equal(2, year.CloseYear());
+            Assert.Equal(new[] { "OPEN", "CLOSED", "CLOSED", "CLOSED" }, Column(DB.GetTable("SELECT Status FROM Financial_Period ORDER BY Period_ID"), "Status"));
+            Assert.Equal(3, year.Result.Rows.Count);
         }
 
         [Fact]
@@ -159,9 +164,7 @@ namespace ERMS_FinanceCenter.Tests
             Journal(DateTime.Today, new object[] { "5000", "Stock", 200m, 0m }, new object[] { "1000", "Stock", 0m, 150m }, new object[] { "2000", "Stock", 0m, 50m });
             ApproveAndPost("GLJV-000001", "GLJV-000002", "GLJV-000003");
 
-            var cashFlow = new GL_CashFlow_Fr();
-            cashFlow.GL_CashFlow_Load(null, EventArgs.Empty);
-            DataTable rows = cashFlow.Run();
+            DataTable rows = ClickItem<GL_CashFlow_Fr>("CashFlowStatement_MenuItem").Result;
             decimal opening = Value(rows, "Balance", "Opening Balance", "Item"), closing = Value(rows, "Balance", "Closing Balance", "Item");
             Assert.Equal(new[] { 1080m, 1430m }, new[] { opening, closing });
             Assert.Equal(500m, Value(rows, "Money_In", "4000"));
