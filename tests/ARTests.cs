@@ -2,13 +2,16 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using SolvoRio.ERMS_Fin.AR_ControlForm;
 using SolvoRio.ERMS_Fin.AR_EntryModule;
+using SolvoRio.ERMS_Fin.AR_Inquiry;
 using SolvoRio.ERMS_Fin.AR_ReportForm;
 using SolvoRio.ERMS_Fin.AR_Utility;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.ERMS_Fin.GL_UtilityTools;
+using SolvoRio.ERMS_Form.AccountNo;
+using SolvoRio.ERMS_Form.BizPartner;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -16,8 +19,6 @@ namespace ERMS_FinanceCenter.Tests
     public class ARTests : FinanceTest
     {
         private static readonly DateTime AsAt = new DateTime(2026, 6, 30);
-        private bool loaded;
-
         public ARTests()
         {
             Seed();
@@ -28,6 +29,7 @@ namespace ERMS_FinanceCenter.Tests
             Insert("Customer_Account", "C2", "1200", 0.0, "T30");
             Insert("Source_Document", "ARNT", "AR note", "AR");
             Insert("Source_AutoNo", "ARNT", "ARNT-", 1);
+            OpenRibbon("ADMIN");
         }
 
         /// <summary>A document with one line: linesOnDebit puts the line on the debit side (a customer's credit note, a supplier invoice).</summary>
@@ -71,11 +73,18 @@ namespace ERMS_FinanceCenter.Tests
             return columns.Select(c => row[c] == DBNull.Value ? null : (object)Doc_Transaction.Amount(row[c])).ToArray();
         }
 
+        private DocListing_Form Pick(string item, int row)
+        {
+            var listing = ClickItem<DocListing_Form>(item);
+            listing.Grid.CurrentCell = listing.Grid.Rows[row].Cells[1];
+            return listing;
+        }
+
         [Fact]
         public void Aging_buckets_what_is_outstanding_at_the_date_and_leaves_out_what_is_matched()
         {
             Customers();
-            var aging = new Debtor_Aging(ref loaded);
+            var aging = ClickItem<Debtor_Aging>("ARDebtorAging_MenuItem");
             var rows = Run(aging, "Customer", "", AsAt).Rows;
             Assert.Equal(new object[] { 100m, 0m, 0m, 0m, 100m }, Cells(rows[0], "0-30", "31-60", "61-90", "Over 90", "Total"));
             Assert.Equal(new object[] { -20m, 0m, 50m, 200m, 230m }, Cells(rows[1], "0-30", "31-60", "61-90", "Over 90", "Total"));
@@ -83,7 +92,7 @@ namespace ERMS_FinanceCenter.Tests
             rows = Run(aging, "Customer", "C1", new DateTime(2026, 6, 22)).Rows;
             Assert.Equal(new object[] { 100m, 200m, 0m, 0m, 300m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
 
-            var byDays = new Debtor_Aging_ByDays(ref loaded);
+            var byDays = ClickItem<Debtor_Aging_ByDays>("ARDebtorAgingByDays_MenuItem");
             byDays.Inputs["Days"].Text = "60";
             rows = Run(byDays, "Customer", "C2", AsAt).Rows;
             Assert.Equal(new object[] { -20m, 50m, 200m, 0m, 230m }, Cells(rows.Cast<DataRow>().Single(), "Period 1", "Period 2", "Period 3", "Over 3 Periods", "Total"));
@@ -94,7 +103,7 @@ namespace ERMS_FinanceCenter.Tests
         {
             Customers();
             Insert("Cust_OpeningBalance", "C2", "OB1", new DateTime(2025, 12, 31), 1000.0);
-            var statement = new Statement_Of_Acct(ref loaded);
+            var statement = ClickItem<Statement_Of_Acct>("ARStatementOfAcct_MenuItem");
             var rows = Run(statement, "Customer", "C2", new DateTime(2026, 4, 1), AsAt).Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "", "INV4", "OR1" }, rows.Select(r => r["Doc_No"]));
             Assert.Equal(new object[] { null, null, 1300m }, Cells(rows[0], "Debit", "Credit", "Balance"));
@@ -111,15 +120,55 @@ namespace ERMS_FinanceCenter.Tests
         public void Overdue_lists_documents_past_their_credit_term()
         {
             Customers();
-            var rows = Run(new Customer_Overdue(ref loaded), "Customer", "", AsAt).Rows.Cast<DataRow>().ToList();
+            var rows = Run(ClickItem<Customer_Overdue>("ARCustOverdue_MenuItem"), "Customer", "", AsAt).Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "INV3", "INV4" }, rows.Select(r => r["Doc_No"]));
             Assert.Equal(new object[] { 91m, 200m }, Cells(rows[0], "Days_Overdue", "Outstanding"));
             Assert.Equal(new object[] { 46m, 50m }, Cells(rows[1], "Days_Overdue", "Outstanding"));
         }
 
+        [Theory]
+        [InlineData("ARCustLedger_MenuItem", "Customer", "C2", "Balance", 210)]
+        [InlineData("ARTrxByDoc_MenuItem", "Partner", "", "Amount", 20)]
+        [InlineData("ARStatementOfAcctByDays_MenuItem", "Customer", "C2", "Outstanding", -20)]
+        [InlineData("ARDebtorAgingWriteOff_MenuItem", "Customer", "", "Outstanding", 200)]
+        [InlineData("ARInvoiceReports_MenuItem", "Doc No", "INV3", "Amount", 300)]
+        [InlineData("ARNotePrinting_MenuItem", "Doc No", "CN1", "Amount", 20)]
+        [InlineData("CustomerAcctStatus_MenuItem", "Customer", "", "Outstanding", 210)]
+        [InlineData("ARTrxListingReports_MenuItem", "Partner", "", "Amount", 20)]
+        public void Report_items_end_on_the_figure_of_the_customers_documents(string item, string input, string text, string column, double expected)
+        {
+            Customers();
+            Doc("AR", "ARNT", "CN1", new DateTime(2026, 6, 18), "C2", 20m, true);
+            decimal figure = 0;
+            Action<Query_Form> use = q =>
+            {
+                foreach (var p in q.Inputs.Values.OfType<DateTimePicker>()) p.Value = AsAt;
+                if (q.Inputs.ContainsKey("From Date")) ((DateTimePicker)q.Inputs["From Date"]).Value = new DateTime(2026, 1, 1);
+                var rows = Run(q, input, text).Rows;
+                figure = Doc_Transaction.Amount(rows[rows.Count - 1][column]);
+            };
+            if (item == "ARTrxListingReports_MenuItem") ClickDialogItem(item, use);
+            else use(ClickItem<Query_Form>(item));
+            Assert.Equal((decimal)expected, figure);
+        }
+
+        [Fact]
+        public void Under_CMS_the_statement_letter_sums_the_overdue_and_the_invoice_report_shows_the_job()
+        {
+            Customers();
+            DB.Execute("UPDATE Doc_Header SET Job_Code = 'J1' WHERE Doc_No = 'INV3'");
+            DB.Execute("UPDATE System_Path SET System_ID = 'CMS'");
+            Ribbon.Dispose();
+            OpenRibbon("ADMIN");
+            var letter = Run(ClickItem<Statement_Letter>("ARStatementLetter_MenuItem"), "Customer", "", AsAt).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "C2", 250m }, new[] { letter["Partner_Code"], Doc_Transaction.Amount(letter["Overdue_Amount"]) });
+            var invoice = Run(ClickItem<AR_ICTInvoice>("ARInvoiceReports_MenuItem"), "Doc No", "INV3").Rows.Cast<DataRow>();
+            Assert.Contains(invoice, r => r["Item"].Equals("Job") && r["Description"].Equals("J1"));
+        }
+
         private AR_JournalEntry Journal(string description)
         {
-            var entry = new AR_JournalEntry(ref loaded, new Appl_TableKey { EntryMode = "NEW" });
+            var entry = ClickItem<AR_JournalEntry>("AREntry_MenuItem");
             entry.Partner.Text = "C1";
             entry.Description.Text = description;
             entry.Lines.Rows.Add("1200", "Charge", 50m, 0m);
@@ -128,17 +177,20 @@ namespace ERMS_FinanceCenter.Tests
             return entry;
         }
 
-        private static T Shown<T>(T form, int row) where T : DocListing_Form
+        private ARJournal_NoteEntry Note(bool debit, decimal amount)
         {
-            form.Show();
-            Application.DoEvents();
-            form.Grid.CurrentCell = form.Grid.Rows[row].Cells[1];
-            return form;
+            Answer = debit;
+            var note = ClickItem<ARJournal_NoteEntry>("CrDbNoteEntries_MenuItem");
+            Answer = true;
+            note.Partner.Text = "C1";
+            note.Lines.Rows.Add("4000", "Returned", amount, "SR");
+            Assert.True(note.Save(), string.Join("; ", Messages));
+            return note;
         }
 
-        private string Status(AR_JournalEntry journal)
+        private object Status(DocEntry_Form doc)
         {
-            return (string)DB.Scalar("SELECT Status FROM Doc_Header WHERE Doc_ID = @p0", journal.Doc_ID);
+            return DB.Scalar("SELECT Status FROM Doc_Header WHERE Doc_ID = @p0", doc.Doc_ID);
         }
 
         [Fact]
@@ -148,16 +200,16 @@ namespace ERMS_FinanceCenter.Tests
             var second = Journal("Second");
             var third = Journal("Third");
 
-            var edit = (AR_JournalEntry)Shown(new ARJournal_RecListing(ref loaded, "EDIT"), 0).EditSelected();
+            var edit = (AR_JournalEntry)Pick("EditARJournalEntry_MenuItem", 0).EditSelected();
             edit.Description.Text = "First, edited";
             Assert.True(edit.Save());
             Assert.Equal("First, edited", DB.Scalar("SELECT Description FROM Doc_Header WHERE Doc_ID = @p0", first.Doc_ID));
 
-            var deleting = Shown(new ARJournal_RecListing(ref loaded, "DELETE"), 1);
+            var deleting = Pick("DeleteARJournalEntry_MenuItem", 1);
             Assert.True(deleting.DeleteSelected());
             Assert.Equal("CANCELLED", Status(second));
 
-            var editing = Shown(new ARJournal_RecListing(ref loaded, "EDIT"), 1);
+            var editing = Pick("EditARJournalEntry_MenuItem", 1);
             deleting.Grid.CurrentCell = deleting.Grid.Rows[1].Cells[1];
             Assert.True(Doc_Transaction.Set_Status(DB, third.Doc_ID, "OPEN", "APPROVED") && Doc_Transaction.Post(DB, third.Doc_ID));
             Assert.False(deleting.DeleteSelected());
@@ -167,19 +219,30 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
+        public void Note_listing_keeps_an_edited_debit_note_on_its_side_and_the_cancel_inquiry_shows_a_deleted_note()
+        {
+            var debit = Note(true, 30m);
+            var credit = Note(false, 20m);
+            var edit = (ARJournal_NoteEntry)Pick("CrDbNoteEdit_MenuItem", 0).EditSelected();
+            edit.Lines.Rows[0]["Amount"] = 45m;
+            Assert.True(edit.Save());
+            Assert.Equal(45m, Doc_Transaction.Amount(DB.Scalar("SELECT Credit FROM Doc_Line WHERE Doc_ID = @p0", debit.Doc_ID)));
+
+            Assert.True(Pick("CrDbNoteDelete_MenuItem", 1).DeleteSelected());
+            Assert.Equal("CANCELLED", Status(credit));
+            var rows = Run(ClickItem<DelDoc_Inquiry>("ARCancelDocInq_MenuItem"), "Partner", "C1", DateTime.Today, DateTime.Today).Rows;
+            Assert.Equal(credit.DocNo.Text, rows.Cast<DataRow>().Single()["Doc_No"]);
+        }
+
+        [Fact]
         public void Approval_and_posting_write_balanced_ledger_lines()
         {
             var journal = Journal("Charge");
-            Answer = false;
-            var note = new ARJournal_NoteEntry(ref loaded, new Appl_TableKey { EntryMode = "NEW" });
-            note.Partner.Text = "C1";
-            note.Lines.Rows.Add("4000", "Returned", 20m, "SR");
-            Assert.True(note.Save());
-
-            var approval = new AR_Approval(ref loaded);
+            var note = Note(false, 20m);
+            var approval = ClickItem<AR_Approval>("ARDocApproval_MenuItem");
             foreach (DataRow r in approval.Data.Rows) r["Pick"] = true;
             Assert.Equal(2, approval.Process());
-            var posting = new AR_PostingDoc(ref loaded);
+            var posting = ClickItem<AR_PostingDoc>("ARPosting_MenuItem");
             foreach (DataRow r in posting.Data.Rows) r["Pick"] = true;
             Assert.Equal(2, posting.Process());
 
@@ -193,6 +256,21 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
+        public void Customer_items_add_a_customer_its_account_and_its_credit_term()
+        {
+            var customers = ClickItem<CustomerInfo_2>("Customer_MenuItem");
+            customers.Data.Rows.Add("C3", "Customer Three");
+            Assert.True(customers.Save(), string.Join("; ", Messages));
+            var accounts = ClickItem<CustomersAccount>("CustomerAcct_MenuItem");
+            accounts.Data.Rows.Add("C3", "1200");
+            Assert.True(accounts.Save(), string.Join("; ", Messages));
+            var settings = ClickItem<CustomeAccount_Setting>("CustOtherSetting_MenuItem");
+            settings.Data.Select("Cust_Code = 'C3'").Single()["Term_Code"] = "T30";
+            Assert.True(settings.Save(), string.Join("; ", Messages));
+            Assert.Equal("T30", DB.Scalar("SELECT Term_Code FROM Customer_Account WHERE Cust_Code = 'C3' AND Account_No = '1200'"));
+        }
+
+        [Fact]
         public void Monthly_processing_keeps_each_closing_balance_and_a_rerun_replaces_it()
         {
             Insert("Cust_OpeningBalance", "C1", "OB1", new DateTime(2026, 1, 15), 500.0);
@@ -201,8 +279,7 @@ namespace ERMS_FinanceCenter.Tests
             Doc("CB", "OR", "OR1", new DateTime(2026, 5, 25), "C1", 25m, false);
             Match(Doc("CB", "RV", "RV1", new DateTime(2026, 6, 5), "BA1", 40m, false), invoice, 40m);
 
-            var monthly = new MontlyProcessing_Form(ref loaded);
-            Assert.True(loaded);
+            var monthly = ClickItem<MontlyProcessing_Form>("GLMonthlyProcessing_MenuItem");
             monthly.Month.Value = new DateTime(2026, 5, 1);
             Assert.Equal(2, monthly.Process());
             Assert.Equal(545m, Doc_Transaction.Amount(monthly.Data.Rows[0]["Closing_Balance"]));
@@ -227,7 +304,7 @@ namespace ERMS_FinanceCenter.Tests
             Match(Doc("CB", "PV", "PV1", new DateTime(2026, 6, 21), "BA1", 60m, true), inv1, 60m);
             Match(Doc("CB", "PV", "PV2", new DateTime(2026, 6, 22), "BA1", 500m, true), inv3, 500m);
 
-            var rows = Run(new SolvoRio.ERMS_Fin.AP_ReportForm.Creditor_Aging(ref loaded), "Vendor", "", AsAt).Rows;
+            var rows = Run(ClickItem<SolvoRio.ERMS_Fin.AP_ReportForm.Creditor_Aging>("APAgingReport_MenuItem"), "Vendor", "", AsAt).Rows;
             Assert.Equal(new object[] { 40m, 0m, 50m, 0m, 90m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
         }
     }
