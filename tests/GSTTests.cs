@@ -2,94 +2,120 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SolvoRio.ERMS_BCM.BL_Invoices;
-using SolvoRio.ERMS_BCM.BL_Utility;
 using SolvoRio.ERMS_Fin.ApplClass;
-using SolvoRio.ERMS_Fin.GST_Entries;
-using SolvoRio.ERMS_Fin.GST_ReportForm;
 using SolvoRio.ERMS_Fin.GST_Utility;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
 {
     public class GSTTests : FinanceTest
     {
-        private bool ltrue;
-
         public GSTTests()
         {
             Seed();
             Insert("Source_Document", "GSTIN", "Input tax", "GST");
             Insert("Source_AutoNo", "GSTIN", "GSTIN-", 1);
+            OpenRibbon("ADMIN");
         }
 
-        private GSTInputTax_Entries InputTax(decimal amount)
+        private DocEntry_Form InputTax(decimal amount)
         {
-            bool opened = false;
-            var entry = new GSTInputTax_Entries(ref opened, new Appl_TableKey() { EntryMode = "NEW" });
-            Assert.True(opened);
+            var entry = ClickItem<DocEntry_Form>("GSTNewInputTaxEntries_MenuITEM");
             entry.Partner.Text = "V1";
             entry.Lines.Rows.Add("5000", "Purchase", amount, "SR");
             return entry;
         }
 
-        private static void PickAll(DataTable data)
+        private void ProcessAll(string item)
         {
-            foreach (DataRow r in data.Rows) r["Pick"] = true;
+            var screen = ClickItem<DocStatus_Form>(item);
+            foreach (DataRow r in screen.Data.Rows) r["Pick"] = true;
+            Assert.Equal(1, screen.Process());
         }
 
-        private static DataRow Row(DataTable result, string taxCode)
+        private DataTable Report(string item, bool dialog)
         {
-            return result.Rows.Cast<DataRow>().Single(r => (string)r["Tax_Code"] == taxCode);
+            return (dialog ? ClickDialogItem<Query_Form>(item, q => { }) : ClickItem<Query_Form>(item)).Result;
         }
 
-        [Fact]
-        public void GST_summary_nets_posted_output_and_input_tax()
+        /// <summary>A posted billing invoice of 1000 (output tax 60), a posted input tax document of 2000 (tax 120) and an open one of 100 (tax 6).</summary>
+        private void Documents()
         {
-            bool opened = false;
-            var invoice = new ICT_BLInvEntries(ref opened, new Appl_TableKey());
+            var invoice = ClickItem<DocEntry_Form>("BL_NewInvoice_MenuItem");
             invoice.Partner.Text = "C1";
             invoice.Lines.Rows.Add("4000", "Sales", 1000m, "SR");
             Assert.True(invoice.Save(), string.Join("; ", Messages));
-            var approval = new BL_Approval(ref ltrue);
-            PickAll(approval.Data);
-            Assert.Equal(1, approval.Process());
-            var blPosting = new BL_PostingDoc(ref ltrue);
-            PickAll(blPosting.Data);
-            Assert.Equal(1, blPosting.Process());
+            ProcessAll("BL_DocApproval_MenuItem");
+            ProcessAll("BL_PostingDoc_MenuItem");
+            Assert.True(InputTax(2000m).Save(), string.Join("; ", Messages));
+            ProcessAll("GSTDocPosting_MenuItem");
+            Assert.True(InputTax(100m).Save());
+        }
 
-            Assert.True(InputTax(500m).Save(), string.Join("; ", Messages));
-            var posting = new GST_PostingDoc(ref opened);
-            PickAll(posting.Data);
-            Assert.Equal(1, posting.Process());
-            Assert.Equal(30m, Doc_Transaction.Amount(DB.Scalar("SELECT Debit FROM GL_Ledger WHERE Module = 'GST' AND Account_No = '2100'")));
+        private static decimal[] Figures(DataRow row, params string[] columns)
+        {
+            return columns.Select(c => Doc_Transaction.Amount(row[c])).ToArray();
+        }
 
-            var summary = new GSTSummary_Report(ref ltrue);
-            Assert.True(ltrue);
-            DataRow sr = Row(summary.Result, "SR");
-            Assert.Equal(new[] { 60m, 30m, 30m }, new[] { sr["Output_Tax"], sr["Input_Tax"], sr["Net_Payable"] }.Select(Doc_Transaction.Amount));
-            Assert.Equal(30m, Doc_Transaction.Amount(Row(summary.Result, "TOTAL")["Net_Payable"]));
+        [Fact]
+        public void GST_posting_writes_the_input_tax_and_the_summary_and_GST_03_net_posted_output_and_input_tax()
+        {
+            Documents();
+            Assert.Equal(120m, Doc_Transaction.Amount(DB.Scalar("SELECT Debit FROM GL_Ledger WHERE Module = 'GST' AND Account_No = '2100'")));
 
-            Assert.Equal(2, new GSTDetail_Report(ref ltrue).Result.Rows.Count);
-            DataRow gst03 = new GST03_Form(ref ltrue).Result.Rows[0];
-            Assert.Equal(new[] { 1000m, 60m, 500m, 30m, 30m }, new[] { "Total_Supplies", "Output_Tax", "Total_Purchases", "Input_Tax", "Net_Payable" }.Select(c => Doc_Transaction.Amount(gst03[c])));
+            var summary = Report("GSTSumRpt_MenuItem", true).Rows.Cast<DataRow>().ToDictionary(r => (string)r["Tax_Code"]);
+            Assert.Equal(new[] { 60m, 120m, -60m }, Figures(summary["SR"], "Output_Tax", "Input_Tax", "Net_Payable"));
+            Assert.Equal(-60m, Doc_Transaction.Amount(summary["TOTAL"]["Net_Payable"]));
+            Assert.Equal(new[] { 1000m, 60m, 2000m, 120m, -60m },
+                Figures(Report("GST03Form_MenuItem", false).Rows[0], "Total_Supplies", "Output_Tax", "Total_Purchases", "Input_Tax", "Net_Payable"));
+        }
+
+        [Theory]
+        [InlineData("GSTDetailRpt_MenuItem", true, "Tax_Amount", 180)]
+        [InlineData("GSTInputTaxRefund_MenuItem", true, "Refund", 60)]
+        [InlineData("GSTInputTaxTrxDoc_MenuItem", true, "Tax_Amount", 126)]
+        [InlineData("GSTMiscVoucher_MenuItem", false, "Tax_Amount", 120)]
+        [InlineData("GSTOutTrxInq_MenuItem", false, "Tax_Amount", 60)]
+        [InlineData("GSTInTrxInq_MenuItem", false, "Tax_Amount", 126)]
+        [InlineData("GSTInputTaxInq_MenuItem", false, "Amount", 2226)]
+        public void Each_GST_report_and_inquiry_totals_the_documents_it_covers(string item, bool dialog, string column, int total)
+        {
+            Documents();
+            Assert.Equal(total, Report(item, dialog).Rows.Cast<DataRow>().Sum(r => Doc_Transaction.Amount(r[column])));
+        }
+
+        [Fact]
+        public void Input_tax_edit_is_kept_and_delete_cancels_the_document_the_deleted_inquiry_finds()
+        {
+            Assert.True(InputTax(100m).Save());
+            Assert.True(InputTax(200m).Save());
+            var edit = (DocEntry_Form)ClickItem<DocListing_Form>("GST_EditInputTax_MenuItem").EditSelected();
+            edit.Lines.Rows[0]["Amount"] = 150m;
+            Assert.True(edit.Save());
+            Assert.Equal(159m, Doc_Transaction.Amount(DB.Scalar("SELECT Amount FROM Doc_Header WHERE Doc_No = 'GSTIN-000001'")));
+
+            var delete = ClickItem<DocListing_Form>("GST_DeleteInputTax_MenuItem");
+            delete.Grid.CurrentCell = delete.Grid.Rows[1].Cells[1];
+            Assert.True(delete.DeleteSelected());
+            Assert.Equal("GSTIN-000001", delete.Data.Rows.Cast<DataRow>().Single()["Doc_No"]);
+            Assert.Equal("GSTIN-000002", Report("GSTDeletedDocInq_MenuItem", false).Rows.Cast<DataRow>().Single()["Doc_No"]);
         }
 
         [Fact]
         public void Closed_GST_month_refuses_input_tax_and_is_closed_once()
         {
-            var closing = new GST_MonthlyClosing(ref ltrue);
-            Assert.True(ltrue);
+            var closing = ClickItem<GST_MonthlyClosing>("GSTClosing_MenuItem");
             ((DateTimePicker)closing.Inputs["Month Date"]).Value = DateTime.Today;
             Assert.True(closing.CloseMonth(), string.Join("; ", Messages));
             Assert.False(closing.CloseMonth());
             Assert.Contains("already closed", Messages.Last());
+            string month = DateTime.Today.ToString("yyyy-MM");
+            Assert.Equal(month, Report("GSTMthClosingInq_MenuItem", false).Rows.Cast<DataRow>().Single()["Closing_Month"]);
 
             var entry = InputTax(100m);
             Assert.False(entry.Save());
-            Assert.Equal("GST month " + DateTime.Today.ToString("yyyy-MM") + " is closed.", Messages.Last());
+            Assert.Equal("GST month " + month + " is closed.", Messages.Last());
             Assert.Equal(0L, DB.Scalar("SELECT count(*) FROM Doc_Header"));
             entry.DocDate.Value = DateTime.Today.AddMonths(-1);
             Assert.True(entry.Save(), string.Join("; ", Messages));

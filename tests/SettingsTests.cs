@@ -1,13 +1,11 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using SolvoRio.ERMS.BizPartner;
-using SolvoRio.ERMS.Login;
-using SolvoRio.ERMS_Fin.AR_ReportForm;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.ERMS_Fin.DBSync;
 using SolvoRio.ERMS_Fin.ParameterForm;
 using SolvoRio.ERMS_Finance.StandardForm;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -17,13 +15,13 @@ namespace ERMS_FinanceCenter.Tests
         [Fact]
         public void User_accounts_are_kept_and_an_empty_user_ID_is_refused()
         {
-            bool loaded = false;
-            var users = new UserAccounts(ref loaded);
-            Assert.True(loaded);
+            OpenRibbon("ADMIN");
+            var users = ClickItem<CodeTable_Form>("UserAcct_MenuItem");
             users.Data.Rows.Add("U1", "User One", true);
             Assert.True(users.Save(), string.Join("; ", Messages));
+            users.Close();
 
-            users = new UserAccounts(ref loaded);
+            users = ClickItem<CodeTable_Form>("UserAcct_MenuItem");
             Assert.Equal(true, users.Data.Rows.Cast<DataRow>().Single()["Active"]);
             users.Data.Rows.Add("", "No ID", false);
             Assert.False(users.Save());
@@ -31,54 +29,71 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
-        public void A_contact_or_guarantee_of_an_unknown_customer_is_refused()
+        public void A_contact_account_setting_or_guarantee_of_an_unknown_customer_is_refused()
         {
             Seed();
-            var contacts = new BusinessPartnerContactNew();
-            contacts.BizPartnerFirstLoad(null, null);
+            DB.Execute("UPDATE System_Path SET System_ID = 'CMS'");
+            OpenRibbon("ADMIN");
+            var contacts = ClickItem<CodeTable_Form>("CustomerContact_MenuItem");
             contacts.Data.Rows.Add("C9", "Ann", "123", "ann@example.com");
             Assert.False(contacts.Save());
             contacts.Data.Rows[0]["Cust_Code"] = "C1";
             Assert.True(contacts.Save());
 
-            bool loaded = false;
-            var guarantees = new Bank_Guarantee(ref loaded);
+            DB.Execute("DELETE FROM Customer_Account");
+            var setting = ClickItem<CodeTable_Form>("CustOtherSetting_MenuItem");
+            setting.Data.Rows.Add("C9", "1200", 500.0, null);
+            Assert.False(setting.Save());
+            setting.Data.Rows[0]["Cust_Code"] = "C1";
+            Assert.True(setting.Save());
+
+            var guarantees = ClickItem<CodeTable_Form>("ARBankGuarantee_MenuItem");
             guarantees.Data.Rows.Add("BG1", "C9", "B1", 5000.0, System.DateTime.Today);
             Assert.False(guarantees.Save());
-            Assert.Equal(2, Messages.Count(m => m == "Cust Code C9 does not exist."));
+            Assert.Equal(3, Messages.Count(m => m == "Cust Code C9 does not exist."));
             Assert.Equal(0L, DB.Scalar("SELECT count(*) FROM Bank_Guarantee"));
+            Assert.Equal(500m, Doc_Transaction.Amount(DB.Scalar("SELECT Credit_Limit FROM Customer_Account WHERE Cust_Code = 'C1'")));
         }
 
         [Fact]
         public void Company_profile_serial_number_and_system_path_are_kept_and_read_back()
         {
-            var table = new DBLayer_Value { DBTableName = Finance_TableInfo.System_TableName.cProfile_TableName };
-            bool loaded = false;
-            var profile = new CompanyProfile(ref loaded, table);
-            Assert.True(loaded);
-            profile.Inputs["Name"].Text = "Acme ";
-            profile.Inputs["Name2"].Text = "Trading";
-            Assert.True(profile.Save());
+            OpenRibbon("ADMIN");
+            var saved = new List<bool>();
+            string systemId = null;
+            ClickDialogItem<CompanyProfile>("CompanyProfile_MenuItem", p =>
+            {
+                p.Inputs["Name"].Text = "Acme ";
+                p.Inputs["Name2"].Text = "Trading";
+                saved.Add(p.Save());
+            });
+            ClickDialogItem<LicNo_Profile>("SerialNo_MenuItem", s =>
+            {
+                s.Inputs["Serial_No"].Text = "ABC-123";
+                saved.Add(s.Save());
+            });
+            ClickDialogItem<JobIntegrate_PathSetting>("SystemIntegrate_MenuItem", p =>
+            {
+                systemId = p.Inputs["System_ID"].Text;
+                p.Inputs["System_ID"].Text = "CMS";
+                saved.Add(p.Save());
+            });
+            Assert.Equal(new[] { true, true, true }, saved);
             DataRow row = DB.GetTable("SELECT * FROM Company_Profile").Rows.Cast<DataRow>().Single();
             Assert.Equal("Trading", new CompanyProfile_BaseClass().Update_FieldName(row).Name2);
-
-            var serial = new LicNo_Profile(ref loaded, table, Finance_TableInfo.System_TableName.Lic_Profile);
-            serial.Inputs["Serial_No"].Text = "ABC-123";
-            Assert.True(serial.Save());
-            Assert.Equal("ABC-123", new LicNo_Profile(ref loaded, table, Finance_TableInfo.System_TableName.Lic_Profile).Inputs["Serial_No"].Text);
-
-            var path = new JobIntegrate_PathSetting();
-            Assert.Equal("FIN", path.Inputs["System_ID"].Text);
-            path.Inputs["System_ID"].Text = "CMS";
-            Assert.True(path.Save());
+            Assert.Equal("ABC-123", ClickDialogItem<LicNo_Profile>("SerialNo_MenuItem", s => { }).Inputs["Serial_No"].Text);
+            Assert.Equal("FIN", systemId);
             Assert.Equal("CMS", new SystemPath_BaseClass().Get_PathInfo(ApplPath_TableName.Finance_System).System_ID);
         }
 
         [Fact]
         public void Database_sync_adds_a_missing_table()
         {
+            OpenRibbon("ADMIN");
             DB.Execute("DROP TABLE Branch");
-            Assert.Equal(new[] { "ERMS_Finance: Branch" }, new Database_Sync().Sync());
+            List<string> added = null;
+            ClickDialogItem<Database_Sync>("DBSync_MenuItem", d => added = d.Sync());
+            Assert.Equal(new[] { "ERMS_Finance: Branch" }, added);
             Assert.Equal(0L, DB.Scalar("SELECT count(*) FROM Branch"));
         }
     }
