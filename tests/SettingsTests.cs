@@ -6,6 +6,7 @@ using SolvoRio.ERMS_Fin.DBSync;
 using SolvoRio.ERMS_Fin.ParameterForm;
 using SolvoRio.ERMS_Finance.StandardForm;
 using SolvoRio.Library_Form.TableForm;
+using SolvoRio.Library_Resources;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -79,11 +80,12 @@ namespace ERMS_FinanceCenter.Tests
                 saved.Add(p.Save());
             });
             Assert.Equal(new[] { true, true, true }, saved);
-            DataRow row = DB.GetTable("SELECT * FROM Company_Profile").Rows.Cast<DataRow>().Single();
-            Assert.Equal("Trading", new CompanyProfile_BaseClass().Update_FieldName(row).Name2);
             Assert.Equal("ABC-123", ClickDialogItem<LicNo_Profile>("SerialNo_MenuItem", s => { }).Inputs["Serial_No"].Text);
             Assert.Equal("FIN", systemId);
             Assert.Equal("CMS", new SystemPath_BaseClass().Get_PathInfo(ApplPath_TableName.Finance_System).System_ID);
+            Ribbon.Dispose();
+            OpenRibbon("ADMIN");
+            Assert.Equal("AcmeTrading", RA_CompanyInfo.Name);
         }
 
         [Fact]
