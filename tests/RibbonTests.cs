@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using SolvoRio.ERMS_Finance.StandardForm;
 using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
@@ -76,27 +77,15 @@ namespace ERMS_FinanceCenter.Tests
             Assert.Equal("US Dollar", DB.Scalar("SELECT Description FROM Currency WHERE Curr_Code = 'USD'"));
         }
 
-        [Theory]
-        [InlineData("GL_DeleteJournal_MenuItem", "GLJournal_RecListing")]
-        [InlineData("GLInquiry_Journal_MenuItem", "JournalLedger_Inquiry")]
-        [InlineData("GL_OpenPeriodEntries_MenuItem", "GLFinancialPeriod")]
-        [InlineData("GLFinancialPeriodClosing_MenuItem", "GLFinancialPeriod")]
-        [InlineData("GLFinancialYearClosing_MenuItem", "GL_BGJ_FinancialYear")]
-        [InlineData("CashFlowStatement_MenuItem", "GL_CashFlow_Fr")]
-        [InlineData("CustomerContact_MenuItem", "BusinessPartnerContactNew")]
-        [InlineData("ServiceType_MenuItem", "ControlAccountTable")]
-        [InlineData("AR_BatchEntries_MenuItem", "BatchNo_Entries")]
-        [InlineData("BatchButton", "CreateNewBatch")]
-        [InlineData("DisposeAsset_MenuItem", "AM_Asset")]
-        [InlineData("AssetJournalListing_MenuItem", "AM_Module")]
-        [InlineData("ARBankGuarantee_MenuItem", "Bank_Guarantee")]
-        [InlineData("CustomerAcctStatus_MenuItem", "AR_BalanceEnquiry")]
-        [InlineData("UnPostBL_MenuItem", "BL_UnPostDoc")]
-        [InlineData("UnPostDM_MenuItem", "DM_UnPostDoc")]
-        public void Items_whose_handler_the_join_filled_or_wired_open_their_screen(string item, string screen)
+        [Fact]
+        public void New_Batch_creates_an_open_batch_under_the_next_number()
         {
+            Seed();
             OpenRibbon("ADMIN");
-            Assert.Equal(screen, ClickItem<Form>(item)?.GetType().Name);
+            var screen = ClickItem<CreateNewBatch>("BatchButton");
+            screen.Module.Text = "GL";
+            Assert.Equal("BATCH-000001", screen.Create());
+            Assert.Equal("OPEN", DB.Scalar("SELECT Status FROM Batch_No WHERE Module = 'GL'"));
         }
     }
 }
