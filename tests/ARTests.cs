@@ -282,16 +282,16 @@ namespace ERMS_FinanceCenter.Tests
             var monthly = ClickItem<MontlyProcessing_Form>("GLMonthlyProcessing_MenuItem");
             monthly.Month.Value = new DateTime(2026, 5, 1);
             Assert.Equal(2, monthly.Process());
-            Assert.Equal(545m, Doc_Transaction.Amount(monthly.Data.Rows[0]["Closing_Balance"]));
+            Assert.Equal(545m, Doc_Transaction.Amount(monthly.Result.Rows[0]["Closing_Balance"]));
 
             Doc("BL", "BLINV", "INV2", new DateTime(2026, 5, 31), "C1", 10m, false);
             Assert.Equal(2, monthly.Process());
-            Assert.Equal(new object[] { 555m, 0m }, monthly.Data.Rows.Cast<DataRow>().Select(r => (object)Doc_Transaction.Amount(r["Closing_Balance"])));
+            Assert.Equal(new object[] { 555m, 0m }, monthly.Result.Rows.Cast<DataRow>().Select(r => (object)Doc_Transaction.Amount(r["Closing_Balance"])));
             Assert.Equal(2L, DB.Scalar("SELECT count(*) FROM AR_MonthBalance"));
 
             monthly.Month.Value = new DateTime(2026, 6, 1);
             monthly.Process();
-            Assert.Equal(515m, Doc_Transaction.Amount(monthly.Data.Rows[0]["Closing_Balance"]));
+            Assert.Equal(515m, Doc_Transaction.Amount(monthly.Result.Rows[0]["Closing_Balance"]));
         }
 
         [Fact]

@@ -3,10 +3,9 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>A page of the ribbon: one tab, showing its groups. Visible false leaves its tab out.</summary>
-    public class RibbonPage : Component
+    /// <summary>What a page and a group share: a name, a caption, and Visible (false leaves it out); a change redraws the ribbon.</summary>
+    public abstract class RibbonPart : Component
     {
-        private readonly RibbonPageGroupCollection groups = new RibbonPageGroupCollection();
         private string text = string.Empty;
         private bool visible = true;
 
@@ -23,6 +22,12 @@ namespace DevExpress.XtraBars.Ribbon
             get { return visible; }
             set { visible = value; BarChanges.Raise(); }
         }
+    }
+
+    /// <summary>A page of the ribbon: one tab, showing its groups.</summary>
+    public class RibbonPage : RibbonPart
+    {
+        private readonly RibbonPageGroupCollection groups = new RibbonPageGroupCollection();
 
         public RibbonPageGroupCollection Groups
         {
@@ -30,26 +35,10 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    /// <summary>A group of a page: a strip of its items with its caption below. Visible false leaves it out.</summary>
-    public class RibbonPageGroup : Component
+    /// <summary>A group of a page: a strip of its items with its caption below.</summary>
+    public class RibbonPageGroup : RibbonPart
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-        private string text = string.Empty;
-        private bool visible = true;
-
-        public string Name { get; set; } = string.Empty;
-
-        public string Text
-        {
-            get { return text; }
-            set { text = value ?? string.Empty; BarChanges.Raise(); }
-        }
-
-        public bool Visible
-        {
-            get { return visible; }
-            set { visible = value; BarChanges.Raise(); }
-        }
 
         public bool AllowTextClipping { get; set; } = true;
 
