@@ -1,3 +1,4 @@
+using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library_Form.ControlForm;
 
 namespace SolvoRio.ERMS_BCM.BL_ReportForm
@@ -6,7 +7,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
     public class BL_Cancellation_TrxList : Query_Form
     {
         public BL_Cancellation_TrxList(ref bool loaded)
-            : base(ref loaded, BL_TransactionList.Trx_List, new object[] { "BL", 1 }, "From Date", "To Date")
+            : base(ref loaded, Doc_Transaction.Listing, new object[] { "BL", 1, "" }, "From Date", "To Date")
         {
         }
     }

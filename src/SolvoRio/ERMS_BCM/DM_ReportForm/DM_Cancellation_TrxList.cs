@@ -1,4 +1,4 @@
-using SolvoRio.ERMS_BCM.BL_ReportForm;
+using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library_Form.ControlForm;
 
 namespace SolvoRio.ERMS_BCM.DM_ReportForm
@@ -7,7 +7,7 @@ namespace SolvoRio.ERMS_BCM.DM_ReportForm
     public class DM_Cancellation_TrxList : Query_Form
     {
         public DM_Cancellation_TrxList(ref bool loaded)
-            : base(ref loaded, BL_TransactionList.Trx_List, new object[] { "DM", 1 }, "From Date", "To Date")
+            : base(ref loaded, Doc_Transaction.Listing, new object[] { "DM", 1, "" }, "From Date", "To Date")
         {
         }
     }

@@ -7,7 +7,7 @@ namespace SolvoRio.ERMS_Fin.AP_ReportForm
     public class Trx_Listing : Query_Form
     {
         public Trx_Listing(ref bool loaded)
-            : base(ref loaded, Partner_Balance.Trx_Listing, new object[] { "AP" }, "Partner", "From Date", "To Date")
+            : base(ref loaded, Doc_Transaction.Listing, new object[] { "AP", 0 }, "Partner", "From Date", "To Date")
         {
         }
     }

@@ -7,7 +7,7 @@ namespace SolvoRio.ERMS_Fin.AR_ReportForm
     public class AR_TransactionList : Query_Form
     {
         public AR_TransactionList(ref bool loaded)
-            : base(ref loaded, Partner_Balance.Trx_Listing, new object[] { "AR" }, "Partner", "From Date", "To Date")
+            : base(ref loaded, Doc_Transaction.Listing, new object[] { "AR", 0 }, "Partner", "From Date", "To Date")
         {
         }
     }

@@ -14,6 +14,10 @@ namespace SolvoRio.ERMS_Fin.ApplClass
         public const string Inquiry_ByDoc = "SELECT Doc_No, Doc_Type, Doc_Date, Partner_Code, Job_Code, Description, Amount, Tax_Amount, Status FROM Doc_Header " +
             "WHERE Module = @p0 AND (@p1 = '' OR Doc_No LIKE '%' || @p1 || '%') AND (@p2 = '' OR Partner_Code = @p2) AND Doc_Date >= @p3 AND Doc_Date < date(@p4, '+1 day') ORDER BY Doc_Date, Doc_No";
 
+        /// <summary>A module's cancelled documents (@p1 1) or the others (@p1 0) by partner and date: @p0 module, @p2 partner (empty: all), @p3 and @p4 dates.</summary>
+        public const string Listing = "SELECT date(Doc_Date) AS Doc_Date, Doc_No, Doc_Type, Partner_Code, Job_Code, Description, Amount, Tax_Amount, Status, Created_By FROM Doc_Header " +
+            "WHERE Module = @p0 AND (Status = 'CANCELLED') = @p1 AND (@p2 = '' OR Partner_Code = @p2) AND Doc_Date >= date(@p3) AND Doc_Date < date(@p4, '+1 day') ORDER BY Doc_Date, Doc_No";
+
         /// <summary>A module's documents by job and date: @p0 module, @p1 job, @p2 and @p3 dates.</summary>
         public const string Inquiry_ByJob = "SELECT Job_Code, Doc_No, Doc_Type, Doc_Date, Partner_Code, Description, Amount, Status FROM Doc_Header " +
             "WHERE Module = @p0 AND (@p1 = '' OR Job_Code = @p1) AND Doc_Date >= @p2 AND Doc_Date < date(@p3, '+1 day') ORDER BY Job_Code, Doc_Date";

@@ -80,9 +80,5 @@ namespace SolvoRio.ERMS_Fin.ApplClass
                     "CASE WHEN i.Open_Item = 1 AND ROUND(" + Outstanding("i", "@p2") + ", 2) <> 0 THEN ROUND(" + Outstanding("i", "@p2") + ", 2) END AS Outstanding" : "") +
                 " FROM Lines i JOIN Partners p ON p.Partner_Code = i.Partner_Code WHERE (@p0 = '' OR i.Partner_Code = @p0) ORDER BY i.Partner_Code, i.Seq, i.Doc_Date, i.Doc_No";
         }
-
-        /// <summary>A module's documents (not cancelled) between two dates: @p0 module, @p1 partner (empty: all), @p2 and @p3 dates.</summary>
-        public const string Trx_Listing = "SELECT date(Doc_Date) AS Doc_Date, Doc_No, Doc_Type, Partner_Code, Description, Amount, Tax_Amount, Status FROM Doc_Header " +
-            "WHERE Module = @p0 AND Status <> 'CANCELLED' AND (@p1 = '' OR Partner_Code = @p1) AND Doc_Date >= date(@p2) AND Doc_Date < date(@p3, '+1 day') ORDER BY Doc_Date, Doc_No";
     }
 }
