@@ -17,7 +17,11 @@ namespace ERMS_FinanceCenter.Tests
 
         private DocEntry_Form Entry(string tile, string partner, params object[][] lines)
         {
-            var entry = Click<DocEntry_Form>(tile);
+            return Fill(Click<DocEntry_Form>(tile), partner, lines);
+        }
+
+        private static DocEntry_Form Fill(DocEntry_Form entry, string partner, params object[][] lines)
+        {
             entry.Partner.Text = partner;
             entry.JobCode.Text = "J1";
             foreach (var line in lines) entry.Lines.Rows.Add(line);
@@ -123,7 +127,7 @@ namespace ERMS_FinanceCenter.Tests
         [Fact]
         public void Journals_must_balance()
         {
-            var journal = Entry("tileNavNewJournal", "", new object[] { "1000", "Cash", 100m, 0m }, new object[] { "4000", "Sales", 0m, 90m });
+            var journal = Fill(ClickThrough<DocEntry_Form>("General Ledger", "Journal Entries", "Journal Ledger Entries", "New Journal"), "", new object[] { "1000", "Cash", 100m, 0m }, new object[] { "4000", "Sales", 0m, 90m });
             Assert.False(journal.Save());
             Assert.Contains("The journal does not balance: debit 100, credit 90.", Messages);
             journal.Lines.Rows[1]["Credit"] = 100m;

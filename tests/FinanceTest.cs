@@ -75,6 +75,23 @@ namespace ERMS_FinanceCenter.Tests
             return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
         }
 
+        /// <summary>Clicks the tile window's buttons with these texts in turn, as a user does, and returns the screen opened (null if none).</summary>
+        protected T ClickThrough<T>(params string[] texts) where T : Form
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            foreach (string text in texts)
+            {
+                Buttons(Window).Single(b => b.Visible && b.Text == text).PerformClick();
+                Application.DoEvents();
+            }
+            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+        }
+
+        private static IEnumerable<Button> Buttons(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => (c is Button ? new[] { (Button)c } : new Button[0]).Concat(Buttons(c)));
+        }
+
         /// <summary>The ribbon window as Program starts it for the login, shown.</summary>
         protected FinancialCenter OpenRibbon(string login)
         {

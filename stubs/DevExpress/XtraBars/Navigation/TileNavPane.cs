@@ -10,9 +10,10 @@ namespace DevExpress.XtraBars.Navigation
 {
     /// <summary>
     /// A navigation bar: a strip of buttons (its <see cref="Buttons"/>, left or right by their
-    /// Alignment). Clicking a category drops down a row of its items below the strip; clicking an item
-    /// that has sub-items drops down a second row of them. Every click raises the clicked element's
-    /// ElementClick; clicking anything but a category or an item with sub-items closes the rows.
+    /// Alignment). Clicking the main button drops down a row of the pane's <see cref="Categories"/>;
+    /// clicking a category drops down a row of its items below; clicking an item that has sub-items
+    /// drops down a row of them. Every click raises the clicked element's ElementClick; clicking
+    /// anything but the main button, a category or an item with sub-items closes the rows.
     /// The pane grows by the height of the open rows.
     /// </summary>
     public class TileNavPane : Control
@@ -30,10 +31,12 @@ namespace DevExpress.XtraBars.Navigation
         private readonly TileNavPaneDropDownOptions optionsSecondaryDropDown = new TileNavPaneDropDownOptions();
         private readonly FlowLayoutPanel leftStrip;
         private readonly FlowLayoutPanel rightStrip;
+        private readonly FlowLayoutPanel categoryRow;
         private readonly FlowLayoutPanel itemRow;
         private readonly FlowLayoutPanel subItemRow;
         private readonly Dictionary<Image, Dictionary<int, Image>> scaledImages = new Dictionary<Image, Dictionary<int, Image>>();
 
+        private bool mainOpen;
         private TileNavCategory openCategory;
         private TileNavItem openItem;
         private int stripHeight = 40;
@@ -48,12 +51,15 @@ namespace DevExpress.XtraBars.Navigation
 
             leftStrip = NewRow(FlowDirection.LeftToRight, false);
             rightStrip = NewRow(FlowDirection.RightToLeft, false);
+            categoryRow = NewRow(FlowDirection.LeftToRight, true);
             itemRow = NewRow(FlowDirection.LeftToRight, true);
             subItemRow = NewRow(FlowDirection.LeftToRight, true);
+            categoryRow.Visible = false;
             itemRow.Visible = false;
             subItemRow.Visible = false;
             Controls.Add(leftStrip);
             Controls.Add(rightStrip);
+            Controls.Add(categoryRow);
             Controls.Add(itemRow);
             Controls.Add(subItemRow);
         }
@@ -101,8 +107,15 @@ namespace DevExpress.XtraBars.Navigation
         {
             TileNavCategory category = element as TileNavCategory;
             TileNavItem item = element as TileNavItem;
-            if (category != null && category.Items.Count > 0)
+            if (element.IsMain && category == null && item == null)
             {
+                mainOpen = !mainOpen;
+                openCategory = null;
+                openItem = null;
+            }
+            else if (category != null && category.Items.Count > 0)
+            {
+                mainOpen = categories.Contains(category);
                 openCategory = openCategory == category ? null : category;
                 openItem = null;
             }
@@ -111,12 +124,14 @@ namespace DevExpress.XtraBars.Navigation
                 TileNavCategory parent = item.ParentElement as TileNavCategory;
                 if (parent != null)
                 {
+                    mainOpen = categories.Contains(parent);
                     openCategory = parent;
                 }
                 openItem = item;
             }
             else
             {
+                mainOpen = false;
                 openCategory = null;
                 openItem = null;
             }
@@ -169,7 +184,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 return;
             }
-            if (openCategory == null && openItem == null && Height > 0)
+            if (!mainOpen && openCategory == null && openItem == null && Height > 0)
             {
                 stripHeight = Height;
             }
@@ -231,8 +246,17 @@ namespace DevExpress.XtraBars.Navigation
 
         private void ShowDropDowns()
         {
+            ClearRow(categoryRow);
             ClearRow(itemRow);
             ClearRow(subItemRow);
+            if (mainOpen)
+            {
+                foreach (TileNavCategory category in categories)
+                {
+                    categoryRow.Controls.Add(NewTileButton(category));
+                }
+                categoryRow.BackColor = FirstSet(optionsPrimaryDropDown.BackColor, SystemColors.ControlLight, SystemColors.ControlLight);
+            }
             if (openCategory != null)
             {
                 foreach (TileNavItem item in openCategory.Items)
@@ -249,6 +273,7 @@ namespace DevExpress.XtraBars.Navigation
                 }
                 subItemRow.BackColor = FirstSet(openItem.OptionsDropDown.BackColor, optionsSecondaryDropDown.BackColor, SystemColors.ControlLightLight);
             }
+            categoryRow.Visible = mainOpen;
             itemRow.Visible = openCategory != null;
             subItemRow.Visible = openItem != null;
             foreach (Control control in leftStrip.Controls)
@@ -299,11 +324,11 @@ namespace DevExpress.XtraBars.Navigation
             {
                 colour = element.AppearanceHovered.BackColor;
             }
-            else if (element == openCategory && element.AppearanceSelected.Options.UseBackColor)
+            else if ((element == openCategory || element.IsMain && mainOpen) && element.AppearanceSelected.Options.UseBackColor)
             {
                 colour = element.AppearanceSelected.BackColor;
             }
-            else if (element == openCategory)
+            else if (element == openCategory || element.IsMain && mainOpen)
             {
                 colour = SystemColors.ControlLight;
             }
@@ -322,6 +347,7 @@ namespace DevExpress.XtraBars.Navigation
             leftStrip.SetBounds(0, 0, width - rightWidth, stripHeight);
             rightStrip.SetBounds(width - rightWidth, 0, rightWidth, stripHeight);
             int top = stripHeight;
+            top += PlaceRow(categoryRow, mainOpen, top, width);
             top += PlaceRow(itemRow, openCategory != null, top, width);
             top += PlaceRow(subItemRow, openItem != null, top, width);
             if (Height != top)
