@@ -68,23 +68,27 @@ namespace ERMS_FinanceCenter.Tests
         /// <summary>Clicks a tile of the tile window and returns the screen it opened (null if none).</summary>
         protected T Click<T>(string tile) where T : Form
         {
+            return Opened<T>(() => PerformClick(typeof(Form1).GetField(tile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window)));
+        }
+
+        /// <summary>Runs the clicks and returns the screen they opened (null if none).</summary>
+        private static T Opened<T>(Action clicks) where T : Form
+        {
             var before = Application.OpenForms.Cast<Form>().ToList();
-            object element = typeof(Form1).GetField(tile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+            clicks();
+            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+        }
+
+        private static void PerformClick(object element)
+        {
             element.GetType().GetMethod("PerformClick").Invoke(element, null);
             Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
         }
 
         /// <summary>Clicks the tile window's buttons with these texts in turn, as a user does, and returns the screen opened (null if none).</summary>
         protected T ClickThrough<T>(params string[] texts) where T : Form
         {
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            foreach (string text in texts)
-            {
-                Buttons(Window).Single(b => b.Visible && b.Text == text).PerformClick();
-                Application.DoEvents();
-            }
-            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+            return Opened<T>(() => { foreach (string text in texts) PerformClick(Buttons(Window).Single(b => b.Visible && b.Text == text)); });
         }
 
         private static IEnumerable<Button> Buttons(Control parent)
@@ -108,11 +112,7 @@ namespace ERMS_FinanceCenter.Tests
         /// <summary>Clicks a ribbon item of the ribbon window (PerformClick) and returns the screen it opened (null if none).</summary>
         protected T ClickItem<T>(string item) where T : Form
         {
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            object barItem = typeof(FinancialCenter).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ribbon);
-            barItem.GetType().GetMethod("PerformClick").Invoke(barItem, null);
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !(f is WaitForm1)).OfType<T>().LastOrDefault();
+            return Opened<T>(() => PerformClick(typeof(FinancialCenter).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ribbon)));
         }
 
         /// <summary>Clicks a ribbon item whose screen opens as a modal dialog: use runs on the dialog, which is then closed.</summary>
