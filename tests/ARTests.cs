@@ -25,8 +25,8 @@ namespace ERMS_FinanceCenter.Tests
             Insert("Credit_Term", "T15", "15 days", 15);
             Insert("Credit_Term", "T30", "30 days", 30);
             DB.Execute("UPDATE Customer_Account SET Term_Code = 'T15'");
-            Insert("Customer", "C2", "Customer Two", "", "", null, null, null, null);
-            Insert("Customer_Account", "C2", "1200", 0.0, "T30");
+            Insert("Customer", "C2", "Customer Two", "", "", null, "T30", null, null);
+            Insert("Customer_Account", "C2", "1200", 0.0, null);
             Insert("Source_Document", "ARNT", "AR note", "AR");
             Insert("Source_AutoNo", "ARNT", "ARNT-", 1);
             OpenRibbon("ADMIN");
@@ -47,7 +47,7 @@ namespace ERMS_FinanceCenter.Tests
             DB.Execute("INSERT INTO Doc_Matching (Doc_ID, Against_Doc_ID, Amount, Match_Date, Match_Type) VALUES (@p0, @p1, @p2, @p3, 'MATCH')", doc, against, amount, DateTime.Today);
         }
 
-        /// <summary>Two customers: C1 (15 days) with an invoice paid by a bank receipt, C2 (30 days) with an open receipt set against an invoice.</summary>
+        /// <summary>Two customers: C1 (15 days) with an invoice paid by a bank receipt, C2 (30 days, its own term) with an open receipt set against an invoice.</summary>
         private void Customers()
         {
             Doc("BL", "BLINV", "INV1", new DateTime(2026, 6, 20), "C1", 100m, false);

@@ -82,7 +82,9 @@ namespace ERMS_FinanceCenter.Tests
 
             var found = Run(ClickItem<Query_Form>("AssetInquiry_MenuItem"), "Location", "HQ").Rows.Cast<DataRow>().Single();
             Assert.Equal(10000m, Doc_Transaction.Amount(found["Disposal_Price"]));
-            Assert.Equal(new[] { 9000m, 3300m }, Amounts(Run(ClickItem<Query_Form>("AssetRegisterListing_MenuItem"), "To Date", new DateTime(2024, 6, 30)), "Book_Value"));
+            var register = Run(ClickItem<Query_Form>("AssetRegisterListing_MenuItem"), "To Date", new DateTime(2024, 6, 30));
+            Assert.Equal(new[] { 9000m, 3300m }, Amounts(register, "Book_Value"));
+            Assert.Equal(new[] { false, true }, register.Rows.Cast<DataRow>().Select(r => r.IsNull("Disposal_Date")));
             Assert.Equal(new[] { 100m }, Amounts(Run(ClickItem<AM_Module>("AssetDepreciationReport_MenuItem").View, "Month Date", new DateTime(2024, 5, 15)), "Depreciation"));
 
             var journal = Run(ClickItem<AM_Module>("AssetJournalInquiry_MenuItem").View, "Asset", "A1", "From Date", new DateTime(2024, 1, 1), "To Date", new DateTime(2024, 12, 31));

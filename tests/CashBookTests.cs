@@ -157,7 +157,10 @@ namespace ERMS_FinanceCenter.Tests
         public void Cheque_shows_the_amount_in_words()
         {
             Save("CBPaymentNewEntries_MenuItem", "BA1", "2000", 1234.5m);
-            Assert.Equal("One Thousand Two Hundred Thirty-Four and Cents Fifty Only", Rows("CBPVPrintCheque_MenuItem", docNo: "PV-000001").Rows[0]["Amount_In_Words"]);
+            var cheque = ClickItem<Query_Form>("CBPVPrintCheque_MenuItem");
+            cheque.Inputs["Doc No"].Text = "PV-000001";
+            cheque.Run();
+            Assert.Equal("One Thousand Two Hundred Thirty-Four and Cents Fifty Only", cheque.Grid.Rows[0].Cells["Amount_In_Words"].Value);
         }
 
         [Fact]

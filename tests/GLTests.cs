@@ -112,6 +112,7 @@ namespace ERMS_FinanceCenter.Tests
                 var journals = ClickItem<Query_Form>(item);
                 journals.Inputs["Doc No"].Text = "000002";
                 Assert.Equal(new[] { "5000", "1000" }, Column(journals.Run(), "Account_No"));
+                Assert.False(journals.Result.Columns.Contains("Balance"));
             }
         }
 

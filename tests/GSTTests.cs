@@ -71,6 +71,32 @@ namespace ERMS_FinanceCenter.Tests
                 Figures(Report("GST03Form_MenuItem", false).Rows[0], "Total_Supplies", "Output_Tax", "Total_Purchases", "Input_Tax", "Net_Payable"));
         }
 
+        [Fact]
+        public void GST_net_of_a_posted_AR_credit_note_and_DM_invoice_equals_the_GST_account_movement()
+        {
+            Insert("Source_AutoNo", "ARNT", "ARNT-", 1);
+            Insert("Source_AutoNo", "DMINV", "DMINV-", 1);
+            Answer = false;
+            var note = ClickItem<DocEntry_Form>("CrDbNoteEntries_MenuItem");
+            Answer = true;
+            note.Partner.Text = "C1";
+            note.Lines.Rows.Add("4000", "Returned", 200m, "SR");
+            Assert.True(note.Save(), string.Join("; ", Messages));
+            ProcessAll("ARDocApproval_MenuItem");
+            ProcessAll("ARPosting_MenuItem");
+            var invoice = ClickItem<DocEntry_Form>("DMNewEntries_MenuItem");
+            invoice.Partner.Text = "V1";
+            invoice.Lines.Rows.Add("5000", "Haulage", 100m, "SR");
+            Assert.True(invoice.Save(), string.Join("; ", Messages));
+            ProcessAll("DMDocApproval_MenuItem");
+            ProcessAll("DMPostingDoc_MenuItem");
+
+            var summary = Report("GSTSumRpt_MenuItem", true).Rows.Cast<DataRow>().ToDictionary(r => (string)r["Tax_Code"]);
+            DataRow ledger = DB.GetTable("SELECT TOTAL(Credit) - TOTAL(Debit) AS Movement FROM GL_Ledger WHERE Account_No = '2100'").Rows[0];
+            Assert.Equal(-18m, Doc_Transaction.Amount(ledger["Movement"]));
+            Assert.Equal(-18m, Doc_Transaction.Amount(summary["TOTAL"]["Net_Payable"]));
+        }
+
         [Theory]
         [InlineData("GSTDetailRpt_MenuItem", true, "Tax_Amount", 180)]
         [InlineData("GSTInputTaxRefund_MenuItem", true, "Refund", 60)]

@@ -48,7 +48,7 @@ namespace ERMS_FinanceCenter.Tests
         [Theory]
         [InlineData("APTrxByDocInq_MenuItem", false, "Partner", "V1", "Doc_No Amount", "APDN-000001 20|APINV-000001 106")]
         [InlineData("APTrxListingRpt_MenuItem", true, "Partner", "V1", "Doc_No Amount", "APDN-000001 20|APINV-000001 106")]
-        [InlineData("APStatementOfAcct_MenuItem", false, "Vendor", "V1", "Doc_No Debit Credit Balance", "APDN-000001 0 20 -20|APINV-000001 106 0 86")]
+        [InlineData("APStatementOfAcct_MenuItem", false, "Vendor", "V1", "Doc_No Debit Credit Balance", "APDN-000001 20 0 -20|APINV-000001 0 106 86")]
         public void Reports_and_inquiries_give_the_figures_of_the_vendor_documents(string item, bool dialog, string input, string value, string columns, string expected)
         {
             Insert("Vendor", "V2", "Vendor Two", "", "", null, null);

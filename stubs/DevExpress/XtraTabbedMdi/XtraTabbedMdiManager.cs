@@ -1,13 +1,19 @@
 // Stand-in for DevExpress.XtraTabbedMdi.XtraTabbedMdiManager, written on System.Windows.Forms.
-// The MDI children of MdiParent are shown by Windows Forms itself, as plain MDI child windows.
+// A tab strip docked in MdiParent above its MDI area shows a tab for each MDI child.
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTabbedMdi
 {
-    /// <summary>Keeps the form whose MDI children it manages; those children show as MDI windows.</summary>
+    /// <summary>
+    /// Shows a tab for each MDI child of <see cref="MdiParent"/>, headed with the child's Text. Clicking a
+    /// tab brings its child to the front; closing a child removes its tab.
+    /// </summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
+        private readonly TabControl strip = new TabControl { Dock = DockStyle.Top, Height = 24, Visible = false };
+
         public XtraTabbedMdiManager()
         {
         }
@@ -25,6 +31,28 @@ namespace DevExpress.XtraTabbedMdi
 
         void ISupportInitialize.EndInit()
         {
+            MdiParent.Controls.Add(strip);
+            strip.BringToFront();
+            MdiParent.MdiChildActivate += (s, e) => ShowTab(MdiParent.ActiveMdiChild);
+            strip.SelectedIndexChanged += (s, e) => (strip.SelectedTab?.Tag as Form)?.Activate();
+        }
+
+        private void ShowTab(Form child)
+        {
+            if (child == null) return;
+            TabPage tab = strip.TabPages.Cast<TabPage>().FirstOrDefault(t => t.Tag == child);
+            if (tab == null)
+            {
+                tab = new TabPage(child.Text) { Tag = child };
+                strip.TabPages.Add(tab);
+                strip.Visible = true;
+                child.FormClosed += (s, e) =>
+                {
+                    strip.TabPages.Remove(tab);
+                    strip.Visible = strip.TabPages.Count > 0;
+                };
+            }
+            strip.SelectedTab = tab;
         }
     }
 }

@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public BL_Cancellation_TrxList(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "BL", 1, "" }, "From Date", "To Date")
         {
+            Text = "Cancel Doc Listing";
         }
     }
 }

@@ -20,6 +20,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public BL_SalesList(ref bool loaded)
             : base(ref loaded, List, new object[0], "Sales Code", "From Date", "To Date")
         {
+            Text = "Sales Listing";
         }
     }
 }

@@ -11,6 +11,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public BL_SalesSummary(ref bool loaded)
             : base(ref loaded, Summary, new object[0], "Sales Code", "From Date", "To Date")
         {
+            Text = "Sales Summary";
         }
     }
 }

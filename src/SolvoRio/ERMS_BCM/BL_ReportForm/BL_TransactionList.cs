@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public BL_TransactionList(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "BL", 0, "" }, "From Date", "To Date")
         {
+            Text = "Trx. Doc Listing";
         }
     }
 }

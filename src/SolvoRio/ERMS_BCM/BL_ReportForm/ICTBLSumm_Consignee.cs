@@ -8,6 +8,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public ICTBLSumm_Consignee(ref bool loaded)
             : base(ref loaded, string.Format(ICTBLSummary.Summary, "Partner_Code", "Customer"), new object[0], "From Date", "To Date")
         {
+            Text = "Billing Summary By Consignor";
         }
     }
 }

@@ -8,6 +8,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public ICTBLSumm_Container(ref bool loaded)
             : base(ref loaded, string.Format(ICTBLSummary.Summary, "Job_Code", "Job"), new object[0], "From Date", "To Date")
         {
+            Text = "Billing Summary By Container";
         }
     }
 }

@@ -13,6 +13,7 @@ namespace SolvoRio.ERMS_BCM.BL_ReportForm
         public ICTBLSummary(ref bool loaded)
             : base(ref loaded, string.Format(Summary, "substr(Doc_Date, 1, 7)", "Month"), new object[0], "From Date", "To Date")
         {
+            Text = "Billing Summary";
         }
     }
 }

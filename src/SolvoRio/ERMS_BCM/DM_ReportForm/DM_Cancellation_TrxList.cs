@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_BCM.DM_ReportForm
         public DM_Cancellation_TrxList(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "DM", 1, "" }, "From Date", "To Date")
         {
+            Text = "Cancel Doc Listing";
         }
     }
 }

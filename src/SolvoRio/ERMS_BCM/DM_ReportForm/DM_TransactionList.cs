@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_BCM.DM_ReportForm
         public DM_TransactionList(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "DM", 0, "" }, "From Date", "To Date")
         {
+            Text = "Trx. Doc Listing";
         }
     }
 }

@@ -15,8 +15,8 @@ namespace SolvoRio.ERMS_Fin.AM_Module
             "ROUND((a.Cost - IFNULL(a.Residual_Value, 0)) * m.k / a.Life_Months, 2) AS Accumulated " +
             "FROM Asset_Register a JOIN m ON m.k <= a.Life_Months LEFT JOIN Asset_Disposal d ON d.Asset_Code = a.Asset_Code " +
             "WHERE d.Disposal_Date IS NULL OR date(a.Purchase_Date, '+' || m.k || ' months') <= date(d.Disposal_Date)), " +
-            "sched AS (SELECT Asset_Code, Description, Cost, Month_No, Period_Date, Accumulated - IFNULL(LAG(Accumulated) OVER (PARTITION BY Asset_Code ORDER BY Month_No), 0) AS Depreciation, " +
-            "Accumulated, Cost - Accumulated AS Book_Value FROM dep) ";
+            "sched AS (SELECT Asset_Code, Description, Cost, Month_No, Period_Date, ROUND(Accumulated - IFNULL(LAG(Accumulated) OVER (PARTITION BY Asset_Code ORDER BY Month_No), 0), 2) AS Depreciation, " +
+            "Accumulated, ROUND(Cost - Accumulated, 2) AS Book_Value FROM dep) ";
 
         public const string Schedule_Sql = Schedule_With + "SELECT Asset_Code, Description, Month_No, Period_Date, Depreciation, Accumulated, Book_Value FROM sched " +
             "WHERE (@p0 = '' OR Asset_Code = @p0) AND Period_Date <= date(@p1) ORDER BY Asset_Code, Month_No";

@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_Fin.AP_ReportForm
         public Trx_Listing(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "AP", 0 }, "Partner", "From Date", "To Date")
         {
+            Text = "Trx Listing Reports";
         }
     }
 }

@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_Fin.AR_ReportForm
         public AR_TransactionList(ref bool loaded)
             : base(ref loaded, Doc_Transaction.Listing, new object[] { "AR", 0 }, "Partner", "From Date", "To Date")
         {
+            Text = "Transaction Listing";
         }
     }
 }

@@ -4,15 +4,17 @@ using SolvoRio.Library.DBLayer;
 namespace SolvoRio.ERMS_Fin.ApplClass
 {
     /// <summary>
-    /// The GST rules the GST screens share. A document line with a tax code is input tax when it is on
-    /// the debit side of an AP, billing or GST document, output tax when it is on the credit side of an
-    /// AR or billing document.
+    /// The GST rules the GST screens share. The module decides the side of a line with a tax code: AP, DM
+    /// and GST documents are input tax, AR and BL documents output tax. A line on the module's usual side
+    /// (debit for input, credit for output) counts plus, a line on the other side (a note) counts minus.
     /// </summary>
     public static class GST_Transaction
     {
+        private const string Sign = "(CASE WHEN (IFNULL(l.Debit, 0) <> 0) = (h.Module IN ('AP', 'DM', 'GST')) THEN 1 ELSE -1 END)";
+
         public const string Lines = "(SELECT h.Doc_ID, h.Module, h.Doc_Type, h.Doc_No, h.Doc_Date, h.Partner_Code, h.Description, h.Status, l.Account_No, l.Tax_Code, " +
-            "CASE WHEN IFNULL(l.Debit, 0) <> 0 AND h.Module IN ('AP', 'BL', 'GST') THEN 'IN' WHEN IFNULL(l.Credit, 0) <> 0 AND h.Module IN ('AR', 'BL') THEN 'OUT' END AS Side, " +
-            "IFNULL(l.Debit, 0) + IFNULL(l.Credit, 0) AS Amount, IFNULL(l.Tax_Amount, 0) AS Tax_Amount " +
+            "CASE WHEN h.Module IN ('AP', 'DM', 'GST') THEN 'IN' WHEN h.Module IN ('AR', 'BL') THEN 'OUT' END AS Side, " +
+            "(IFNULL(l.Debit, 0) + IFNULL(l.Credit, 0)) * " + Sign + " AS Amount, IFNULL(l.Tax_Amount, 0) * " + Sign + " AS Tax_Amount " +
             "FROM Doc_Header h JOIN Doc_Line l ON l.Doc_ID = h.Doc_ID WHERE IFNULL(l.Tax_Code, '') <> '')";
 
         /// <summary>The tax lines of one side (@p0 'IN' or 'OUT') by tax code (@p1) and date (@p2 to @p3), cancelled documents left out.</summary>

@@ -7,7 +7,7 @@ namespace SolvoRio.ERMS_Fin.ApplClass
     public static class Partner_Balance
     {
         /// <summary>
-        /// The CTEs Partners (Partner_Code, Name, Address, Term_Days), Docs (the side's documents with their Kind and
+        /// The CTEs Partners (Partner_Code, Name, Address, Term_Days: a customer's account term, else the customer's own), Docs (the side's documents with their Kind and
         /// Sign), Matches (matchings dated when both documents exist) and Items: Partner_Code, Doc_ID, Kind, Doc_Type,
         /// Doc_No, Doc_Date, Description, Against_No, Amount (+ raises the balance) and Open_Item (1 for a document or
         /// an opening balance, 0 for a matching by a receipt, payment or adjustment).
@@ -18,7 +18,7 @@ namespace SolvoRio.ERMS_Fin.ApplClass
         public static string With(bool customer)
         {
             string partners = customer
-                ? "SELECT c.Cust_Code AS Partner_Code, c.Name, c.Address, IFNULL(t.Days, 0) AS Term_Days FROM Customer c LEFT JOIN Customer_Account a ON a.Cust_Code = c.Cust_Code LEFT JOIN Credit_Term t ON t.Term_Code = a.Term_Code"
+                ? "SELECT c.Cust_Code AS Partner_Code, c.Name, c.Address, IFNULL(t.Days, 0) AS Term_Days FROM Customer c LEFT JOIN Customer_Account a ON a.Cust_Code = c.Cust_Code LEFT JOIN Credit_Term t ON t.Term_Code = IFNULL(NULLIF(a.Term_Code, ''), c.Term_Code)"
                 : "SELECT v.Vendor_Code AS Partner_Code, v.Name, v.Address, IFNULL(t.Days, 0) AS Term_Days FROM Vendor v LEFT JOIN Credit_Term t ON t.Term_Code = v.Term_Code";
             string opening = customer ? "SELECT Cust_Code AS Code, Doc_No, Doc_Date, Amount FROM Cust_OpeningBalance" : "SELECT Vendor_Code AS Code, Doc_No, Doc_Date, Amount FROM Vendor_OpeningBalance";
             string modules = customer ? "h.Module IN ('AR', 'BL') OR (h.Module = 'CB' AND h.Doc_Type IN ('OR', 'ADV'))" : "h.Module IN ('AP', 'DM')";
@@ -65,7 +65,7 @@ namespace SolvoRio.ERMS_Fin.ApplClass
 
         /// <summary>
         /// A partner's documents, payments and notes between two dates after the balance brought forward, with the running
-        /// balance: @p0 partner (empty: all), @p1 and @p2 dates. With byDays each open item also shows its age and what is left at @p2.
+        /// balance: @p0 partner (empty: all), @p1 and @p2 dates. A vendor's invoices, which raise what is owed, are its credits. With byDays each open item also shows its age and what is left at @p2.
         /// </summary>
         public static string Statement(bool customer, bool byDays)
         {
@@ -74,7 +74,7 @@ namespace SolvoRio.ERMS_Fin.ApplClass
                 "UNION ALL SELECT Partner_Code, 1, Doc_ID, Open_Item, Doc_Date, Doc_Type, Doc_No, Description, Against_No, Amount FROM Items " +
                 "WHERE Doc_Date >= date(@p1) AND Doc_Date < date(@p2, '+1 day')) " +
                 "SELECT i.Partner_Code, p.Name, date(i.Doc_Date) AS Doc_Date, i.Doc_Type, i.Doc_No, i.Description, i.Against_No AS Against, " +
-                "CASE WHEN i.Seq = 1 AND i.Amount > 0 THEN ROUND(i.Amount, 2) END AS Debit, CASE WHEN i.Seq = 1 AND i.Amount < 0 THEN ROUND(-i.Amount, 2) END AS Credit, " +
+                "CASE WHEN i.Seq = 1 AND i.Amount " + (customer ? ">" : "<") + " 0 THEN ROUND(ABS(i.Amount), 2) END AS Debit, CASE WHEN i.Seq = 1 AND i.Amount " + (customer ? "<" : ">") + " 0 THEN ROUND(ABS(i.Amount), 2) END AS Credit, " +
                 "ROUND(SUM(i.Amount) OVER (PARTITION BY i.Partner_Code ORDER BY i.Seq, i.Doc_Date, i.Doc_No ROWS UNBOUNDED PRECEDING), 2) AS Balance" +
                 (byDays ? ", CASE WHEN i.Open_Item = 1 AND ROUND(" + Outstanding("i", "@p2") + ", 2) <> 0 THEN CAST(julianday(date(@p2)) - julianday(date(i.Doc_Date)) AS INTEGER) END AS Age, " +
                     "CASE WHEN i.Open_Item = 1 AND ROUND(" + Outstanding("i", "@p2") + ", 2) <> 0 THEN ROUND(" + Outstanding("i", "@p2") + ", 2) END AS Outstanding" : "") +

@@ -9,6 +9,7 @@ namespace SolvoRio.ERMS_Fin.CB_EntryModule
         public CashOpenRecd_Entries(ref bool loaded, Appl_TableKey key)
             : base(ref loaded, key, "CB", "OR", 1, "Customer", "Cust_Code", "Customer_Account")
         {
+            Text = "Prepare Open Receipt Entry";
         }
     }
 }

@@ -8,6 +8,7 @@ namespace SolvoRio.ERMS_Fin.CB_ReportForm
         public Cancel_Receipt_TrxList(ref bool loaded)
             : base(ref loaded, Trx_Listing.Sql, new object[] { Trx_Listing.Receipts, Trx_Listing.Cancelled, "", "" }, "From Date", "To Date")
         {
+            Text = "Cancel Receipt Listing";
         }
     }
 }

@@ -27,6 +27,8 @@ namespace SolvoRio.ERMS_Fin.CB_ReportForm
             if (Result == null || Result.Columns.Contains("Amount_In_Words")) return;
             Result.Columns.Add("Amount_In_Words");
             foreach (DataRow r in Result.Rows) r["Amount_In_Words"] = InWords(Convert.ToDecimal(r["Amount"]));
+            Grid.DataSource = null;
+            Grid.DataSource = Result;
         }
 
         /// <summary>An amount as written on a cheque: "One Hundred Twenty-Three and Cents Forty-Five Only".</summary>

@@ -8,6 +8,7 @@ namespace SolvoRio.ERMS_Fin.CB_ReportForm
         public Receipt_TrxList(ref bool loaded)
             : base(ref loaded, Trx_Listing.Sql, new object[] { Trx_Listing.Receipts, Trx_Listing.Live, "", "" }, "From Date", "To Date")
         {
+            Text = "Receipt Listing";
         }
     }
 }

@@ -13,6 +13,7 @@ namespace SolvoRio.ERMS_Fin.GST_Inquiry
         public GSTInputTax_TrxList(ref bool loaded)
             : base(ref loaded, Sql, new object[0], "Tax Code", "From Date", "To Date")
         {
+            Text = "Input Tax Trx Doc";
         }
     }
 }

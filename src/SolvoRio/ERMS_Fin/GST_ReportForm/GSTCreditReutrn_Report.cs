@@ -15,6 +15,7 @@ namespace SolvoRio.ERMS_Fin.GST_ReportForm
         public GSTCreditReutrn_Report(ref bool loaded)
             : base(ref loaded, Sql, new object[0], "From Date", "To Date")
         {
+            Text = "Input Tax Refund";
         }
     }
 }

@@ -14,6 +14,7 @@ namespace SolvoRio.ERMS_Fin.GST_ReportForm
         public GSTDetail_Report(ref bool loaded)
             : base(ref loaded, Sql, new object[0], "From Date", "To Date")
         {
+            Text = "GST Detail Report";
         }
     }
 }

@@ -17,6 +17,7 @@ namespace SolvoRio.ERMS_Fin.GST_ReportForm
         public GSTSummary_Report(ref bool loaded)
             : base(ref loaded, Sql, new object[0], "From Date", "To Date")
         {
+            Text = "GST Summary Report";
         }
     }
 }
