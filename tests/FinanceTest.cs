@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter;
 using SolvoRio.Library.DBLayer;
-using SolvoRio.Library.Utility;
 using SolvoRio.Library_Resources;
 
 namespace ERMS_FinanceCenter.Tests
@@ -100,7 +99,6 @@ namespace ERMS_FinanceCenter.Tests
         protected FinancialCenter OpenRibbon(string login)
         {
             UserLogin_Value.Login_ID = login;
-            GlobalVar.G_User = login;
             GlobalParameter.UserID = login;
             Ribbon = new FinancialCenter();
             Ribbon.Show();

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library.DBLayer;
-using SolvoRio.Library.Utility;
 using SolvoRio.Library_Resources;
 
 namespace ERMS_FinanceCenter
@@ -27,7 +26,6 @@ namespace ERMS_FinanceCenter
             }
             login = login ?? Environment.UserName;
             UserLogin_Value.Login_ID = login;
-            GlobalVar.G_User = login;
             GlobalParameter.UserID = login;
             Application.EnableVisualStyles();
             DBLayer_Value check = default(DBLayer_Value);

@@ -32,7 +32,6 @@ using SolvoRio.Library.DBLayer;
 
 
 
-using SolvoRio.Library.Utility;
 
 
 

@@ -57,7 +57,7 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		private void tileNavNewJournal_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
 			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 			Boolean blnFlag = false;
-			Form oChildForm = new SolvoRio.ERMS_Fin.GL_Module.GLJournal_Entry(ref blnFlag, new Appl_TableKey() { EntryMode = "NEW", BranchID = GlobalParameter.BranchID });
+			Form oChildForm = new SolvoRio.ERMS_Fin.GL_Module.GLJournal_Entry(ref blnFlag, new Appl_TableKey() { EntryMode = "NEW" });
 			if (blnFlag == true) {
 				RA_OpenWinForm.OpenTabForm(this, "New GL Journal Entry", ref oChildForm, WinForm_Style.MDI_Windows);
 			}

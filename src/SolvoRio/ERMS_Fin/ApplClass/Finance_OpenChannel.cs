@@ -23,7 +23,6 @@ namespace SolvoRio.ERMS_Fin.ApplClass
         {
             if (layer.DBConnect == null) layer.DBConnect = new DBLayer_Connection();
             if (layer.DBDataset == null) layer.DBDataset = new System.Data.DataSet();
-            layer.DB_Name = dbName;
             if (layer.DBConnect.TestConnection()) return true;
             RA_Message.Show("The database " + dbName + " could not be opened: " + layer.DBConnect.LastError);
             return false;
