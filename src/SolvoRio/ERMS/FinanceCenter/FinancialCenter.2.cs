@@ -590,7 +590,8 @@ namespace SolvoRio.ERMS.FinanceCenter
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean blnFlag = true;
             Form oChildForm = new BatchNo_Entries(ref blnFlag);
-            if (blnFlag == true) {
+            if (blnFlag == true)
+            {
                 RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
             }
             SplashScreenManager.CloseForm(false);
@@ -644,7 +645,8 @@ namespace SolvoRio.ERMS.FinanceCenter
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean blnFlag = true;
             Form oChildForm = new CreateNewBatch(ref blnFlag);
-            if (blnFlag == true) {
+            if (blnFlag == true)
+            {
                 RA_OpenWinForm.OpenTabForm(this, "Create New Batch No", ref oChildForm, WinForm_Style.Popup_Window);
             }
             SplashScreenManager.CloseForm(false);

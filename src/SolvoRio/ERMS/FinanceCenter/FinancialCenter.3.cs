@@ -215,7 +215,8 @@ namespace SolvoRio.ERMS.FinanceCenter
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean blnFlag = true;
             Form oChildForm = new ERMS_Finance.StandardForm.BatchNo_Entries(ref blnFlag);
-            if (blnFlag == true) {
+            if (blnFlag == true)
+            {
                 RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
@@ -536,7 +537,8 @@ namespace SolvoRio.ERMS.FinanceCenter
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             Boolean blnFlag = true;
             Form oChildForm = new ERMS_Finance.StandardForm.BatchNo_Entries(ref blnFlag);
-            if (blnFlag == true) {
+            if (blnFlag == true)
+            {
                 RA_OpenWinForm.OpenTabForm(this, "Batch No Control", ref oChildForm, WinForm_Style.Popup_Window);
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library_Form.ControlForm;
 using SolvoRio.Library_Resources;
@@ -48,13 +47,6 @@ namespace SolvoRio.ERMS_Fin.CB_Utility
             DataTable invoices = DB.GetTable(Invoices, customer);
             Bind(Invoice, invoices);
             Grid.DataSource = invoices;
-        }
-
-        private static void Bind(ComboBox box, DataTable rows)
-        {
-            box.DisplayMember = "Doc";
-            box.ValueMember = "Doc_ID";
-            box.DataSource = rows;
         }
     }
 }

@@ -52,7 +52,7 @@ namespace SolvoRio.Library_Form.ControlForm
             }
         }
 
-        private static void Bind(ComboBox box, DataTable rows)
+        protected static void Bind(ComboBox box, DataTable rows)
         {
             box.DisplayMember = "Doc";
             box.ValueMember = "Doc_ID";
