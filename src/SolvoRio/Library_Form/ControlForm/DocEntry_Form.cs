@@ -26,13 +26,18 @@ namespace SolvoRio.Library_Form.ControlForm
         private readonly string module, docType, partnerTable, partnerKey, accountTable;
         private readonly int lineSide;
         private readonly Appl_TableKey tableKey;
+        private readonly DataGridView grid;
 
         /// <param name="partnerTable">Table, key column and account table of the partner ("Customer", "Cust_Code", "Customer_Account"); null for none.</param>
         public DocEntry_Form(ref bool loaded, Appl_TableKey key, string module, string docType, int lineSide,
             string partnerTable, string partnerKey, string accountTable)
         {
-            this.module = module; this.docType = docType; this.lineSide = lineSide;
-            this.partnerTable = partnerTable; this.partnerKey = partnerKey; this.accountTable = accountTable;
+            this.module = module;
+            this.docType = docType;
+            this.lineSide = lineSide;
+            this.partnerTable = partnerTable;
+            this.partnerKey = partnerKey;
+            this.accountTable = accountTable;
             tableKey = key.Set_KeyValue(key);
             Size = new System.Drawing.Size(820, 520);
             Lines.Columns.Add("Account_No");
@@ -63,21 +68,43 @@ namespace SolvoRio.Library_Form.ControlForm
             }
             FlowLayoutPanel head = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 64 };
             head.Controls.AddRange(new Control[] { new Label { Text = "Doc No", AutoSize = true }, DocNo, new Label { Text = "Date", AutoSize = true }, DocDate });
-            if (partnerTable != null) head.Controls.AddRange(new Control[] { new Label { Text = partnerTable.Replace('_', ' '), AutoSize = true }, Partner });
+            if (partnerTable != null)
+            {
+                head.Controls.AddRange(new Control[] { new Label { Text = partnerTable.Replace('_', ' '), AutoSize = true }, Partner });
+            }
             head.Controls.AddRange(new Control[] { new Label { Text = "Job", AutoSize = true }, JobCode, new Label { Text = "Description", AutoSize = true }, Description });
-            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = Lines, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = Lines, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
             Button add = new Button { Text = "Add Line" };
-            add.Click += (s, e) => TableForm.CodeTable_Form.AddRow(grid, Lines);
+            add.Click += AddLine_Click;
             Button save = new Button { Text = "Save" };
-            save.Click += (s, e) => { grid.EndEdit(); if (Save()) RA_Message.Show("Document " + DocNo.Text + " saved."); };
+            save.Click += Save_Click;
             Button close = new Button { Text = "Close" };
-            close.Click += (s, e) => Close();
+            close.Click += Close_Click;
             buttons.Controls.AddRange(new Control[] { add, save, close });
             Controls.Add(grid);
             Controls.Add(head);
             Controls.Add(buttons);
             loaded = true;
+        }
+
+        private void AddLine_Click(object sender, EventArgs e)
+        {
+            TableForm.CodeTable_Form.AddRow(grid, Lines);
+        }
+
+        private void Save_Click(object sender, EventArgs e)
+        {
+            grid.EndEdit();
+            if (Save())
+            {
+                RA_Message.Show("Document " + DocNo.Text + " saved.");
+            }
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         private bool LoadDoc(long docId)
@@ -97,9 +124,16 @@ namespace SolvoRio.Library_Form.ControlForm
             Description.Text = h["Description"].ToString();
             foreach (DataRow l in DB.GetTable("SELECT * FROM Doc_Line WHERE Doc_ID = @p0 ORDER BY Line_No", docId).Rows)
             {
-                decimal debit = Doc_Transaction.Amount(l["Debit"]), credit = Doc_Transaction.Amount(l["Credit"]);
-                if (lineSide == 0) Lines.Rows.Add(l["Account_No"], l["Description"], debit, credit);
-                else Lines.Rows.Add(l["Account_No"], l["Description"], lineSide > 0 ? debit - credit : credit - debit, l["Tax_Code"]);
+                decimal debit = Doc_Transaction.Amount(l["Debit"]);
+                decimal credit = Doc_Transaction.Amount(l["Credit"]);
+                if (lineSide == 0)
+                {
+                    Lines.Rows.Add(l["Account_No"], l["Description"], debit, credit);
+                }
+                else
+                {
+                    Lines.Rows.Add(l["Account_No"], l["Description"], lineSide > 0 ? debit - credit : credit - debit, l["Tax_Code"]);
+                }
             }
             return true;
         }
@@ -112,25 +146,41 @@ namespace SolvoRio.Library_Form.ControlForm
             try
             {
                 string refusal = Refusal();
-                if (refusal != null) return Refuse(refusal);
+                if (refusal != null)
+                {
+                    return Refuse(refusal);
+                }
                 string control = null;
                 if (partnerTable != null)
                 {
                     if (Convert.ToInt32(DB.Scalar("SELECT count(*) FROM " + partnerTable + " WHERE " + partnerKey + " = @p0", Partner.Text.Trim())) == 0)
+                    {
                         return Refuse(partnerTable.Replace('_', ' ') + " " + Partner.Text + " does not exist.");
+                    }
                     control = Convert.ToString(DB.Scalar("SELECT Account_No FROM " + accountTable + " WHERE " + partnerKey + " = @p0", Partner.Text.Trim()));
                     if (string.IsNullOrEmpty(control))
+                    {
                         return Refuse(partnerTable.Replace('_', ' ') + " " + Partner.Text + " has no GL account.");
+                    }
                 }
-                decimal debits = 0, credits = 0, tax = 0;
+                decimal debits = 0;
+                decimal credits = 0;
+                decimal tax = 0;
                 System.Collections.Generic.List<object[]> rows = new System.Collections.Generic.List<object[]>();
                 foreach (DataRow l in Lines.Rows)
                 {
-                    if (l.RowState == DataRowState.Deleted || TableForm.CodeTable_Form.IsBlank(l)) continue;
+                    if (l.RowState == DataRowState.Deleted || TableForm.CodeTable_Form.IsBlank(l))
+                    {
+                        continue;
+                    }
                     string account = l["Account_No"].ToString().Trim();
                     if (Convert.ToInt32(DB.Scalar("SELECT count(*) FROM Chart_Of_Account WHERE Account_No = @p0", account)) == 0)
+                    {
                         return Refuse("GL account " + account + " does not exist.");
-                    decimal debit, credit, lineTax = 0;
+                    }
+                    decimal debit;
+                    decimal credit;
+                    decimal lineTax = 0;
                     string taxCode = null;
                     if (lineSide == 0)
                     {
@@ -150,16 +200,29 @@ namespace SolvoRio.Library_Form.ControlForm
                     credits += credit;
                     rows.Add(new object[] { account, l["Description"], debit, credit, taxCode, lineTax });
                 }
-                if (lineSide != 0) debits += credits;
-                if (rows.Count == 0 || debits <= 0) return Refuse("The document has no amount.");
-                if (lineSide == 0 && debits != credits) return Refuse("The journal does not balance: debit " + debits + ", credit " + credits + ".");
+                if (lineSide != 0)
+                {
+                    debits += credits;
+                }
+                if (rows.Count == 0 || debits <= 0)
+                {
+                    return Refuse("The document has no amount.");
+                }
+                if (lineSide == 0 && debits != credits)
+                {
+                    return Refuse("The journal does not balance: debit " + debits + ", credit " + credits + ".");
+                }
                 bool saved = true;
                 DB.InTransaction(conn =>
                 {
                     if (Doc_ID == 0)
                     {
                         string no = Doc_Transaction.Next_DocNo(conn, docType);
-                        if (no == null) { saved = false; return; }
+                        if (no == null)
+                        {
+                            saved = false;
+                            return;
+                        }
                         DBLayer_Connection.Command(conn, "INSERT INTO Doc_Header (Module, Doc_Type, Doc_No, Status, Branch_ID, Created_By) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                             module, docType, no, Doc_Transaction.Open, tableKey.BranchID, GlobalParameter.UserID).ExecuteNonQuery();
                         Doc_ID = Convert.ToInt64(DBLayer_Connection.Command(conn, "SELECT last_insert_rowid()").ExecuteScalar());
@@ -170,10 +233,15 @@ namespace SolvoRio.Library_Form.ControlForm
                     DBLayer_Connection.Command(conn, "DELETE FROM Doc_Line WHERE Doc_ID = @p0", Doc_ID).ExecuteNonQuery();
                     int lineNo = 0;
                     foreach (object[] r in rows)
+                    {
                         DBLayer_Connection.Command(conn, "INSERT INTO Doc_Line (Doc_ID, Line_No, Account_No, Description, Debit, Credit, Tax_Code, Tax_Amount) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                             Doc_ID, ++lineNo, r[0], r[1], r[2], r[3], r[4], r[5]).ExecuteNonQuery();
+                    }
                 });
-                if (!saved) return Refuse("Document type " + docType + " has no auto number: set it up in Source Doc Auto No.");
+                if (!saved)
+                {
+                    return Refuse("Document type " + docType + " has no auto number: set it up in Source Doc Auto No.");
+                }
                 return true;
             }
             catch (Exception ex)

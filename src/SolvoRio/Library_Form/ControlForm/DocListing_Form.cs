@@ -22,7 +22,10 @@ namespace SolvoRio.Library_Form.ControlForm
         /// <param name="openEntry">Builds the entry form for a key, setting its flag: (key, flag) => new X(ref flag[0], key).</param>
         public DocListing_Form(ref bool loaded, string mode, string module, string docType, Func<Appl_TableKey, bool[], Form> openEntry)
         {
-            this.mode = mode; this.module = module; this.docType = docType; this.openEntry = openEntry;
+            this.mode = mode;
+            this.module = module;
+            this.docType = docType;
+            this.openEntry = openEntry;
             Size = new System.Drawing.Size(760, 460);
             if (!Reload())
             {
@@ -31,14 +34,31 @@ namespace SolvoRio.Library_Form.ControlForm
             }
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
             Button act = new Button { Text = mode == "DELETE" ? "Delete" : "Edit" };
-            act.Click += (s, e) => { if (mode == "DELETE") DeleteSelected(); else EditSelected(); };
+            act.Click += Act_Click;
             Grid.CellDoubleClick += (s, e) => act.PerformClick();
             Button close = new Button { Text = "Close" };
-            close.Click += (s, e) => Close();
+            close.Click += Close_Click;
             buttons.Controls.AddRange(new Control[] { act, close });
             Controls.Add(Grid);
             Controls.Add(buttons);
             loaded = true;
+        }
+
+        private void Act_Click(object sender, EventArgs e)
+        {
+            if (mode == "DELETE")
+            {
+                DeleteSelected();
+            }
+            else
+            {
+                EditSelected();
+            }
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         public bool Reload()
@@ -59,7 +79,10 @@ namespace SolvoRio.Library_Form.ControlForm
 
         private DataRow Selected()
         {
-            if (Grid.CurrentRow != null && Grid.CurrentRow.Index < Data.Rows.Count) return Data.Rows[Grid.CurrentRow.Index];
+            if (Grid.CurrentRow != null && Grid.CurrentRow.Index < Data.Rows.Count)
+            {
+                return Data.Rows[Grid.CurrentRow.Index];
+            }
             RA_Message.Show("Pick a document first.");
             return null;
         }
@@ -68,10 +91,16 @@ namespace SolvoRio.Library_Form.ControlForm
         public Form EditSelected()
         {
             DataRow row = Selected();
-            if (row == null) return null;
+            if (row == null)
+            {
+                return null;
+            }
             bool[] flag = { false };
             Form entry = openEntry(new Appl_TableKey { EntryMode = "EDIT", Doc_ID = Convert.ToInt64(row["Doc_ID"]) }, flag);
-            if (!flag[0]) return null;
+            if (!flag[0])
+            {
+                return null;
+            }
             entry.FormClosed += (s, e) => Reload();
             RA_OpenWinForm.OpenTabForm(MdiParent ?? this, "Edit " + row["Doc_No"], ref entry, MdiParent == null ? WinForm_Style.Popup_Window : WinForm_Style.MDI_Windows);
             return entry;
@@ -81,7 +110,10 @@ namespace SolvoRio.Library_Form.ControlForm
         public bool DeleteSelected()
         {
             DataRow row = Selected();
-            if (row == null || !RA_Message.Confirm("Delete document " + row["Doc_No"] + "?")) return false;
+            if (row == null || !RA_Message.Confirm("Delete document " + row["Doc_No"] + "?"))
+            {
+                return false;
+            }
             bool done = Doc_Transaction.Set_Status(DB, Convert.ToInt64(row["Doc_ID"]), Doc_Transaction.Open, Doc_Transaction.Cancelled);
             Reload();
             return done;

@@ -23,17 +23,30 @@ namespace SolvoRio.Library_Form.ControlForm
 
         public DocMatching_Form(string module, string invoiceType, bool adjustment)
         {
-            this.module = module; this.invoiceType = invoiceType; this.adjustment = adjustment;
+            this.module = module;
+            this.invoiceType = invoiceType;
+            this.adjustment = adjustment;
             Size = new System.Drawing.Size(820, 460);
             FlowLayoutPanel head = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36 };
-            if (!adjustment) head.Controls.AddRange(new Control[] { new Label { Text = "Document", AutoSize = true }, Document });
+            if (!adjustment)
+            {
+                head.Controls.AddRange(new Control[] { new Label { Text = "Document", AutoSize = true }, Document });
+            }
             head.Controls.AddRange(new Control[] { new Label { Text = "Invoice", AutoSize = true }, Invoice, new Label { Text = "Amount", AutoSize = true }, MatchAmount });
             Button apply = new Button { Text = adjustment ? "Adjust" : "Match" };
-            apply.Click += (s, e) => { if (Apply()) RA_Message.Show("Done."); };
+            apply.Click += Apply_Click;
             head.Controls.Add(apply);
             Controls.Add(Grid);
             Controls.Add(head);
             Reload();
+        }
+
+        private void Apply_Click(object sender, EventArgs e)
+        {
+            if (Apply())
+            {
+                RA_Message.Show("Done.");
+            }
         }
 
         public virtual void Reload()
@@ -63,17 +76,32 @@ namespace SolvoRio.Library_Form.ControlForm
         public bool Apply()
         {
             decimal amount;
-            if (!decimal.TryParse(MatchAmount.Text, out amount) || amount <= 0) return Refuse("Enter an amount above zero.");
-            if (Invoice.SelectedValue == null) return Refuse("Pick an invoice.");
+            if (!decimal.TryParse(MatchAmount.Text, out amount) || amount <= 0)
+            {
+                return Refuse("Enter an amount above zero.");
+            }
+            if (Invoice.SelectedValue == null)
+            {
+                return Refuse("Pick an invoice.");
+            }
             long invoiceId = Convert.ToInt64(Invoice.SelectedValue);
             object docId = DBNull.Value;
             if (!adjustment)
             {
-                if (Document.SelectedValue == null) return Refuse("Pick a document to match.");
+                if (Document.SelectedValue == null)
+                {
+                    return Refuse("Pick a document to match.");
+                }
                 docId = Convert.ToInt64(Document.SelectedValue);
-                if (amount > Doc_Transaction.Outstanding(DB, (long)docId)) return Refuse("The amount is more than the document has left.");
+                if (amount > Doc_Transaction.Outstanding(DB, (long)docId))
+                {
+                    return Refuse("The amount is more than the document has left.");
+                }
             }
-            if (amount > Doc_Transaction.Outstanding(DB, invoiceId)) return Refuse("The amount is more than the invoice has outstanding.");
+            if (amount > Doc_Transaction.Outstanding(DB, invoiceId))
+            {
+                return Refuse("The amount is more than the invoice has outstanding.");
+            }
             DB.Execute("INSERT INTO Doc_Matching (Doc_ID, Against_Doc_ID, Amount, Match_Date, Match_Type) VALUES (@p0, @p1, @p2, @p3, @p4)",
                 docId, invoiceId, amount, DateTime.Today, adjustment ? "ADJ" : "MATCH");
             Reload();

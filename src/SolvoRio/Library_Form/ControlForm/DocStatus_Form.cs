@@ -21,7 +21,8 @@ namespace SolvoRio.Library_Form.ControlForm
 
         public DocStatus_Form(ref bool loaded, string module, string action)
         {
-            this.module = module; this.action = action;
+            this.module = module;
+            this.action = action;
             Size = new System.Drawing.Size(760, 460);
             if (!Reload())
             {
@@ -29,19 +30,58 @@ namespace SolvoRio.Library_Form.ControlForm
                 return;
             }
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            Button run = new Button { Text = action == "APPROVE" ? "Approve" : action == "UNPOST" ? "Unpost" : "Post" };
-            run.Click += (s, e) => { Grid.EndEdit(); BindingContext[Data].EndCurrentEdit(); RA_Message.Show(Process() + " document(s) done."); };
+            string runText;
+            if (action == "APPROVE")
+            {
+                runText = "Approve";
+            }
+            else if (action == "UNPOST")
+            {
+                runText = "Unpost";
+            }
+            else
+            {
+                runText = "Post";
+            }
+            Button run = new Button { Text = runText };
+            run.Click += Run_Click;
             Button close = new Button { Text = "Close" };
-            close.Click += (s, e) => Close();
+            close.Click += Close_Click;
             buttons.Controls.AddRange(new Control[] { run, close });
             Controls.Add(Grid);
             Controls.Add(buttons);
             loaded = true;
         }
 
+        private void Run_Click(object sender, EventArgs e)
+        {
+            Grid.EndEdit();
+            BindingContext[Data].EndCurrentEdit();
+            RA_Message.Show(Process() + " document(s) done.");
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private string FromStatus
         {
-            get { return action == "POST" ? Doc_Transaction.Approved : action == "UNPOST" ? Doc_Transaction.Posted : Doc_Transaction.Open; }
+            get
+            {
+                if (action == "POST")
+                {
+                    return Doc_Transaction.Approved;
+                }
+                else if (action == "UNPOST")
+                {
+                    return Doc_Transaction.Posted;
+                }
+                else
+                {
+                    return Doc_Transaction.Open;
+                }
+            }
         }
 
         public bool Reload()
@@ -50,7 +90,10 @@ namespace SolvoRio.Library_Form.ControlForm
             {
                 Data = DB.GetTable("SELECT Doc_ID, Doc_Type, Doc_No, Doc_Date, Partner_Code, Description, Amount FROM Doc_Header WHERE Module = @p0 AND Status = @p1 ORDER BY Doc_No", module, FromStatus);
                 Data.Columns.Add("Pick", typeof(bool)).SetOrdinal(0);
-                foreach (DataColumn c in Data.Columns) c.ReadOnly = c.ColumnName != "Pick";
+                foreach (DataColumn c in Data.Columns)
+                {
+                    c.ReadOnly = c.ColumnName != "Pick";
+                }
                 Grid.DataSource = Data;
                 return true;
             }
@@ -67,12 +110,32 @@ namespace SolvoRio.Library_Form.ControlForm
             int done = 0;
             foreach (DataRow row in Data.Rows)
             {
-                if (!(row["Pick"] is bool) || !(bool)row["Pick"]) continue;
+                if (!(row["Pick"] is bool) || !(bool)row["Pick"])
+                {
+                    continue;
+                }
                 long docId = Convert.ToInt64(row["Doc_ID"]);
-                bool ok = action == "APPROVE" ? Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved)
-                    : action == "POST" ? Doc_Transaction.Post(DB, docId) : action == "UNPOST" ? Doc_Transaction.Unpost(DB, docId)
-                    : Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved) && Doc_Transaction.Post(DB, docId);
-                if (ok) done++;
+                bool ok;
+                if (action == "APPROVE")
+                {
+                    ok = Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved);
+                }
+                else if (action == "POST")
+                {
+                    ok = Doc_Transaction.Post(DB, docId);
+                }
+                else if (action == "UNPOST")
+                {
+                    ok = Doc_Transaction.Unpost(DB, docId);
+                }
+                else
+                {
+                    ok = Doc_Transaction.Set_Status(DB, docId, Doc_Transaction.Open, Doc_Transaction.Approved) && Doc_Transaction.Post(DB, docId);
+                }
+                if (ok)
+                {
+                    done++;
+                }
             }
             Reload();
             return done;

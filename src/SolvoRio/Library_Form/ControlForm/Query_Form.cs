@@ -25,23 +25,33 @@ namespace SolvoRio.Library_Form.ControlForm
 
         public Query_Form(ref bool loaded, string sql, object[] fixedArgs, params string[] parameters)
         {
-            this.sql = sql; this.fixedArgs = fixedArgs; this.parameters = parameters;
+            this.sql = sql;
+            this.fixedArgs = fixedArgs;
+            this.parameters = parameters;
             Size = new System.Drawing.Size(820, 500);
             FlowLayoutPanel head = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36 };
             foreach (string name in parameters)
             {
                 Control input = name.EndsWith("Date") ? (Control)new DateTimePicker { Format = DateTimePickerFormat.Short, Width = 100 } : new TextBox();
-                if (name == "From Date") ((DateTimePicker)input).Value = new DateTime(DateTime.Today.Year, 1, 1);
+                if (name == "From Date")
+                {
+                    ((DateTimePicker)input).Value = new DateTime(DateTime.Today.Year, 1, 1);
+                }
                 Inputs[name] = input;
                 head.Controls.Add(new Label { Text = name, AutoSize = true });
                 head.Controls.Add(input);
             }
             Button run = new Button { Text = "Show" };
-            run.Click += (s, e) => Run();
+            run.Click += Run_Click;
             head.Controls.Add(run);
             Controls.Add(Grid);
             Controls.Add(head);
             loaded = Run() != null;
+        }
+
+        private void Run_Click(object sender, EventArgs e)
+        {
+            Run();
         }
 
         /// <summary>Computes the rows for the current parameters; null (after a message) when the query failed.</summary>

@@ -51,15 +51,30 @@ namespace SolvoRio.Library_Form.TableForm
             Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
             Button add = new Button { Text = "New Row" };
-            add.Click += (s, e) => AddRow(Grid, Data);
+            add.Click += NewRow_Click;
             Button save = new Button { Text = "Save" };
-            save.Click += (s, e) => Save();
+            save.Click += Save_Click;
             Button close = new Button { Text = "Close" };
-            close.Click += (s, e) => Close();
+            close.Click += Close_Click;
             buttons.Controls.AddRange(new Control[] { add, save, close });
             Controls.Add(Grid);
             Controls.Add(buttons);
             loaded = true;
+        }
+
+        private void NewRow_Click(object sender, EventArgs e)
+        {
+            AddRow(Grid, Data);
+        }
+
+        private void Save_Click(object sender, EventArgs e)
+        {
+            Save();
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         /// <summary>Saves added, changed and deleted rows; false (after a message) when a row is refused.</summary>
@@ -70,9 +85,15 @@ namespace SolvoRio.Library_Form.TableForm
             List<DataRow> changed = new List<DataRow>();
             foreach (DataRow row in Data.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted))
             {
-                if (row.RowState == DataRowState.Added && IsBlank(row)) continue;
+                if (row.RowState == DataRowState.Added && IsBlank(row))
+                {
+                    continue;
+                }
                 changed.Add(row);
-                if (row.RowState == DataRowState.Deleted) continue;
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 foreach (DataColumn key in keys)
                 {
                     if (row[key].ToString().Trim() == "")
@@ -123,7 +144,10 @@ namespace SolvoRio.Library_Form.TableForm
         {
             bool loaded = false;
             Form form = new CodeTable_Form(ref loaded, table);
-            if (loaded) RA_OpenWinForm.OpenTabForm(parent, caption, ref form, WinForm_Style.MDI_Windows);
+            if (loaded)
+            {
+                RA_OpenWinForm.OpenTabForm(parent, caption, ref form, WinForm_Style.MDI_Windows);
+            }
         }
     }
 }

@@ -21,7 +21,9 @@ namespace SolvoRio.Library_Form.TableForm
 
         public Record_Form(string table, string keyColumn, string keyValue)
         {
-            tableName = table; this.keyColumn = keyColumn; this.keyValue = keyValue;
+            tableName = table;
+            this.keyColumn = keyColumn;
+            this.keyValue = keyValue;
             Text = table.Replace('_', ' ');
             Size = new System.Drawing.Size(460, 320);
             DataTable row;
@@ -37,7 +39,10 @@ namespace SolvoRio.Library_Form.TableForm
             TableLayoutPanel fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
             foreach (DataColumn c in row.Columns)
             {
-                if (c.ColumnName == keyColumn) continue;
+                if (c.ColumnName == keyColumn)
+                {
+                    continue;
+                }
                 TextBox input = new TextBox { Width = 280, Text = row.Rows.Count > 0 ? row.Rows[0][c].ToString() : "" };
                 Inputs[c.ColumnName] = input;
                 fields.Controls.Add(new Label { Text = c.ColumnName.Replace('_', ' '), AutoSize = true });
@@ -45,13 +50,23 @@ namespace SolvoRio.Library_Form.TableForm
             }
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
             Button save = new Button { Text = "Save" };
-            save.Click += (s, e) => Save();
+            save.Click += Save_Click;
             Button close = new Button { Text = "Close" };
-            close.Click += (s, e) => Close();
+            close.Click += Close_Click;
             buttons.Controls.AddRange(new Control[] { save, close });
             Controls.Add(fields);
             Controls.Add(buttons);
             Loaded = true;
+        }
+
+        private void Save_Click(object sender, EventArgs e)
+        {
+            Save();
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         /// <summary>Keeps what the boxes hold; false (after a message) when it could not be saved.</summary>
