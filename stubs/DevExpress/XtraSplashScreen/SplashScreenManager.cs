@@ -9,6 +9,7 @@ namespace DevExpress.XtraSplashScreen
     /// Shows one wait form at a time. The form is shown on the calling thread without blocking and
     /// is painted at once, so it shows while the caller keeps working (no message loop is needed).
     /// A class (not static) so that a form can hold a field of it; ShowForm and CloseForm are static.
+    /// Showing while a form is open, or closing when none is, does nothing (the throw flags are ignored).
     /// </summary>
     public class SplashScreenManager
     {
@@ -18,10 +19,6 @@ namespace DevExpress.XtraSplashScreen
         {
             if (openForm != null && !openForm.IsDisposed)
             {
-                if (throwExceptionIfAlreadyOpened)
-                {
-                    throw new InvalidOperationException("A splash form is already open.");
-                }
                 return;
             }
             Form form = (Form)Activator.CreateInstance(splashFormType, true);
@@ -50,10 +47,6 @@ namespace DevExpress.XtraSplashScreen
             openForm = null;
             if (form == null || form.IsDisposed)
             {
-                if (throwExceptionIfAlreadyClosed)
-                {
-                    throw new InvalidOperationException("No splash form is open.");
-                }
                 return;
             }
             form.Close();
