@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    /// <summary>Colours for one state of an element; a colour counts only when its Use flag is set.</summary>
+    /// <summary>Colours for one state of an element; kept, not applied.</summary>
     public class AppearanceObject
     {
         private readonly AppearanceOptions options = new AppearanceOptions();

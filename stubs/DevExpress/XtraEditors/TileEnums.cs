@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.TileItemContentAlignment and TileControlImageToTextAlignment,
-// written on System.Windows.Forms (plain enums; the tile pane maps them onto button layout).
+// written on System.Windows.Forms (plain enums; kept, not applied).
 namespace DevExpress.XtraEditors
 {
     /// <summary>Where an element's image or text sits inside its tile.</summary>

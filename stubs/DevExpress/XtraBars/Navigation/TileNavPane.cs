@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Navigation
 {
@@ -14,7 +13,8 @@ namespace DevExpress.XtraBars.Navigation
     /// clicking a category drops down a row of its items below; clicking an item that has sub-items
     /// drops down a row of them. Every click raises the clicked element's ElementClick; clicking
     /// anything but the main button, a category or an item with sub-items closes the rows.
-    /// The pane grows by the height of the open rows.
+    /// The pane grows by the height of the open rows. Every button shows its image before its text;
+    /// the elements' hovered and selected appearances and image-to-text alignments are kept, not applied.
     /// </summary>
     public class TileNavPane : Control
     {
@@ -238,8 +238,6 @@ namespace DevExpress.XtraBars.Navigation
                 int glyphWidth = button.Image != null ? glyphSize + 4 : 0;
                 button.Size = new Size(textWidth + glyphWidth + ButtonPadding.Horizontal + 8, buttonHeight);
                 button.Click += (sender, e) => ClickFromButton(element);
-                button.MouseEnter += (sender, e) => ColourStripButton(button, true);
-                button.MouseLeave += (sender, e) => ColourStripButton(button, false);
                 (element.Alignment == NavButtonAlignment.Right ? rightStrip : leftStrip).Controls.Add(button);
             }
         }
@@ -276,14 +274,6 @@ namespace DevExpress.XtraBars.Navigation
             categoryRow.Visible = mainOpen;
             itemRow.Visible = openCategory != null;
             subItemRow.Visible = openItem != null;
-            foreach (Control control in leftStrip.Controls)
-            {
-                ColourStripButton((Button)control, false);
-            }
-            foreach (Control control in rightStrip.Controls)
-            {
-                ColourStripButton((Button)control, false);
-            }
             LayoutRows();
         }
 
@@ -293,46 +283,14 @@ namespace DevExpress.XtraBars.Navigation
             {
                 Text = element.TileText,
                 Image = Scaled(element.TileImage, TileImageSize),
+                TextImageRelation = TextImageRelation.ImageBeforeText,
                 Size = new Size(TileWidth, TileHeight),
                 Margin = new Padding(RowPadding),
                 BackColor = SystemColors.Control,
                 Tag = element,
             };
-            TileItemElement first = element.Tile.Elements.Count > 0 ? element.Tile.Elements[0] : null;
-            TileControlImageToTextAlignment imageToText = first != null ? first.ImageToTextAlignment : TileControlImageToTextAlignment.Default;
-            switch (imageToText)
-            {
-                case TileControlImageToTextAlignment.Right:
-                    button.TextImageRelation = TextImageRelation.TextBeforeImage;
-                    break;
-                case TileControlImageToTextAlignment.Bottom:
-                    button.TextImageRelation = TextImageRelation.TextAboveImage;
-                    break;
-                default:
-                    button.TextImageRelation = TextImageRelation.ImageBeforeText;
-                    break;
-            }
             button.Click += (sender, e) => ClickFromButton(element);
             return button;
-        }
-
-        private void ColourStripButton(Button button, bool hovered)
-        {
-            NavButton element = (NavButton)button.Tag;
-            Color colour = Color.Empty;
-            if (hovered && element.AppearanceHovered.Options.UseBackColor)
-            {
-                colour = element.AppearanceHovered.BackColor;
-            }
-            else if ((element == openCategory || element.IsMain && mainOpen) && element.AppearanceSelected.Options.UseBackColor)
-            {
-                colour = element.AppearanceSelected.BackColor;
-            }
-            else if (element == openCategory || element.IsMain && mainOpen)
-            {
-                colour = SystemColors.ControlLight;
-            }
-            button.BackColor = colour.IsEmpty ? SystemColors.Control : colour;
         }
 
         private void LayoutRows()
