@@ -1,9 +1,9 @@
 // Stand-in for DevExpress.XtraBars.Navigation.TileNavPane, written on System.Windows.Forms.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.XtraBars.Navigation
 {
@@ -34,7 +34,7 @@ namespace DevExpress.XtraBars.Navigation
         private readonly FlowLayoutPanel categoryRow;
         private readonly FlowLayoutPanel itemRow;
         private readonly FlowLayoutPanel subItemRow;
-        private readonly Dictionary<Image, Dictionary<int, Image>> scaledImages = new Dictionary<Image, Dictionary<int, Image>>();
+        private readonly ScaledGlyphs glyphs = new ScaledGlyphs();
 
         private bool mainOpen;
         private TileNavCategory openCategory;
@@ -193,18 +193,11 @@ namespace DevExpress.XtraBars.Navigation
 
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
             if (disposing)
             {
-                foreach (Dictionary<int, Image> sizes in scaledImages.Values)
-                {
-                    foreach (Image image in sizes.Values)
-                    {
-                        image.Dispose();
-                    }
-                }
-                scaledImages.Clear();
+                glyphs.Dispose();
             }
-            base.Dispose(disposing);
         }
 
         private static FlowLayoutPanel NewRow(FlowDirection direction, bool wrap)
@@ -229,7 +222,7 @@ namespace DevExpress.XtraBars.Navigation
                 Button button = new Button
                 {
                     Text = element.Caption,
-                    Image = Scaled(element.Glyph, glyphSize),
+                    Image = glyphs.Get(element.Glyph, glyphSize),
                     TextImageRelation = TextImageRelation.ImageBeforeText,
                     Margin = new Padding(2),
                     Tag = element,
@@ -282,7 +275,7 @@ namespace DevExpress.XtraBars.Navigation
             Button button = new Button
             {
                 Text = element.TileText,
-                Image = Scaled(element.TileImage, TileImageSize),
+                Image = glyphs.Get(element.TileImage, TileImageSize),
                 TextImageRelation = TextImageRelation.ImageBeforeText,
                 Size = new Size(TileWidth, TileHeight),
                 Margin = new Padding(RowPadding),
@@ -353,28 +346,6 @@ namespace DevExpress.XtraBars.Navigation
                 return first;
             }
             return second.IsEmpty ? fallback : second;
-        }
-
-        /// <summary>A copy of the image at size x size, made once and kept until the pane is disposed.</summary>
-        private Image Scaled(Image image, int size)
-        {
-            if (image == null)
-            {
-                return null;
-            }
-            Dictionary<int, Image> sizes;
-            if (!scaledImages.TryGetValue(image, out sizes))
-            {
-                sizes = new Dictionary<int, Image>();
-                scaledImages.Add(image, sizes);
-            }
-            Image scaled;
-            if (!sizes.TryGetValue(size, out scaled))
-            {
-                scaled = new Bitmap(image, new Size(size, size));
-                sizes.Add(size, scaled);
-            }
-            return scaled;
         }
     }
 }
