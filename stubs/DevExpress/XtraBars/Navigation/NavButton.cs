@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars.Navigation
         private readonly AppearanceObject appearanceHovered = new AppearanceObject();
         private readonly AppearanceObject appearanceSelected = new AppearanceObject();
         private string caption = string.Empty;
-        private Image glyph;
 
         public event NavElementClickEventHandler ElementClick;
 
@@ -22,22 +21,10 @@ namespace DevExpress.XtraBars.Navigation
         public string Caption
         {
             get { return caption; }
-            set
-            {
-                caption = value ?? string.Empty;
-                Pane?.ElementsChanged();
-            }
+            set { caption = value ?? string.Empty; }
         }
 
-        public Image Glyph
-        {
-            get { return glyph; }
-            set
-            {
-                glyph = value;
-                Pane?.ElementsChanged();
-            }
-        }
+        public Image Glyph { get; set; }
 
         public NavButtonAlignment GlyphAlignment { get; set; }
 

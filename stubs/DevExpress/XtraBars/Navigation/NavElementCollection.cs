@@ -6,7 +6,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     /// <summary>
     /// A list of navigation elements. It records which pane or element holds each element, so a click
-    /// on the element finds its pane, and tells the pane when it changes so the pane redraws.
+    /// on the element finds its pane. The pane shows what its lists hold when it is first shown.
     /// </summary>
     public class NavElementCollection<T> : Collection<T> where T : NavButton
     {
@@ -31,26 +31,6 @@ namespace DevExpress.XtraBars.Navigation
         {
             base.InsertItem(index, item);
             Adopt(item);
-            Changed();
-        }
-
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
-            Adopt(item);
-            Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed();
         }
 
         private void Adopt(T item)
@@ -67,12 +47,6 @@ namespace DevExpress.XtraBars.Navigation
             {
                 item.ParentElement = ownerElement;
             }
-        }
-
-        private void Changed()
-        {
-            TileNavPane pane = ownerPane ?? ownerElement?.Pane;
-            pane?.ElementsChanged();
         }
     }
 }

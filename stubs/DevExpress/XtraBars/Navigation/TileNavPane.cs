@@ -155,17 +155,6 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        /// <summary>Called when an element or a collection of this pane changes.</summary>
-        internal void ElementsChanged()
-        {
-            if (!built)
-            {
-                return;
-            }
-            BuildStrip();
-            ShowDropDowns();
-        }
-
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
