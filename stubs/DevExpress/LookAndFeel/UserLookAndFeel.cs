@@ -5,7 +5,6 @@ namespace DevExpress.LookAndFeel
     /// <summary>Touch-friendly sizing mode; kept, not applied.</summary>
     public enum TouchUIMode
     {
-        Default,
         True,
         False
     }

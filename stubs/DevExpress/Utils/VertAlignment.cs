@@ -4,9 +4,6 @@ namespace DevExpress.Utils
     /// <summary>Vertical alignment; kept, not applied.</summary>
     public enum VertAlignment
     {
-        Default,
-        Top,
-        Center,
-        Bottom
+        Top
     }
 }

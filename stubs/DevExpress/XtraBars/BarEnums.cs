@@ -1,29 +1,23 @@
 // Stand-in for DevExpress.XtraBars' item enums, written on System.Windows.Forms (plain enums).
 namespace DevExpress.XtraBars
 {
-    /// <summary>When an item is shown: Never and OnlyInCustomizing hide it.</summary>
+    /// <summary>When an item is shown: Never hides it.</summary>
     public enum BarItemVisibility
     {
         Always,
-        Never,
-        OnlyInCustomizing,
-        OnlyInRuntime
+        Never
     }
 
     /// <summary>Where a status-bar item stands: Right puts it after the others, at the right end.</summary>
     public enum BarItemLinkAlignment
     {
         Default,
-        Left,
         Right
     }
 
     /// <summary>A button's style; kept, the drop-down comes from DropDownControl.</summary>
     public enum BarButtonStyle
     {
-        Default,
-        Check,
-        DropDown,
-        CheckDropDown
+        DropDown
     }
 }

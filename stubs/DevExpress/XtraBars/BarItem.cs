@@ -65,13 +65,13 @@ namespace DevExpress.XtraBars
         {
             if (enabled)
             {
-                ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+                ItemClick?.Invoke(this, new ItemClickEventArgs());
             }
         }
 
         internal bool Shown
         {
-            get { return visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime; }
+            get { return visibility == BarItemVisibility.Always; }
         }
     }
 

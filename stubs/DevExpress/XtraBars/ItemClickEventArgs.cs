@@ -3,15 +3,9 @@ using System;
 
 namespace DevExpress.XtraBars
 {
-    /// <summary>The item that was clicked.</summary>
+    /// <summary>Data of ItemClick; it carries nothing here (no handler reads the clicked item).</summary>
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);

@@ -5,7 +5,6 @@ namespace DevExpress.XtraEditors
     /// <summary>Where an element's image or text sits inside its tile.</summary>
     public enum TileItemContentAlignment
     {
-        Default,
         MiddleLeft,
         MiddleCenter,
         MiddleRight
@@ -14,7 +13,6 @@ namespace DevExpress.XtraEditors
     /// <summary>Where an element's image sits relative to its text.</summary>
     public enum TileControlImageToTextAlignment
     {
-        Default,
         Left,
         Right,
         Bottom

@@ -70,7 +70,7 @@ namespace DevExpress.XtraBars.Navigation
 
         internal void RaiseElementClick()
         {
-            ElementClick?.Invoke(this, new NavElementEventArgs(this));
+            ElementClick?.Invoke(this, new NavElementEventArgs());
         }
     }
 }

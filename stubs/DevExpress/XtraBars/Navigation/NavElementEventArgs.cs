@@ -7,14 +7,8 @@ namespace DevExpress.XtraBars.Navigation
     /// <summary>Handler of a navigation element's ElementClick event.</summary>
     public delegate void NavElementClickEventHandler(object sender, NavElementEventArgs e);
 
-    /// <summary>Data of ElementClick: the element that was clicked.</summary>
+    /// <summary>Data of ElementClick; it carries nothing here (no handler reads the clicked element).</summary>
     public class NavElementEventArgs : EventArgs
     {
-        public NavElementEventArgs(NavButton element)
-        {
-            Element = element;
-        }
-
-        public NavButton Element { get; }
     }
 }

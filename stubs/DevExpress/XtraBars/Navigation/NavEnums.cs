@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars.Navigation
     /// <summary>Which end of the pane strip a button sits at (or which side of a button its glyph sits).</summary>
     public enum NavButtonAlignment
     {
-        Default,
         Left,
         Right
     }
