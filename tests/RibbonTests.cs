@@ -60,9 +60,9 @@ namespace ERMS_FinanceCenter.Tests
         public void Live_Update_answered_No_leaves_the_window_open()
         {
             OpenRibbon("ADMIN");
-            Answer = false;
-            ClickItem<Form>("LiveUpdate_MenuItem");
-            Assert.StartsWith("This requires to close the application", Assert.Single(Messages));
+            var box = ClickDialogItem<Form>("LiveUpdate_MenuItem", b => b.Controls.OfType<Button>().FirstOrDefault(n => n.Text == "No" || n.Text == "&No")?.PerformClick());
+            Assert.Equal("Update Manager", box.Text);
+            Assert.Equal(DialogResult.No, box.DialogResult);
             Assert.True(Ribbon.Visible);
             Assert.False(Ribbon.IsDisposed);
         }

@@ -443,7 +443,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             // Nothing is started or closed unless the user answers Yes; a No reply leaves the
             // application running as before.
-            DialogResult result = RA_Message.Handler("This requires to close the application.Do you want to continue?", MessageBoxButtons.YesNo);
+            DialogResult result = System.Windows.Forms.MessageBox.Show("This requires to close the application.Do you want to continue?", "Update Manager", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
                 // AppSettings returns null for a missing key, so Trim throws here before any
