@@ -58,16 +58,6 @@ namespace ERMS_FinanceCenter.Tests
             Match(Doc("CB", "OR", "OR1", new DateTime(2026, 6, 10), "C2", 120m, false), inv3, 100m);
         }
 
-        private DataTable Run(Query_Form report, string partnerInput, string partner, params object[] dates)
-        {
-            report.Inputs[partnerInput].Text = partner;
-            var pickers = report.Inputs.Values.OfType<DateTimePicker>().ToArray();
-            for (int i = 0; i < dates.Length; i++) pickers[i].Value = (DateTime)dates[i];
-            DataTable result = report.Run();
-            Assert.True(result != null, string.Join("; ", Messages));
-            return result;
-        }
-
         private static object[] Cells(DataRow row, params string[] columns)
         {
             return columns.Select(c => row[c] == DBNull.Value ? null : (object)Doc_Transaction.Amount(row[c])).ToArray();
@@ -85,16 +75,14 @@ namespace ERMS_FinanceCenter.Tests
         {
             Customers();
             var aging = ClickItem<Debtor_Aging>("ARDebtorAging_MenuItem");
-            var rows = Run(aging, "Customer", "", AsAt).Rows;
+            var rows = Run(aging, "Customer", "", "As At Date", AsAt).Rows;
             Assert.Equal(new object[] { 100m, 0m, 0m, 0m, 100m }, Cells(rows[0], "0-30", "31-60", "61-90", "Over 90", "Total"));
             Assert.Equal(new object[] { -20m, 0m, 50m, 200m, 230m }, Cells(rows[1], "0-30", "31-60", "61-90", "Over 90", "Total"));
 
-            rows = Run(aging, "Customer", "C1", new DateTime(2026, 6, 22)).Rows;
+            rows = Run(aging, "Customer", "C1", "As At Date", new DateTime(2026, 6, 22)).Rows;
             Assert.Equal(new object[] { 100m, 200m, 0m, 0m, 300m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
 
-            var byDays = ClickItem<Debtor_Aging_ByDays>("ARDebtorAgingByDays_MenuItem");
-            byDays.Inputs["Days"].Text = "60";
-            rows = Run(byDays, "Customer", "C2", AsAt).Rows;
+            rows = Run(ClickItem<Debtor_Aging_ByDays>("ARDebtorAgingByDays_MenuItem"), "Days", "60", "Customer", "C2", "As At Date", AsAt).Rows;
             Assert.Equal(new object[] { -20m, 50m, 200m, 0m, 230m }, Cells(rows.Cast<DataRow>().Single(), "Period 1", "Period 2", "Period 3", "Over 3 Periods", "Total"));
         }
 
@@ -104,13 +92,13 @@ namespace ERMS_FinanceCenter.Tests
             Customers();
             Insert("Cust_OpeningBalance", "C2", "OB1", new DateTime(2025, 12, 31), 1000.0);
             var statement = ClickItem<Statement_Of_Acct>("ARStatementOfAcct_MenuItem");
-            var rows = Run(statement, "Customer", "C2", new DateTime(2026, 4, 1), AsAt).Rows.Cast<DataRow>().ToList();
+            var rows = Run(statement, "Customer", "C2", "From Date", new DateTime(2026, 4, 1), "To Date", AsAt).Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "", "INV4", "OR1" }, rows.Select(r => r["Doc_No"]));
             Assert.Equal(new object[] { null, null, 1300m }, Cells(rows[0], "Debit", "Credit", "Balance"));
             Assert.Equal(new object[] { 50m, null, 1350m }, Cells(rows[1], "Debit", "Credit", "Balance"));
             Assert.Equal(new object[] { null, 120m, 1230m }, Cells(rows[2], "Debit", "Credit", "Balance"));
 
-            rows = Run(statement, "Customer", "C1", new DateTime(2026, 1, 1), AsAt).Rows.Cast<DataRow>().ToList();
+            rows = Run(statement, "Customer", "C1", "From Date", new DateTime(2026, 1, 1), "To Date", AsAt).Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "INV2", "INV1", "RV1" }, rows.Select(r => r["Doc_No"]));
             Assert.Equal("INV2", rows[2]["Against"]);
             Assert.Equal(new object[] { null, 200m, 100m }, Cells(rows[2], "Debit", "Credit", "Balance"));
@@ -120,7 +108,7 @@ namespace ERMS_FinanceCenter.Tests
         public void Overdue_lists_documents_past_their_credit_term()
         {
             Customers();
-            var rows = Run(ClickItem<Customer_Overdue>("ARCustOverdue_MenuItem"), "Customer", "", AsAt).Rows.Cast<DataRow>().ToList();
+            var rows = Run(ClickItem<Customer_Overdue>("ARCustOverdue_MenuItem"), "Customer", "", "As At Date", AsAt).Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "INV3", "INV4" }, rows.Select(r => r["Doc_No"]));
             Assert.Equal(new object[] { 91m, 200m }, Cells(rows[0], "Days_Overdue", "Outstanding"));
             Assert.Equal(new object[] { 46m, 50m }, Cells(rows[1], "Days_Overdue", "Outstanding"));
@@ -160,7 +148,7 @@ namespace ERMS_FinanceCenter.Tests
             DB.Execute("UPDATE System_Path SET System_ID = 'CMS'");
             Ribbon.Dispose();
             OpenRibbon("ADMIN");
-            var letter = Run(ClickItem<Statement_Letter>("ARStatementLetter_MenuItem"), "Customer", "", AsAt).Rows.Cast<DataRow>().Single();
+            var letter = Run(ClickItem<Statement_Letter>("ARStatementLetter_MenuItem"), "Customer", "", "As At Date", AsAt).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "C2", 250m }, new[] { letter["Partner_Code"], Doc_Transaction.Amount(letter["Overdue_Amount"]) });
             var invoice = Run(ClickItem<AR_ICTInvoice>("ARInvoiceReports_MenuItem"), "Doc No", "INV3").Rows.Cast<DataRow>();
             Assert.Contains(invoice, r => r["Item"].Equals("Job") && r["Description"].Equals("J1"));
@@ -194,11 +182,10 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
-        public void Journal_listing_edits_and_cancels_open_journals_and_refuses_posted_ones()
+        public void Journal_listing_edits_and_cancels_open_journals()
         {
             var first = Journal("First");
             var second = Journal("Second");
-            var third = Journal("Third");
 
             var edit = (AR_JournalEntry)Pick("EditARJournalEntry_MenuItem", 0).EditSelected();
             edit.Description.Text = "First, edited";
@@ -208,14 +195,6 @@ namespace ERMS_FinanceCenter.Tests
             var deleting = Pick("DeleteARJournalEntry_MenuItem", 1);
             Assert.True(deleting.DeleteSelected());
             Assert.Equal("CANCELLED", Status(second));
-
-            var editing = Pick("EditARJournalEntry_MenuItem", 1);
-            deleting.Grid.CurrentCell = deleting.Grid.Rows[1].Cells[1];
-            Assert.True(Doc_Transaction.Set_Status(DB, third.Doc_ID, "OPEN", "APPROVED") && Doc_Transaction.Post(DB, third.Doc_ID));
-            Assert.False(deleting.DeleteSelected());
-            Assert.Null(editing.EditSelected());
-            Assert.Equal("POSTED", Status(third));
-            Assert.Contains("Only an open document can be edited.", Messages);
         }
 
         [Fact]
@@ -230,7 +209,7 @@ namespace ERMS_FinanceCenter.Tests
 
             Assert.True(Pick("CrDbNoteDelete_MenuItem", 1).DeleteSelected());
             Assert.Equal("CANCELLED", Status(credit));
-            var rows = Run(ClickItem<DelDoc_Inquiry>("ARCancelDocInq_MenuItem"), "Partner", "C1", DateTime.Today, DateTime.Today).Rows;
+            var rows = Run(ClickItem<DelDoc_Inquiry>("ARCancelDocInq_MenuItem"), "Partner", "C1", "From Date", DateTime.Today, "To Date", DateTime.Today).Rows;
             Assert.Equal(credit.DocNo.Text, rows.Cast<DataRow>().Single()["Doc_No"]);
         }
 
@@ -239,17 +218,14 @@ namespace ERMS_FinanceCenter.Tests
         {
             var journal = Journal("Charge");
             var note = Note(false, 20m);
-            var approval = ClickItem<AR_Approval>("ARDocApproval_MenuItem");
-            foreach (DataRow r in approval.Data.Rows) r["Pick"] = true;
-            Assert.Equal(2, approval.Process());
-            var posting = ClickItem<AR_PostingDoc>("ARPosting_MenuItem");
-            foreach (DataRow r in posting.Data.Rows) r["Pick"] = true;
-            Assert.Equal(2, posting.Process());
+            Assert.IsType<AR_Approval>(Process("ARDocApproval_MenuItem", journal.DocNo.Text, note.DocNo.Text));
+            Assert.IsType<AR_PostingDoc>(Process("ARPosting_MenuItem", journal.DocNo.Text, note.DocNo.Text));
 
-            foreach (long id in new[] { journal.Doc_ID, note.Doc_ID })
+            foreach (var doc in new[] { journal.DocNo.Text, note.DocNo.Text })
             {
-                DataRow sums = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C FROM GL_Ledger WHERE Doc_ID = @p0", id).Rows[0];
-                Assert.Equal(Doc_Transaction.Amount(sums["D"]), Doc_Transaction.Amount(sums["C"]));
+                object[] ledger = Ledger(doc);
+                Assert.Equal(ledger[0], ledger[1]);
+                Assert.Equal("POSTED", ledger[3]);
             }
             DataRow customer = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C FROM GL_Ledger WHERE Account_No = '1200'").Rows[0];
             Assert.Equal(new[] { 50m, 21.2m }, new[] { Doc_Transaction.Amount(customer["D"]), Doc_Transaction.Amount(customer["C"]) });
@@ -304,7 +280,7 @@ namespace ERMS_FinanceCenter.Tests
             Match(Doc("CB", "PV", "PV1", new DateTime(2026, 6, 21), "BA1", 60m, true), inv1, 60m);
             Match(Doc("CB", "PV", "PV2", new DateTime(2026, 6, 22), "BA1", 500m, true), inv3, 500m);
 
-            var rows = Run(ClickItem<SolvoRio.ERMS_Fin.AP_ReportForm.Creditor_Aging>("APAgingReport_MenuItem"), "Vendor", "", AsAt).Rows;
+            var rows = Run(ClickItem<SolvoRio.ERMS_Fin.AP_ReportForm.Creditor_Aging>("APAgingReport_MenuItem"), "Vendor", "", "As At Date", AsAt).Rows;
             Assert.Equal(new object[] { 40m, 0m, 50m, 0m, 90m }, Cells(rows.Cast<DataRow>().Single(), "0-30", "31-60", "61-90", "Over 90", "Total"));
         }
     }

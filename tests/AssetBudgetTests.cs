@@ -1,13 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter.AM_Entries;
 using SolvoRio.ERMS.FinanceCenter.AM_Inquiry;
 using SolvoRio.ERMS_Fin.AM_Module;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.ERMS_Fin.Budget_EntryModule;
-using SolvoRio.Library_Form.ControlForm;
 using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
@@ -30,17 +28,6 @@ namespace ERMS_FinanceCenter.Tests
             register.Data.Rows.Add("A1", "Van", "VEH", "HQ", 12000.0, new DateTime(2024, 1, 1), 12L, 0.0);
             register.Data.Rows.Add("A2", "Laptop", "VEH", null, 3600.0, new DateTime(2024, 3, 1), 36L, 0.0);
             Assert.True(register.Save(), string.Join("; ", Messages));
-        }
-
-        private static DataTable Run(Query_Form screen, params object[] inputs)
-        {
-            for (int i = 0; i < inputs.Length; i += 2)
-            {
-                Control input = screen.Inputs[(string)inputs[i]];
-                if (input is DateTimePicker picker) picker.Value = (DateTime)inputs[i + 1];
-                else input.Text = (string)inputs[i + 1];
-            }
-            return screen.Run();
         }
 
         private static decimal[] Amounts(DataTable rows, string column)
@@ -80,9 +67,9 @@ namespace ERMS_FinanceCenter.Tests
             Assert.Equal("Asset A2 disposed: book value 2,400.00, loss 1,400.00.", Messages.Last());
             Assert.Equal(new[] { 1000m, -1400m }, Amounts(DB.GetTable("SELECT Gain_Loss FROM Asset_Disposal ORDER BY Asset_Code"), "Gain_Loss"));
 
-            var found = Run(ClickItem<Query_Form>("AssetInquiry_MenuItem"), "Location", "HQ").Rows.Cast<DataRow>().Single();
+            var found = Report("AssetInquiry_MenuItem", false, "Location", "HQ").Rows.Cast<DataRow>().Single();
             Assert.Equal(10000m, Doc_Transaction.Amount(found["Disposal_Price"]));
-            var register = Run(ClickItem<Query_Form>("AssetRegisterListing_MenuItem"), "To Date", new DateTime(2024, 6, 30));
+            var register = Report("AssetRegisterListing_MenuItem", false, "To Date", new DateTime(2024, 6, 30));
             Assert.Equal(new[] { 9000m, 3300m }, Amounts(register, "Book_Value"));
             Assert.Equal(new[] { false, true }, register.Rows.Cast<DataRow>().Select(r => r.IsNull("Disposal_Date")));
             Assert.Equal(new[] { 100m }, Amounts(Run(ClickItem<AM_Module>("AssetDepreciationReport_MenuItem").View, "Month Date", new DateTime(2024, 5, 15)), "Depreciation"));

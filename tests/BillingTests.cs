@@ -61,7 +61,7 @@ namespace ERMS_FinanceCenter.Tests
             Entry("BL_NewInvoice_MenuItem", "C1", "J1", new object[] { "4000", "Haulage", 70m, "" });
             DB.Execute("UPDATE Doc_Header SET Status = 'CANCELLED' WHERE Doc_No = 'BLINV-000003'");
             Entry("BL_NewNote_MenuItem", "C1", "J1", new object[] { "4100", "Storage rebate", 10m, "" });
-            Assert.Equal(expected, Report(item, dialog, input, value, columns));
+            Assert.Equal(expected, Figures(item, dialog, input, value, columns));
         }
     }
 }

@@ -31,29 +31,6 @@ namespace ERMS_FinanceCenter.Tests
             else Fill(ClickItem<DocEntry_Form>(item), partner, account, amount);
         }
 
-        private DataTable Rows(string item, bool dialog = false, string docNo = null)
-        {
-            DataTable rows = null;
-            Action<Query_Form> run = q =>
-            {
-                if (docNo != null) q.Inputs["Doc No"].Text = docNo;
-                rows = q.Run();
-            };
-            if (dialog) ClickDialogItem(item, run);
-            else run(ClickItem<Query_Form>(item));
-            return rows;
-        }
-
-        private void ApproveAndPost(params string[] docNos)
-        {
-            foreach (var item in new[] { "CBDocApproval_MenuItem", "CBPosting_MenuItem" })
-            {
-                var screen = ClickItem<DocStatus_Form>(item);
-                foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
-                Assert.Equal(docNos.Length, screen.Process());
-            }
-        }
-
         private void Documents()
         {
             Save("CBRecipt_MenuItem", "BA1", "1200", 70m);
@@ -64,7 +41,8 @@ namespace ERMS_FinanceCenter.Tests
             Save("CBOpenReceipt_MenuItem", "C1", "1000", 150m);
             Save("CustAdvReceipt_MenuItem", "C1", "1000", 30m);
             Save("CBPaymentNewEntries_MenuItem", "BA1", "2000", 1234.5m);
-            ApproveAndPost("RV-000002", "OR-000001");
+            Process("CBDocApproval_MenuItem", "RV-000002", "OR-000001");
+            Process("CBPosting_MenuItem", "RV-000002", "OR-000001");
         }
 
         private long Invoice(string module, string type, string no, string customer, decimal amount)
@@ -113,7 +91,7 @@ namespace ERMS_FinanceCenter.Tests
         public void Each_listing_and_inquiry_shows_the_documents_of_its_types_and_statuses(string item, bool dialog, string docNos)
         {
             Documents();
-            Assert.Equal(docNos, string.Join(" ", Rows(item, dialog).Rows.Cast<DataRow>().Select(r => r["Doc_No"])));
+            Assert.Equal(docNos, string.Join(" ", Report(item, dialog).Rows.Cast<DataRow>().Select(r => r["Doc_No"])));
         }
 
         [Theory]
@@ -123,7 +101,7 @@ namespace ERMS_FinanceCenter.Tests
         public void Each_voucher_item_totals_its_document_and_leaves_out_a_cancelled_one(string item, string docNo, double total)
         {
             Documents();
-            var rows = Rows(item, docNo: docNo).Rows.Cast<DataRow>();
+            var rows = Report(item, false, "Doc No", docNo).Rows.Cast<DataRow>();
             Assert.Equal(total, rows.Select(r => Convert.ToDouble(r["Amount"])).LastOrDefault());
         }
 
@@ -150,7 +128,7 @@ namespace ERMS_FinanceCenter.Tests
             matching.Invoice.SelectedIndex = 0;
             matching.MatchAmount.Text = "50";
             Assert.True(matching.Apply(), string.Join("; ", Messages));
-            Assert.Equal("C1=150 C2=50", string.Join(" ", Rows("CBDebtorCollectionRpt_MenuItem").Rows.Cast<DataRow>().Select(r => r["Cust_Code"] + "=" + r["Collected"])));
+            Assert.Equal("C1=150 C2=50", string.Join(" ", Report("CBDebtorCollectionRpt_MenuItem", false).Rows.Cast<DataRow>().Select(r => r["Cust_Code"] + "=" + r["Collected"])));
         }
 
         [Fact]

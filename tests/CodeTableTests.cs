@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using SolvoRio.ERMS_Finance.StandardForm;
@@ -9,25 +10,8 @@ namespace ERMS_FinanceCenter.Tests
 {
     public class CodeTableTests : FinanceTest
     {
-        [Fact]
-        public void Currency_rows_are_kept_and_an_empty_code_is_refused()
-        {
-            OpenWindow();
-            var screen = Click<CodeTable_Form>("tileCurr");
-            screen.Data.Rows.Add("USD", "US Dollar", "$");
-            screen.Data.Rows.Add("EUR", "Euro", "E");
-            Assert.True(screen.Save());
-            screen.Close();
-
-            screen = Click<CodeTable_Form>("tileCurr");
-            Assert.Equal(new[] { "EUR", "USD" }, screen.Data.Rows.Cast<DataRow>().Select(r => (string)r["Curr_Code"]).OrderBy(c => c));
-            screen.Data.Rows.Add("", "No code", "");
-            Assert.False(screen.Save());
-            Assert.Contains("Curr Code may not be empty.", Messages);
-            Assert.Equal(2L, DB.Scalar("SELECT count(*) FROM Currency"));
-        }
-
         [Theory]
+        [InlineData("tileCurr", "Currency")]
         [InlineData("tileGLCode", "Chart_Of_Account")]
         [InlineData("tileGST", "GST_TaxCode")]
         [InlineData("tileExchangeRate", "Exchange_Rate")]
@@ -56,24 +40,64 @@ namespace ERMS_FinanceCenter.Tests
         [InlineData("tileChartOpeningBalance", "GL_OpeningBalance")]
         [InlineData("tileCustOpeningBalance", "Cust_OpeningBalance")]
         [InlineData("tileVendorOpeningBalance", "Vendor_OpeningBalance")]
-        public void Each_code_table_tile_saves_a_row_and_shows_it_again(string tile, string table)
+        [InlineData("Currency_MenuItem", "Currency")]
+        [InlineData("UserAcct_MenuItem", "User_Account")]
+        [InlineData("GLChart_MenuItem", "Chart_Of_Account")]
+        [InlineData("GLChartGrouping_MenuItem", "GL_ChartGroup")]
+        [InlineData("FinancialCategory_MenuItem", "Financial_Category")]
+        [InlineData("CostCenter_MenuItem", "Cost_Center")]
+        [InlineData("SourceCode_MenuItem", "Source_Document")]
+        [InlineData("SourceDocOption_MenuItem", "Source_AutoNo")]
+        [InlineData("Fin_ExchangeRate_MenuItem", "Exchange_Rate")]
+        [InlineData("ARCustomerType_MenuItem", "Biz_Type")]
+        [InlineData("CreditTerm_MenuItem", "Credit_Term")]
+        [InlineData("GSTCode_MenuItem", "GST_TaxCode")]
+        [InlineData("ARInvType_MenuItem", "ARInv_Type")]
+        [InlineData("ARSale_Service_MenuItem", "Sales_Code")]
+        [InlineData("APProducts_Services_MenuItem", "Expenses_Code")]
+        [InlineData("ServiceType_MenuItem", "Service_Type")]
+        [InlineData("AR_BatchEntries_MenuItem", "Batch_No")]
+        [InlineData("AP_BatchEntries_MenuItem", "Batch_No")]
+        [InlineData("CB_BatchEntries_MenuItem", "Batch_No")]
+        [InlineData("GL_BatchEntries_MenuItem", "Batch_No")]
+        [InlineData("GL_OpenPeriodEntries_MenuItem", "Financial_Period")]
+        [InlineData("AreaCode_MenuItem", "Area_Code")]
+        [InlineData("LocationID_MenuItem", "Location")]
+        [InlineData("GLChartOpenBalance_MenuItem", "GL_OpeningBalance")]
+        [InlineData("CustOpenBalance_MenuItem", "Cust_OpeningBalance")]
+        [InlineData("VendorOpenBalance_MenuItem", "Vendor_OpeningBalance")]
+        [InlineData("ParameterSetting_MenuItem", "Parameter_Setting")]
+        [InlineData("BankEntries_MenuItem", "Bank")]
+        [InlineData("BankAccount_MenuItem", "Bank_Account")]
+        [InlineData("Branch_MenuItem", "Branch")]
+        public void Each_code_table_tile_and_item_keeps_a_row_and_refuses_one_with_an_empty_key(string clicked, string table)
         {
+            Insert("Chart_Of_Account", "T1", "Lookup", "Asset", "");
             Insert("Currency", "T1", "Lookup", "");
             Insert("Customer", "T1", "Lookup", "", "", null, null, null, null);
             Insert("Vendor", "T1", "Lookup", "", "", null, null);
-            Insert("Chart_Of_Account", "T1", "Lookup", "Asset", "");
+            Insert("Bank", "T1", "Lookup", "", "");
+            Insert("GST_TaxCode", "T1", "Lookup", 6.0, "T1");
             Insert("Source_Document", "T1", "Lookup", "");
+            Insert("Biz_Type", "T1", "Lookup");
+            Insert("Credit_Term", "T1", "Lookup", 30);
+            Insert("Area_Code", "T1", "Lookup");
             DB.Execute("DELETE FROM " + table + " WHERE 1 = 1");
-            OpenWindow();
-            var screen = Click<CodeTable_Form>(tile);
+            if (clicked.StartsWith("tile")) OpenWindow();
+            else OpenRibbon("ADMIN");
+            var screen = Click<CodeTable_Form>(clicked);
             DataRow row = screen.Data.NewRow();
-            row[0] = "T1";
+            foreach (DataColumn c in screen.Data.Columns) row[c] = c.DataType == typeof(string) ? "T1" : c.DataType == typeof(DateTime) ? new DateTime(2026, 1, 1) : Convert.ChangeType(1, c.DataType);
             screen.Data.Rows.Add(row);
             Assert.True(screen.Save(), string.Join("; ", Messages));
             screen.Close();
 
-            screen = Click<CodeTable_Form>(tile);
-            Assert.Equal("T1", screen.Data.Rows.Cast<DataRow>().Single()[0]);
+            screen = Click<CodeTable_Form>(clicked);
+            Assert.Equal(row.ItemArray, screen.Data.Rows.Cast<DataRow>().Single().ItemArray);
+            screen.Data.Rows.Add(row.ItemArray)[0] = "";
+            Assert.False(screen.Save());
+            Assert.Equal(screen.Data.Columns[0].ColumnName.Replace('_', ' ') + " may not be empty.", Messages.Single());
+            Assert.Equal(1L, DB.Scalar("SELECT count(*) FROM " + table));
         }
 
         [Fact]
@@ -102,26 +126,27 @@ namespace ERMS_FinanceCenter.Tests
         {
             OpenWindow();
             var period = Click<CodeTable_Form>("tileOpenPeriod");
-            period.Data.Rows.Add("2026-12", new System.DateTime(2026, 12, 1), new System.DateTime(2026, 12, 31), "OPEN");
+            period.Data.Rows.Add("2026-12", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "OPEN");
             Assert.True(period.Save());
 
             var inquiry = Click<Query_Form>("tileFinancialPeriodInq");
-            inquiry.Inputs["Status"].Text = "OPEN";
-            Assert.Equal("2026-12", inquiry.Run().Rows.Cast<DataRow>().Single()["Period_ID"]);
-            inquiry.Inputs["Status"].Text = "CLOSED";
-            Assert.Empty(inquiry.Run().Rows);
+            Assert.Equal("2026-12", Run(inquiry, "Status", "OPEN").Rows.Cast<DataRow>().Single()["Period_ID"]);
+            Assert.Empty(Run(inquiry, "Status", "CLOSED").Rows);
         }
 
         [Fact]
-        public void A_new_batch_takes_the_next_batch_number()
+        public void A_new_batch_from_the_tile_or_the_ribbon_is_open_and_takes_the_next_batch_number()
         {
             Seed();
             OpenWindow();
+            OpenRibbon("ADMIN");
             var screen = Click<CreateNewBatch>("tileBatchNo_New");
             screen.Module.Text = "GL";
             Assert.Equal("BATCH-000001", screen.Create());
+            screen = Click<CreateNewBatch>("BatchButton");
+            screen.Module.Text = "GL";
             Assert.Equal("BATCH-000002", screen.Create());
-            Assert.Equal(2L, DB.Scalar("SELECT count(*) FROM Batch_No WHERE Module = @p0", "GL"));
+            Assert.Equal(new object[] { "OPEN", "OPEN" }, DB.GetTable("SELECT Status FROM Batch_No WHERE Module = @p0", "GL").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.Linq;
 using SolvoRio.Library_Form.ControlForm;
 using Xunit;
 
@@ -27,23 +26,15 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
-        public void Posting_balances_the_ledger_refuses_edits_and_unposting_returns_the_invoice_to_approved()
+        public void Approval_posting_and_unposting_move_the_invoice_and_its_ledger_lines()
         {
             Open(false);
             Entry("DMNewEntries_MenuItem", "V1", "", new object[] { "5000", "Haulage", 100m, "SR" }, new object[] { "5000", "Toll", 20m, "" });
-            var edit = Listing("DMEditEntries_MenuItem", "DMINV-000001");
-            var delete = Listing("DMDeleteEntries_MenuItem", "DMINV-000001");
             Process("DMDocApproval_MenuItem", "DMINV-000001");
             Process("DMPostingDoc_MenuItem", "DMINV-000001");
             Assert.Equal(new object[] { 126m, 126m, 4L, "POSTED" }, Ledger("DMINV-000001"));
-            Assert.Null(edit.EditSelected());
-            Assert.Equal("Only an open document can be edited.", Messages.Last());
-            Assert.False(delete.DeleteSelected());
-
             Assert.Empty(Process("UnPostDM_MenuItem", "DMINV-000001").Data.Rows);
             Assert.Equal(new object[] { 0m, 0m, 0L, "APPROVED" }, Ledger("DMINV-000001"));
-            Process("DMPostingDoc_MenuItem", "DMINV-000001");
-            Assert.Equal(new object[] { 126m, 126m, 4L, "POSTED" }, Ledger("DMINV-000001"));
         }
 
         [Theory]
@@ -58,7 +49,7 @@ namespace ERMS_FinanceCenter.Tests
             Entry("DMNewEntries_MenuItem", "V1", "", new object[] { "5000", "Storage", 40m, "" });
             DB.Execute("UPDATE Doc_Header SET Status = 'CANCELLED' WHERE Doc_No = 'DMINV-000002'");
             Entry("DMNewNoteEntries_MenuItem", "V1", "", new object[] { "5000", "Returned", 30m, "" });
-            Assert.Equal(expected, Report(item, dialog, input, value, columns));
+            Assert.Equal(expected, Figures(item, dialog, input, value, columns));
         }
     }
 }

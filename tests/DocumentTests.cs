@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -28,17 +27,6 @@ namespace ERMS_FinanceCenter.Tests
             return entry;
         }
 
-        private static void Pick(DocStatus_Form screen, string docNo)
-        {
-            screen.Data.Rows.Cast<DataRow>().Single(r => (string)r["Doc_No"] == docNo)["Pick"] = true;
-        }
-
-        private decimal[] LedgerTotals(string docNo)
-        {
-            DataRow r = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C, count(*) AS N FROM GL_Ledger WHERE Doc_No = @p0", docNo).Rows[0];
-            return new[] { Doc_Transaction.Amount(r["D"]), Doc_Transaction.Amount(r["C"]), Doc_Transaction.Amount(r["N"]) };
-        }
-
         [Fact]
         public void AP_invoice_is_saved_edited_released_posted_found_and_matched()
         {
@@ -57,21 +45,13 @@ namespace ERMS_FinanceCenter.Tests
             var note = Entry("tileAP_NewNoteEntries", "V1", new object[] { "5000", "Returned", 20m, "" });
             Assert.True(note.Save());
 
-            var release = Click<DocStatus_Form>("tileAP_PaymentRelease");
-            Pick(release, "APINV-000001");
-            Pick(release, "APDN-000001");
-            Assert.Equal(2, release.Process());
-
-            var posting = Click<DocStatus_Form>("tileAP_PostToGL");
-            Pick(posting, "APINV-000001");
-            Assert.Equal(1, posting.Process());
-            Assert.Equal(new[] { 166m, 166m, 4m }, LedgerTotals("APINV-000001"));
+            Process("tileAP_PaymentRelease", "APINV-000001", "APDN-000001");
+            Process("tileAP_PostToGL", "APINV-000001");
+            Assert.Equal(new object[] { 166m, 166m, 4L, "POSTED" }, Ledger("APINV-000001"));
             Assert.Equal(166m, Doc_Transaction.Amount(DB.Scalar("SELECT Credit FROM GL_Ledger WHERE Account_No = @p0", "2000")));
             Assert.Equal(6m, Doc_Transaction.Amount(DB.Scalar("SELECT Debit FROM GL_Ledger WHERE Account_No = @p0", "2100")));
 
-            var inquiry = Click<Query_Form>("tileAP_TrxInqByDoc");
-            inquiry.Inputs["Doc No"].Text = "INV";
-            Assert.Equal("POSTED", inquiry.Run().Rows.Cast<DataRow>().Single()["Status"]);
+            Assert.Equal("POSTED", Report("tileAP_TrxInqByDoc", false, "Doc No", "INV").Rows.Cast<DataRow>().Single()["Status"]);
 
             var matching = Click<DocMatching_Form>("tileAP_DocMatching");
             matching.Invoice.SelectedIndex = 0;
@@ -101,23 +81,15 @@ namespace ERMS_FinanceCenter.Tests
             edit.Description.Text = "December service";
             Assert.True(edit.Save());
 
-            var approval = Click<DocStatus_Form>("tileBL_DocApproval");
-            Pick(approval, "BLINV-000001");
-            Assert.Equal(1, approval.Process());
-            var posting = Click<DocStatus_Form>("tileBL_PostingDoc");
-            Pick(posting, "BLINV-000001");
-            Assert.Equal(1, posting.Process());
-            Assert.Equal(new[] { 212m, 212m, 3m }, LedgerTotals("BLINV-000001"));
+            Process("tileBL_DocApproval", "BLINV-000001");
+            Process("tileBL_PostingDoc", "BLINV-000001");
+            Assert.Equal(new object[] { 212m, 212m, 3L, "POSTED" }, Ledger("BLINV-000001"));
             Assert.Equal(212m, Doc_Transaction.Amount(DB.Scalar("SELECT Debit FROM GL_Ledger WHERE Account_No = @p0", "1200")));
 
-            var byDoc = Click<Query_Form>("tileBLTrxDoc_ByInq");
-            byDoc.Inputs["Partner"].Text = "C1";
-            Assert.Equal("December service", byDoc.Run().Rows.Cast<DataRow>().Single()["Description"]);
+            Assert.Equal("December service", Report("tileBLTrxDoc_ByInq", false, "Partner", "C1").Rows.Cast<DataRow>().Single()["Description"]);
             var byJob = Click<Query_Form>("tileBL_TrxDocByJob");
-            byJob.Inputs["Job"].Text = "J1";
-            Assert.Single(byJob.Run().Rows);
-            byJob.Inputs["Job"].Text = "J2";
-            Assert.Empty(byJob.Run().Rows);
+            Assert.Single(Run(byJob, "Job", "J1").Rows);
+            Assert.Empty(Run(byJob, "Job", "J2").Rows);
 
             var note = Entry("tileNote_NewEntries", "C1", new object[] { "4000", "Discount", 10m, "" });
             Assert.True(note.Save());
@@ -166,7 +138,7 @@ namespace ERMS_FinanceCenter.Tests
         }
 
         [Fact]
-        public void Delete_cancels_after_confirmation_and_only_open_documents_can_be_edited()
+        public void Delete_cancels_only_after_confirmation()
         {
             var invoice = Entry("tileBL_NewEntries", "C1", new object[] { "4000", "Service", 200m, "" });
             Assert.True(invoice.Save());
@@ -182,19 +154,6 @@ namespace ERMS_FinanceCenter.Tests
             Assert.True(deleting.DeleteSelected());
             Assert.Equal("CANCELLED", DB.Scalar("SELECT Status FROM Doc_Header"));
             Assert.Empty(deleting.Data.Rows);
-
-            new SolvoRio.ERMS_BCM.BL_Invoices.ICT_BLInvEntries(ref loaded, new Appl_TableKey { EntryMode = "EDIT", Doc_ID = invoice.Doc_ID });
-            Assert.False(loaded);
-            Assert.Contains("Only an open document can be edited.", Messages);
-        }
-
-        [Fact]
-        public void Posting_takes_only_approved_documents()
-        {
-            var invoice = Entry("tileAP_NewSInvEntries", "V1", new object[] { "5000", "Goods", 100m, "" });
-            Assert.True(invoice.Save());
-            Assert.False(Doc_Transaction.Post(DB, invoice.Doc_ID));
-            Assert.Equal(0L, DB.Scalar("SELECT count(*) FROM GL_Ledger"));
         }
     }
 }

@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.ERMS.FinanceCenter;
+using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Form.ControlForm;
 using SolvoRio.Library_Resources;
+using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
 {
@@ -64,10 +68,11 @@ namespace ERMS_FinanceCenter.Tests
             return Window;
         }
 
-        /// <summary>Clicks a tile of the tile window and returns the screen it opened (null if none).</summary>
-        protected T Click<T>(string tile) where T : Form
+        /// <summary>Clicks a tile of the tile window, or else a ribbon item of the ribbon window, and returns the screen it opened (null if none).</summary>
+        protected T Click<T>(string name) where T : Form
         {
-            return Opened<T>(() => PerformClick(typeof(Form1).GetField(tile, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window)));
+            FieldInfo tile = typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return tile == null ? ClickItem<T>(name) : Opened<T>(() => PerformClick(tile.GetValue(Window)));
         }
 
         /// <summary>Runs the clicks and returns the screen they opened (null if none).</summary>
@@ -130,6 +135,45 @@ namespace ERMS_FinanceCenter.Tests
             ClickItem<Form>(item);
             Application.Idle -= idle;
             return found;
+        }
+
+        /// <summary>Clicks a status tile or item (approval, release, posting, unposting), ticks the documents given and checks that all of them are processed.</summary>
+        protected DocStatus_Form Process(string name, params string[] docNos)
+        {
+            var screen = Click<DocStatus_Form>(name);
+            foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
+            Assert.Equal(docNos.Length, screen.Process());
+            return screen;
+        }
+
+        /// <summary>The debit and credit totals and the count of the document's ledger lines, and its status.</summary>
+        protected object[] Ledger(string docNo)
+        {
+            DataRow r = DB.GetTable("SELECT SUM(Debit) AS D, SUM(Credit) AS C, count(*) AS N FROM GL_Ledger WHERE Doc_No = @p0", docNo).Rows[0];
+            return new object[] { Doc_Transaction.Amount(r["D"]), Doc_Transaction.Amount(r["C"]), r["N"], DB.Scalar("SELECT Status FROM Doc_Header WHERE Doc_No = @p0", docNo) };
+        }
+
+        /// <summary>Clicks a report or inquiry tile or item (dialog: one that opens as a modal dialog) and runs it with the inputs given.</summary>
+        protected DataTable Report(string name, bool dialog, params object[] inputs)
+        {
+            DataTable rows = null;
+            Action<Query_Form> run = q => rows = Run(q, inputs);
+            if (dialog) ClickDialogItem(name, run);
+            else run(Click<Query_Form>(name));
+            Assert.True(rows != null, string.Join("; ", Messages));
+            return rows;
+        }
+
+        /// <summary>Fills in the screen's inputs (name and value pairs; a date input takes a DateTime) and returns the rows it computes.</summary>
+        protected static DataTable Run(Query_Form screen, params object[] inputs)
+        {
+            for (int i = 0; i < inputs.Length; i += 2)
+            {
+                Control input = screen.Inputs[(string)inputs[i]];
+                if (input is DateTimePicker picker) picker.Value = (DateTime)inputs[i + 1];
+                else input.Text = (string)inputs[i + 1];
+            }
+            return screen.Run();
         }
 
         public void Dispose()

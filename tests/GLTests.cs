@@ -30,22 +30,13 @@ namespace ERMS_FinanceCenter.Tests
             Assert.True(entry.Save(), string.Join("; ", Messages));
         }
 
-        private void ApproveAndPost(params string[] docNos)
-        {
-            foreach (var item in new[] { "GLApproval_MenuItem", "GLPosting_MenuItem" })
-            {
-                var screen = ClickItem<DocStatus_Form>(item);
-                foreach (DataRow r in screen.Data.Rows) r["Pick"] = docNos.Contains((string)r["Doc_No"]);
-                Assert.Equal(docNos.Length, screen.Process());
-            }
-        }
-
         /// <summary>Sales of 500 into the bank and purchases of 200 paid from it, posted today.</summary>
         private void PostTwoJournals()
         {
             Journal(DateTime.Today, new object[] { "1000", "Cash sale", 500m, 0m }, new object[] { "4000", "Cash sale", 0m, 500m });
             Journal(DateTime.Today, new object[] { "5000", "Stock", 200m, 0m }, new object[] { "1000", "Stock", 0m, 200m });
-            ApproveAndPost("GLJV-000001", "GLJV-000002");
+            Process("GLApproval_MenuItem", "GLJV-000001", "GLJV-000002");
+            Process("GLPosting_MenuItem", "GLJV-000001", "GLJV-000002");
         }
 
         private static decimal Value(DataTable rows, string column, string key, string keyColumn = "Account_No")
@@ -64,9 +55,12 @@ namespace ERMS_FinanceCenter.Tests
             Journal(DateTime.Today, new object[] { "1000", "Cash", 100m, 0m }, new object[] { "4000", "Sales", 0m, 100m });
             Journal(DateTime.Today, new object[] { "5000", "Stock", 40m, 0m }, new object[] { "1000", "Stock", 0m, 40m });
             var editing = ClickItem<GLJournal_RecListing>("GL_EditJournal_MenuItem");
-            ApproveAndPost("GLJV-000001");
+            var refusing = ClickItem<GLJournal_RecListing>("GL_DeleteJournal_MenuItem");
+            Process("GLApproval_MenuItem", "GLJV-000001");
+            Process("GLPosting_MenuItem", "GLJV-000001");
             Assert.Null(editing.EditSelected());
             Assert.Equal("Only an open document can be edited.", Messages.Last());
+            Assert.False(refusing.DeleteSelected());
 
             editing.Reload();
             Assert.Equal(new[] { "GLJV-000002" }, Column(editing.Data, "Doc_No"));
@@ -103,16 +97,13 @@ namespace ERMS_FinanceCenter.Tests
             }
             foreach (var item in new[] { "GLInquiry_GL_MenuItem", "GLHistoryLedgerRpt_MenuItem" })
             {
-                var history = ClickItem<Query_Form>(item);
-                history.Inputs["Account"].Text = "1000";
-                Assert.Equal(new[] { 1000m, 1500m, 1300m }, history.Run().Rows.Cast<DataRow>().Select(r => Doc_Transaction.Amount(r["Balance"])));
+                Assert.Equal(new[] { 1000m, 1500m, 1300m }, Report(item, false, "Account", "1000").Rows.Cast<DataRow>().Select(r => Doc_Transaction.Amount(r["Balance"])));
             }
             foreach (var item in new[] { "GLJnlLedger_MenuItem", "GLInquiry_Journal_MenuItem" })
             {
-                var journals = ClickItem<Query_Form>(item);
-                journals.Inputs["Doc No"].Text = "000002";
-                Assert.Equal(new[] { "5000", "1000" }, Column(journals.Run(), "Account_No"));
-                Assert.False(journals.Result.Columns.Contains("Balance"));
+                DataTable journals = Report(item, false, "Doc No", "000002");
+                Assert.Equal(new[] { "5000", "1000" }, Column(journals, "Account_No"));
+                Assert.False(journals.Columns.Contains("Balance"));
             }
         }
 
@@ -163,7 +154,7 @@ namespace ERMS_FinanceCenter.Tests
             Journal(from.AddDays(-10), new object[] { "1000", "Earlier sale", 80m, 0m }, new object[] { "4000", "Earlier sale", 0m, 80m });
             Journal(DateTime.Today, new object[] { "1000", "Cash sale", 500m, 0m }, new object[] { "4000", "Cash sale", 0m, 500m });
             Journal(DateTime.Today, new object[] { "5000", "Stock", 200m, 0m }, new object[] { "1000", "Stock", 0m, 150m }, new object[] { "2000", "Stock", 0m, 50m });
-            ApproveAndPost("GLJV-000001", "GLJV-000002", "GLJV-000003");
+            foreach (var item in new[] { "GLApproval_MenuItem", "GLPosting_MenuItem" }) Process(item, "GLJV-000001", "GLJV-000002", "GLJV-000003");
 
             DataTable rows = ClickItem<GL_CashFlow_Fr>("CashFlowStatement_MenuItem").Result;
             decimal opening = Value(rows, "Balance", "Opening Balance", "Item"), closing = Value(rows, "Balance", "Closing Balance", "Item");

@@ -27,18 +27,6 @@ namespace ERMS_FinanceCenter.Tests
             return entry;
         }
 
-        private void ProcessAll(string item)
-        {
-            var screen = ClickItem<DocStatus_Form>(item);
-            foreach (DataRow r in screen.Data.Rows) r["Pick"] = true;
-            Assert.Equal(1, screen.Process());
-        }
-
-        private DataTable Report(string item, bool dialog)
-        {
-            return (dialog ? ClickDialogItem<Query_Form>(item, q => { }) : ClickItem<Query_Form>(item)).Result;
-        }
-
         /// <summary>A posted billing invoice of 1000 (output tax 60), a posted input tax document of 2000 (tax 120) and an open one of 100 (tax 6).</summary>
         private void Documents()
         {
@@ -46,10 +34,10 @@ namespace ERMS_FinanceCenter.Tests
             invoice.Partner.Text = "C1";
             invoice.Lines.Rows.Add("4000", "Sales", 1000m, "SR");
             Assert.True(invoice.Save(), string.Join("; ", Messages));
-            ProcessAll("BL_DocApproval_MenuItem");
-            ProcessAll("BL_PostingDoc_MenuItem");
+            Process("BL_DocApproval_MenuItem", "BLINV-000001");
+            Process("BL_PostingDoc_MenuItem", "BLINV-000001");
             Assert.True(InputTax(2000m).Save(), string.Join("; ", Messages));
-            ProcessAll("GSTDocPosting_MenuItem");
+            Process("GSTDocPosting_MenuItem", "GSTIN-000001");
             Assert.True(InputTax(100m).Save());
         }
 
@@ -82,14 +70,14 @@ namespace ERMS_FinanceCenter.Tests
             note.Partner.Text = "C1";
             note.Lines.Rows.Add("4000", "Returned", 200m, "SR");
             Assert.True(note.Save(), string.Join("; ", Messages));
-            ProcessAll("ARDocApproval_MenuItem");
-            ProcessAll("ARPosting_MenuItem");
+            Process("ARDocApproval_MenuItem", note.DocNo.Text);
+            Process("ARPosting_MenuItem", note.DocNo.Text);
             var invoice = ClickItem<DocEntry_Form>("DMNewEntries_MenuItem");
             invoice.Partner.Text = "V1";
             invoice.Lines.Rows.Add("5000", "Haulage", 100m, "SR");
             Assert.True(invoice.Save(), string.Join("; ", Messages));
-            ProcessAll("DMDocApproval_MenuItem");
-            ProcessAll("DMPostingDoc_MenuItem");
+            Process("DMDocApproval_MenuItem", invoice.DocNo.Text);
+            Process("DMPostingDoc_MenuItem", invoice.DocNo.Text);
 
             var summary = Report("GSTSumRpt_MenuItem", true).Rows.Cast<DataRow>().ToDictionary(r => (string)r["Tax_Code"]);
             DataRow ledger = DB.GetTable("SELECT TOTAL(Credit) - TOTAL(Debit) AS Movement FROM GL_Ledger WHERE Account_No = '2100'").Rows[0];

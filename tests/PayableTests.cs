@@ -57,7 +57,7 @@ namespace ERMS_FinanceCenter.Tests
             Entry("NewSuppInv_MenuItem", "V1", "", new object[] { "5000", "Goods", 100m, "SR" });
             Entry("APNewNote_MenuItem", "V1", "", new object[] { "5000", "Returned", 20m, "" });
             Entry("NewSuppInv_MenuItem", "V2", "", new object[] { "5000", "Goods", 40m, "" });
-            Assert.Equal(expected, Report(item, dialog, input, value, columns));
+            Assert.Equal(expected, Figures(item, dialog, input, value, columns));
         }
     }
 }

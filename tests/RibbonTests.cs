@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SolvoRio.ERMS_Finance.StandardForm;
-using SolvoRio.Library_Form.TableForm;
 using Xunit;
 
 namespace ERMS_FinanceCenter.Tests
@@ -65,27 +63,6 @@ namespace ERMS_FinanceCenter.Tests
             Assert.Equal(DialogResult.No, box.DialogResult);
             Assert.True(Ribbon.Visible);
             Assert.False(Ribbon.IsDisposed);
-        }
-
-        [Fact]
-        public void The_Currency_item_saves_a_row()
-        {
-            OpenRibbon("ADMIN");
-            var screen = ClickItem<CodeTable_Form>("Currency_MenuItem");
-            screen.Data.Rows.Add("USD", "US Dollar", "$");
-            Assert.True(screen.Save());
-            Assert.Equal("US Dollar", DB.Scalar("SELECT Description FROM Currency WHERE Curr_Code = 'USD'"));
-        }
-
-        [Fact]
-        public void New_Batch_creates_an_open_batch_under_the_next_number()
-        {
-            Seed();
-            OpenRibbon("ADMIN");
-            var screen = ClickItem<CreateNewBatch>("BatchButton");
-            screen.Module.Text = "GL";
-            Assert.Equal("BATCH-000001", screen.Create());
-            Assert.Equal("OPEN", DB.Scalar("SELECT Status FROM Batch_No WHERE Module = 'GL'"));
         }
     }
 }

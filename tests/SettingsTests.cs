@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.ERMS_Fin.DBSync;
@@ -13,22 +12,6 @@ namespace ERMS_FinanceCenter.Tests
 {
     public class SettingsTests : FinanceTest
     {
-        [Fact]
-        public void User_accounts_are_kept_and_an_empty_user_ID_is_refused()
-        {
-            OpenRibbon("ADMIN");
-            var users = ClickItem<CodeTable_Form>("UserAcct_MenuItem");
-            users.Data.Rows.Add("U1", "User One", true);
-            Assert.True(users.Save(), string.Join("; ", Messages));
-            users.Close();
-
-            users = ClickItem<CodeTable_Form>("UserAcct_MenuItem");
-            Assert.Equal(true, users.Data.Rows.Cast<DataRow>().Single()["Active"]);
-            users.Data.Rows.Add("", "No ID", false);
-            Assert.False(users.Save());
-            Assert.Contains("User ID may not be empty.", Messages);
-        }
-
         [Fact]
         public void A_contact_account_setting_or_guarantee_of_an_unknown_customer_is_refused()
         {

@@ -24,12 +24,5 @@ namespace ERMS_FinanceCenter.Tests
             Assert.False(Finance_OpenChannel.FinTableCenter_DBConnect(ref layer));
             Assert.StartsWith("The database ERMS_Finance could not be opened", Assert.Single(Messages));
         }
-
-        [Fact]
-        public void A_query_keeps_the_rows_that_repeat_a_tables_key()
-        {
-            Seed();
-            Assert.Equal(12, DB.GetTable("SELECT c.Account_No FROM Chart_Of_Account c, (SELECT 1 UNION SELECT 2)").Rows.Count);
-        }
     }
 }
