@@ -13,11 +13,5 @@ namespace DevExpress.LookAndFeel
         {
             get { return shared; }
         }
-
-        /// <summary>Keeps the skin name for the whole application.</summary>
-        public void SetSkinStyle(string skinName)
-        {
-            shared.SkinName = skinName ?? string.Empty;
-        }
     }
 }

@@ -15,5 +15,11 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = string.Empty;
 
         public TouchUIMode TouchUIMode { get; set; }
+
+        /// <summary>Keeps the skin name.</summary>
+        public void SetSkinStyle(string skinName)
+        {
+            SkinName = skinName ?? string.Empty;
+        }
     }
 }

@@ -1182,7 +1182,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             // SetSkinStyle acts on the application-wide default look and feel, not on this
             // component alone. That is why the local instance can be dropped when the method
             // returns. The skin name must be spelled exactly as the skin is registered.
-            lookAndFeels.SetSkinStyle("Zallarex Light");
+            lookAndFeels.LookAndFeel.SetSkinStyle("Zallarex Light");
 
         }
 
