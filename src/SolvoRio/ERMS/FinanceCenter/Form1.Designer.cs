@@ -237,7 +237,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             Form _openForm = new SolvoRio.ERMS_Form.AccountNo.Bank_Account(ref _notLicensed);
             if (_notLicensed == true)
             {
-                Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Bank Entries", ref _openForm, Library_Resources.WinForm_Style.ModuleWindow);
+                Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Bank Account", ref _openForm, Library_Resources.WinForm_Style.ModuleWindow);
             }
 
 

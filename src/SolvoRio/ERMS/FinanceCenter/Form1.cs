@@ -133,7 +133,9 @@ namespace SolvoRio.ERMS.FinanceCenter {
 		private void tileBL_TrxDocByJob_ElementClick(object sender, DevExpress.XtraBars.Navigation.NavElementEventArgs e) {
 			SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 			Form oChildForm = new SolvoRio.ERMS_BCM.BL_Inquiry.Doc_CCJobInfo(ref ltrue);
-			RA_OpenWinForm.OpenTabForm(this, " BL Trx Doc By Job ", ref oChildForm, WinForm_Style.MDI_Windows);
+			if (ltrue == true) {
+				RA_OpenWinForm.OpenTabForm(this, " BL Trx Doc By Job ", ref oChildForm, WinForm_Style.MDI_Windows);
+			}
 			SplashScreenManager.CloseForm(false);
 		}
 
