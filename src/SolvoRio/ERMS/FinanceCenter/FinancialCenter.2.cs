@@ -222,6 +222,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             {
                 CompanyProfileForm.ShowDialog();
             }
+            CompanyProfileForm.Dispose();
         }
 
         private void SerialNo_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -241,6 +242,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             // until the user closes it.
             SplashScreenManager.CloseForm(false);
             SerialNoForm.ShowDialog();
+            SerialNoForm.Dispose();
 
         }
 
@@ -248,6 +250,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             Form SystemIntegrate_PathSetting = new SolvoRio.ERMS_Fin.ParameterForm.JobIntegrate_PathSetting();
             SystemIntegrate_PathSetting.ShowDialog();
+            SystemIntegrate_PathSetting.Dispose();
         }
 
         private void Branch_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -271,6 +274,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
             Form DBSyncForm = new Database_Sync();
             DBSyncForm.ShowDialog();
+            DBSyncForm.Dispose();
         }
 
         private void ribbonControl1_Click(object sender, EventArgs e)
@@ -350,6 +354,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             {
                 ReportForm.ShowDialog();
             }
+            ReportForm.Dispose();
         }
 
         private void ARStatementOfAcct_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

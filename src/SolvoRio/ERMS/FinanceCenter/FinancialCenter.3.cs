@@ -348,6 +348,7 @@ namespace SolvoRio.ERMS.FinanceCenter
 
             if (Process_Status)
                 frmListing.ShowDialog();
+            frmListing.Dispose();
         }
 
         //---- Accounts Payable Invoice Module ----//
@@ -581,6 +582,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             // modal window, not as a tab, so the ribbon cannot be used meanwhile.
             if (Process_Status)
                 frmCashRecd.ShowDialog();
+            frmCashRecd.Dispose();
         }
 
 
@@ -742,6 +744,7 @@ namespace SolvoRio.ERMS.FinanceCenter
 
             if (Process_Status)
                 frmRecListing.ShowDialog();
+            frmRecListing.Dispose();
 
         }
     }

@@ -184,6 +184,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             bool EntryFormOpened = false;
             Form newform = new DM_Cancellation_TrxList(ref EntryFormOpened);
             if (EntryFormOpened) { newform.ShowDialog(); }
+            newform.Dispose();
         }
 
         private void DMDeleteNoteEntries_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -219,6 +220,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             bool EntryFormOpened = false;
             Form newform = new DM_TransactionList(ref EntryFormOpened);
             if (EntryFormOpened) { newform.ShowDialog(); }
+            newform.Dispose();
         }
         private void DMTrxDoc_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -327,6 +329,7 @@ namespace SolvoRio.ERMS.FinanceCenter
             bool EntryFormOpened = false;
             System.Windows.Forms.Form newform = new GSTInputTax_TrxList(ref EntryFormOpened);
             if (EntryFormOpened) { newform.ShowDialog(); }
+            newform.Dispose();
 
         }
         private void GSTInputTaxInq_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -412,16 +415,19 @@ namespace SolvoRio.ERMS.FinanceCenter
             // form.
             Form newform = new GSTCreditReutrn_Report(ref ltrue);
             if (ltrue) { newform.ShowDialog(); }
+            newform.Dispose();
         }
         private void GSTDetailRpt_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             Form newform = new GSTDetail_Report(ref ltrue);
             if (ltrue) { newform.ShowDialog(); }
+            newform.Dispose();
         }
         private void GSTSumRpt_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             Form newform = new GSTSummary_Report(ref ltrue);
             if (ltrue) { newform.ShowDialog(); }
+            newform.Dispose();
         }
         private void GSTMiscVoucher_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -201,6 +201,7 @@ Form  _Form = new
 if (_CanLoad) {
   _Form.ShowDialog();
 }
+_Form.Dispose();
 		}		
 
 		private void CBPVCancelListing_MenuItem_ItemClick(
@@ -213,6 +214,7 @@ Form  _Form = new
 if (_CanLoad) {
   _Form.ShowDialog();
 }      
+_Form.Dispose();
 		}				
 		
 		private void CBReceiptCancelListing_MenuItem_ItemClick(
@@ -225,6 +227,7 @@ Form  _Form = new
 if (_CanLoad) {
   _Form.ShowDialog();
 }			
+_Form.Dispose();
 		}		
 		
 		
@@ -574,6 +577,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.BL_SalesList(ref _CanLoad);
 if (_CanLoad) {
 	_Form.ShowDialog();
 }  
+_Form.Dispose();
 		}
 		
 		private void BLSaleSum_MenuItem_ItemClick(object sender, 
@@ -585,6 +589,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.BL_SalesSummary(ref _CanLoad);
 if (_CanLoad) {
 	_Form.ShowDialog();
 }      
+_Form.Dispose();
 		}
 
 		private void ICTMTStorageRebate_MenuItem_ItemClick(object sender, 
@@ -614,6 +619,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.ICTBLSummary(ref _CanLoad);
 if (_CanLoad) {
 	_Form.ShowDialog();
 }      
+_Form.Dispose();
 		}
 
 		private void ICTBLSumByConsignor_MenuItem_ItemClick(object sender, 
@@ -625,6 +631,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.ICTBLSumm_Consignee(ref _CanLoad);
 if (_CanLoad) {
 	_Form.ShowDialog();
 } 					
+_Form.Dispose();
 		}
 
 		private void ICTBLSummCT_MenuItem_ItemClick(object sender, 
@@ -636,6 +643,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.ICTBLSumm_Container(ref _CanLoad);
 if (_CanLoad) {
 	_Form.ShowDialog();
 } 						
+_Form.Dispose();
 		}
 		
 		private void BLNotePrinting_MenuITEM_ItemClick(object sender, 
@@ -664,6 +672,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.BL_TransactionList(ref _CanLoad);
 if (_CanLoad) {
   _Form.ShowDialog();
 }	
+_Form.Dispose();
 		}
 
 		private void BLCancelDocListing_MenuItem_ItemClick(
@@ -675,6 +684,7 @@ Form  _Form = new ERMS_BCM.BL_ReportForm.BL_Cancellation_TrxList(ref _CanLoad);
 if (_CanLoad) {
   _Form.ShowDialog();
 }	
+_Form.Dispose();
 		}
 		
 		private void BLInvPrinting_MenuItem_ItemClick(object sender, 
