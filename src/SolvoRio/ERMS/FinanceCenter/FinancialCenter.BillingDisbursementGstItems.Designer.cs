@@ -2,7 +2,7 @@ namespace SolvoRio.ERMS.FinanceCenter
 {
     public partial class FinancialCenter
     {
-        private void InitializeComponentPart4()
+        private void InitializeBillingDisbursementGstItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancialCenter));
             // BL_NewNote_MenuItem

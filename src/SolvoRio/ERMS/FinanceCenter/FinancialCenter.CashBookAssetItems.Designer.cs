@@ -14,7 +14,7 @@ namespace SolvoRio.ERMS.FinanceCenter
 		/// <summary>
 		/// Sets up more ribbon items; some glyphs load from this form's resource file by key.
 		/// </summary>
-		private void InitializeComponentPart3() {
+		private void InitializeCashBookAssetItems() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancialCenter));
             this.CBPaymentEdit_MenuItem.Name = "CBPaymentEdit_MenuItem";
             this.CBPaymentEdit_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CBPaymentEdit_MenuItem_ItemClick);

@@ -944,12 +944,10 @@ namespace SolvoRio.ERMS.FinanceCenter {
             this.GL_OpenPeriodEntries_MenuItem.Glyph = ERMS_FinanceCenter.Properties.Resources.calendar_down;
             this.GL_OpenPeriodEntries_MenuItem.Id = 14;
             this.GL_OpenPeriodEntries_MenuItem.Name = "GL_OpenPeriodEntries_MenuItem";
-            //=========================================Partial Class Method========================
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            //======================================================================================
+            InitializeLedgerReceivablePayableItems();
+            InitializeCashBookAssetItems();
+            InitializeBillingDisbursementGstItems();
+            InitializePagesAndGroups();
 
         }
     }

@@ -21,7 +21,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         /// each LinksPersistInfo array, and items set to BarItemVisibility.Never stay linked there
         /// but hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeLedgerReceivablePayableItems()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(FinancialCenter));

@@ -2,7 +2,7 @@ namespace SolvoRio.ERMS.FinanceCenter
 {
     public partial class FinancialCenter : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        void InitializeComponentPart5()
+        void InitializePagesAndGroups()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancialCenter));
             this.DMCancelDocListing_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DMCancelDocListing_MenuItem_ItemClick);

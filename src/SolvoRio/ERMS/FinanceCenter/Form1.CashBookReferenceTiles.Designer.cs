@@ -13,7 +13,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         /// <summary>
         /// Image resource keys differ from element variable names; keep the keys when renumbering.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCashBookReferenceTiles()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             DevExpress.XtraEditors.TileItemElement tileItemElement73 = new DevExpress.XtraEditors.TileItemElement();

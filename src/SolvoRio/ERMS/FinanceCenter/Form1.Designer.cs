@@ -11,8 +11,9 @@ namespace SolvoRio.ERMS.FinanceCenter
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Builds the top tile menu; setup continues in InitializeComponentPart2 through Part5, in
-        /// order.
+        /// Builds the top tile menu; setup continues in InitializeReceivablePayableTiles,
+        /// InitializeCashBookReferenceTiles, InitializeSettingJournalTiles and
+        /// InitializeLastTilesAndForm, in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -646,10 +647,10 @@ namespace SolvoRio.ERMS.FinanceCenter
             tileItemElement26.ImageToTextAlignment = TileControlImageToTextAlignment.Left;
             tileItemElement26.Text = "Trx By Documents";
             this.tileNavSubItem13.Tile.Elements.Add(tileItemElement26);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeReceivablePayableTiles();
+            this.InitializeCashBookReferenceTiles();
+            this.InitializeSettingJournalTiles();
+            this.InitializeLastTilesAndForm();
         }
     }
 }

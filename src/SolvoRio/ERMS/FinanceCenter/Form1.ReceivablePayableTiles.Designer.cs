@@ -10,7 +10,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         /// <summary>
         /// Resource image keys differ from element variable numbers; keep keys when renumbering.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeReceivablePayableTiles()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             DevExpress.XtraEditors.TileItemElement tileItemElement28 = new DevExpress.XtraEditors.TileItemElement();
