@@ -457,7 +457,6 @@ namespace SolvoRio.ERMS.FinanceCenter
 
         private void APJEntryNew_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool Process_Status = true;
         }
 
 
