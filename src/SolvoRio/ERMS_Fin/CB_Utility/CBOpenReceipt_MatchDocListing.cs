@@ -12,10 +12,10 @@ namespace SolvoRio.ERMS_Fin.CB_Utility
     /// </summary>
     public class CBOpenReceipt_MatchDocListing : DocMatching_Form
     {
-        private const string Select = "SELECT h.Doc_ID, h.Doc_Type || ' ' || h.Doc_No AS Doc, h.Doc_Type, h.Partner_Code, h.Amount, " + Doc_Transaction.Outstanding_Column + " AS Outstanding " +
+        private const string OutstandingSelect = "SELECT h.Doc_ID, h.Doc_Type || ' ' || h.Doc_No AS Doc, h.Doc_Type, h.Partner_Code, h.Amount, " + Doc_Transaction.Outstanding_Column + " AS Outstanding " +
             "FROM Doc_Header h WHERE h.Status IN ('APPROVED', 'POSTED') AND " + Doc_Transaction.Outstanding_Column + " > 0 AND ";
-        private const string Receipts = Select + "h.Module = 'CB' AND h.Doc_Type IN ('OR', 'RV') ORDER BY h.Doc_No";
-        private const string Invoices = Select + "((h.Module = 'AR' AND h.Doc_Type = 'ARJV') OR (h.Module = 'BL' AND h.Doc_Type = 'BLINV')) AND (@p0 = '' OR h.Partner_Code = @p0) ORDER BY h.Doc_No";
+        private const string Receipts = OutstandingSelect + "h.Module = 'CB' AND h.Doc_Type IN ('OR', 'RV') ORDER BY h.Doc_No";
+        private const string Invoices = OutstandingSelect + "((h.Module = 'AR' AND h.Doc_Type = 'ARJV') OR (h.Module = 'BL' AND h.Doc_Type = 'BLINV')) AND (@p0 = '' OR h.Partner_Code = @p0) ORDER BY h.Doc_No";
         private bool read;
 
         public CBOpenReceipt_MatchDocListing(ref bool loaded, string mode)
