@@ -1,66 +1,31 @@
 #region Using Directives
 
-using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.LookAndFeel;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 
-
-using DevExpress.Utils;
 using System.Configuration;
-
-
 
 using SolvoRio.Library_Resources;
 using SolvoRio.ERMS.Login;
-using SolvoRio.Library_Form;
-using SolvoRio.Library_Form.ControlForm;
 
-using SolvoRio.ERMS_BCM;
-using SolvoRio.ERMS_BCM.BL_Utility;
-using SolvoRio.ERMS_BCM.BL_Inquiry;
 using SolvoRio.ERMS_BCM.BL_Invoices;
-using SolvoRio.ERMS_BCM.BL_ReportForm;
 
 using SolvoRio.ERMS_BCM.DM_Entry;
-using SolvoRio.ERMS_BCM.DM_Inquiry;
 using SolvoRio.ERMS_BCM.DM_Utility;
 using SolvoRio.ERMS_BCM.DM_ReportForm;
 
-using SolvoRio.ERMS_Fin;
-using SolvoRio.ERMS_Fin.AR_ControlForm;
-using SolvoRio.ERMS_Fin.AR_Inquiry;
-using SolvoRio.ERMS_Fin.AP_Inquiry;
-using SolvoRio.ERMS_Fin.AP_Utility;
-using SolvoRio.ERMS_Fin.AP_ReportForm;
-using SolvoRio.ERMS_Fin.CB_EntryModule;
-using SolvoRio.ERMS_Fin.CB_Utility;
-using SolvoRio.ERMS_Fin.CB_Inquiry;
-using SolvoRio.ERMS_Fin.CB_UtilityTools;
-using SolvoRio.ERMS_Fin.CB_ReportForm;
-using SolvoRio.ERMS_Fin.GL_Utility;
-using SolvoRio.ERMS_Fin.GL_Inquiry;
-using SolvoRio.ERMS_Fin.GL_UtilityTools;
-using SolvoRio.ERMS_Fin.GL_ReportForm;
-using SolvoRio.ERMS_Finance.TableForm;
 using SolvoRio.ERMS_Finance.TableControl;
-using SolvoRio.ERMS_Fin.AM_Module;
-using SolvoRio.ERMS_Fin.AM_Inquiry;
-using SolvoRio.ERMS_Fin.AM_ReportForm;
 using SolvoRio.ERMS_Fin.Budget_EntryModule;
 using SolvoRio.ERMS_Fin.GST_Entries;
 using SolvoRio.ERMS_Fin.GST_Inquiry;
 using SolvoRio.ERMS_Fin.GST_ReportForm;
 using SolvoRio.ERMS_Fin.GST_Utility;
 
-
 using SolvoRio.ERMS_Form.AccountNo;
 using SolvoRio.ERMS_Form.BizPartner;
-
 
 #endregion
 

@@ -1,8 +1,6 @@
 using SolvoRio.Library_Resources;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
-
 namespace SolvoRio.ERMS.FinanceCenter
 {
 	public partial class FinancialCenter : DevExpress.XtraBars.Ribbon.RibbonForm

@@ -1,29 +1,10 @@
 using System;
 using System.Windows.Forms;
 using SolvoRio.Library_Resources;  //-- Common Table Parameters  --//
-using SolvoRio.Library_Form;       //-- Common Code Table Form   --//
-using SolvoRio.ERMS_Form;          //-- Common Central Form Area --//
 
-using SolvoRio.ERMS_Fin.TableCenter      ;       //-- Financial Table Center         --// 
-using SolvoRio.ERMS_Fin.GL_UtilityTools  ;       //-- Financial General Ledger Module Utility Tool --// 
-using SolvoRio.ERMS_Fin.CB_UtilityTools  ;       //-- Financial Cash Book Module Utility Tool       --// 
-using SolvoRio.ERMS_Fin.CB_Inquiry       ;       //-- Financial Cash Book Module Inquiry            --//  
-using SolvoRio.ERMS_Fin.GL_ReportForm    ;       //-- Financial General Ledger Report Generation --// 
-using SolvoRio.ERMS_Fin.AP_ReportForm    ;       //-- Financial Account Payable Report Generation --//
-using SolvoRio.ERMS_Fin.AP_Inquiry       ;       //-- Financial Account Payable Module Inquiry       --//
-using SolvoRio.ERMS_Fin.AP_Utility       ;       //-- Financial Account Payable Module Utility         --//
+using SolvoRio.ERMS_Fin.TableCenter      ;       //-- Financial Table Center         --//
 
-using SolvoRio.ERMS_Fin.GL_Module      ;       //-- Financial General Ledger Module Form --// 
-using SolvoRio.ERMS_Fin.AP_EntryModule ;       //-- Account Payable Module Form         --//
-using SolvoRio.ERMS_Fin.CB_EntryModule ;       //-- Cash Book Module Form               --//
-
-
-using SolvoRio.ERMS_Fin.AM_Inquiry     ;
-using SolvoRio.ERMS_Fin.AM_ReportForm  ;
-
-
-
-using DevExpress.XtraBars; 
+using DevExpress.XtraBars;
 
 namespace SolvoRio.ERMS.FinanceCenter
 {

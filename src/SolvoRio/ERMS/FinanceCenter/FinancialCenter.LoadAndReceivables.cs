@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraSplashScreen;
 using SolvoRio.Library.DBLayer;
-using SolvoRio.Library_Form.ControlForm;
 using SolvoRio.Library_Resources;
 
 using SolvoRio.ERMS_BCM.TrxDBClass;
-using SolvoRio.ERMS_Fin.AP_Inquiry;
-using SolvoRio.ERMS_Fin.AP_EntryModule;
-using SolvoRio.ERMS_Fin.AP_ReportForm;
-using SolvoRio.ERMS_Fin.AP_Utility;
-using SolvoRio.ERMS_Fin.AP_Posting;
 using SolvoRio.ERMS_Fin.AR_EntryModule;
 using SolvoRio.ERMS_Fin.AR_Inquiry;
 using SolvoRio.ERMS_Fin.AR_ReportForm;
@@ -24,30 +17,10 @@ using SolvoRio.ERMS_Fin.DBSync;
 using SolvoRio.ERMS_Finance.StandardForm;
 using SolvoRio.ERMS_Fin.GL_Inquiry;
 using SolvoRio.ERMS_Fin.GL_UtilityTools;
-using SolvoRio.ERMS_Fin.GL_ReportForm;
 using SolvoRio.ERMS_Fin.GL_Utility;
-using SolvoRio.ERMS_Fin.GST_Inquiry;
-using SolvoRio.ERMS_Fin.GST_ReportForm;
-using SolvoRio.ERMS_Fin.GST_Utility;
-using SolvoRio.ERMS_Fin.GST_Entries;
-using SolvoRio.ERMS_Fin.CB_EntryModule;
-using SolvoRio.ERMS_Fin.CB_Inquiry;
-using SolvoRio.ERMS_Fin.CB_UtilityTools;
-using SolvoRio.ERMS_Fin.CB_ReportForm;
-using SolvoRio.ERMS_Fin.CB_Utility;
-using SolvoRio.ERMS_Fin.AM_Module;
-using SolvoRio.ERMS_Fin.AM_Inquiry;
-using SolvoRio.ERMS_Fin.AM_ReportForm;
-using SolvoRio.ERMS_Fin.Budget_EntryModule;
-using SolvoRio.ERMS_BCM.BL_ReportForm;
-using SolvoRio.ERMS_BCM.BL_Invoices;
-using SolvoRio.ERMS_BCM.BL_Utility;
-using SolvoRio.ERMS_BCM.BL_Inquiry;
 
 using SolvoRio.ERMS_Form.BizPartner;
 using SolvoRio.ERMS_Form.AccountNo;
-using SolvoRio.ERMS_BCM.DM_Inquiry;
-
 
 namespace SolvoRio.ERMS.FinanceCenter
 {

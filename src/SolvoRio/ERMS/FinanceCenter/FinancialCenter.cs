@@ -1,16 +1,6 @@
 using System;
 
-
-using System.Data.OleDb;
-
-
 using System.Windows.Forms;
-
-
-using System.Reflection;
-
-
-
 
 using DevExpress.LookAndFeel;
 
@@ -18,127 +8,25 @@ using DevExpress.XtraBars;
 
 using DevExpress.XtraBars.Ribbon;
 
-using DevExpress.XtraEditors;
-
 using DevExpress.XtraSplashScreen;
 
 using DevExpress.XtraTabbedMdi;
 
-
-
-
-
 using SolvoRio.Library.DBLayer;
-
-
-
-
-
-
-
-
-
 
 using SolvoRio.ERMS.Dx14.Fin_TableControl;
 
-
-
-
 using SolvoRio.ERMS.BizPartner;
-
-
-
-
-
-
-
-
-
-
 
 using SolvoRio.ERMS.FinanceCenter.AR_Inquiry;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 using SolvoRio.ERMS.FinanceCenter.GL_Utility;
 
-
-
-
-
-
 using SolvoRio.ERMS.FinanceCenter.GL_ReportForm;
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
 using SolvoRio.ERMS.FinanceCenter.AM_Inquiry;
 
 using SolvoRio.ERMS.FinanceCenter.AM_Entries;
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
 namespace SolvoRio.ERMS.FinanceCenter
 
@@ -154,9 +42,7 @@ namespace SolvoRio.ERMS.FinanceCenter
     {
 
 
-
         private DBLayer_Value Trx_DBLayer;
-
 
 
         #region ** Ribbon Controls
@@ -585,16 +471,11 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
-
-
-
         private void ErrorMessage(object sender, EventArgs e)
         {
             MessageBox.Show("Hello...");
 
         }
-
 
 
         #region ** Master Data Tables
@@ -606,21 +487,17 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         private void DeleteVendor_MenuItem_Click(object sender, EventArgs e)
 
         {
 
 
-
         }
-
 
 
         private void CustomerContact_MenuItem_Click(object sender, EventArgs e)
 
         {
-
 
 
             BusinessPartnerContactNew businessPartnerContact = new BusinessPartnerContactNew();
@@ -630,7 +507,6 @@ namespace SolvoRio.ERMS.FinanceCenter
             // The contact form is entered through BizPartnerFirstLoad rather than a load or button
             // handler.
             businessPartnerContact.BizPartnerFirstLoad(sender, e);
-
 
 
         }
@@ -654,11 +530,9 @@ namespace SolvoRio.ERMS.FinanceCenter
             ARBalanceEnquiry.Contact_Load(sender, e);
 
 
-
         }
 
         #endregion
-
 
 
         #region ** Finance Setting
@@ -668,7 +542,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
         }
-
 
 
         private void ServiceType_MenuItem_Click(object sender, EventArgs e)
@@ -682,9 +555,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
-
 
 
         #region ** GL/FIxed Asset/Consolidation
@@ -697,7 +568,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
         }
-
 
 
         #endregion
@@ -720,9 +590,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
 
-
         }
-
 
 
         private void GLChartGrouping_MenuItem_Click(object sender, EventArgs e)
@@ -753,7 +621,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         private void GLFinancialYearClosing_MenuItem_Click(object sender, EventArgs e)
 
         {
@@ -768,11 +635,9 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
 
         #endregion
-
 
 
         #region ** GL Reporting
@@ -788,7 +653,6 @@ namespace SolvoRio.ERMS.FinanceCenter
             glCAF.GL_CashFlow_Load(sender, e);
 
         }
-
 
 
         #endregion
@@ -815,9 +679,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
-
 
 
         #region ** Asset Register Inquiry
@@ -833,7 +695,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         private void DepreciationInquiry_MenuItem_Click(object sender, EventArgs e)
         {
             AM_Asset asset = new AM_Asset();
@@ -844,7 +705,6 @@ namespace SolvoRio.ERMS.FinanceCenter
             asset.btn_Query_Click(sender, e);
 
         }
-
 
 
         private void AssetJournalInquiry_MenuItem_Click(object sender, EventArgs e)
@@ -860,7 +720,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
         #endregion
-
 
 
         #region ** Asset Register Reports
@@ -881,7 +740,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         private void AssetJournalListing_MenuItem_Click(object sender, EventArgs e)
         {
             AM_Module am_rpt = new AM_Module();
@@ -892,9 +750,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
-
 
 
         #region ** Asset Parameter
@@ -903,7 +759,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
         }
-
 
 
         #endregion
@@ -920,20 +775,15 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
-
         #region ** Setup Reference Table
 
 
         #endregion
 
 
-
-
         #region ** Account Payable Menu Generation (FinancialCenter)
 
         #region ** AP Entries / Inquiry
-
 
 
         #region ** Supplier Invoice Entries / Inquiry
@@ -944,10 +794,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
-
-
 
 
         #region ** AP Trx Inquiry
@@ -955,11 +802,9 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #region ** Journal Entries New / Select / Edit / Delete
 
         #endregion
-
 
 
         #region ** AP Posting
@@ -985,12 +830,9 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #region ** AR Trx Inquiry
 
         #endregion
-
-
 
 
         #region ** Customer Open Invoice Matching
@@ -998,12 +840,9 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
-
         #region ** Customer Open Invoice Writeoff / Debtor Ageing
 
         #endregion
-
 
 
         #region ** Customer Cancel / Dispute Doc Inquiry
@@ -1011,18 +850,13 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #endregion
-
-
-
 
 
         #region ** AR Posting
 
 
         #endregion
-
 
 
         #region ** AR Reporting
@@ -1039,12 +873,10 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #region ** AR Parameter
 
         private void ARGST_MenuItem_Click(object sender, EventArgs e)
         {
-
 
 
         }
@@ -1065,7 +897,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #region ** Receipt Entry / Inquiry
 
         private void CBCustomerAccStatus_MenuItem_Click(object sender, EventArgs e)
@@ -1075,11 +906,9 @@ namespace SolvoRio.ERMS.FinanceCenter
         #endregion
 
 
-
         #region ** Cash Book Posting
 
         #endregion
-
 
 
         #region ** Cash Book Reports
@@ -1093,7 +922,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
         }
-
 
 
         private void CBPVBankRecListing_MenuItem_Click(object sender, EventArgs e)
@@ -1118,9 +946,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         {
 
 
-
         }
-
 
 
         private void LiveUpdate_MenuItem_Click(object sender, EventArgs e)
@@ -1150,7 +976,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
 
 
@@ -1162,9 +987,7 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
 
-
         #endregion
-
 
 
         #region ** DX14_Current_Skin_Name
@@ -1178,7 +1001,6 @@ namespace SolvoRio.ERMS.FinanceCenter
             DefaultLookAndFeel lookAndFeels = new DevExpress.LookAndFeel.DefaultLookAndFeel();
 
 
-
             // SetSkinStyle acts on the application-wide default look and feel, not on this
             // component alone. That is why the local instance can be dropped when the method
             // returns. The skin name must be spelled exactly as the skin is registered.
@@ -1187,7 +1009,6 @@ namespace SolvoRio.ERMS.FinanceCenter
         }
 
         #endregion
-
 
 
         private void ribbon_ActiveMdiChildChanged(object sender, EventArgs e)

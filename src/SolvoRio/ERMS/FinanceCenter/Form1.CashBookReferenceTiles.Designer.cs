@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 
 namespace SolvoRio.ERMS.FinanceCenter

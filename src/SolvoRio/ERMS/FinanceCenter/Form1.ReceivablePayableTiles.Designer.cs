@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 using System.Windows.Forms;
 using System.Drawing;

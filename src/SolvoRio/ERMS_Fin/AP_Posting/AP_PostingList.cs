@@ -1,5 +1,3 @@
-using SolvoRio.Library_Resources;
-
 namespace SolvoRio.ERMS_Fin.AP_Posting
 {
     /// <summary>Posting of approved AP documents, as the tile window opens it.</summary>

@@ -1,6 +1,5 @@
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
 
 namespace SolvoRio.ERMS_Fin.GST_ReportForm
 {

@@ -1,5 +1,4 @@
 using SolvoRio.Library_Form.ControlForm;
-using SolvoRio.Library_Resources;
 
 namespace SolvoRio.ERMS_Fin.GST_ReportForm
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.Windows.Forms;
 using SolvoRio.ERMS_Fin.ApplClass;
 using SolvoRio.Library.DBLayer;
